@@ -1,0 +1,308 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+using wyDay.TurboActivate;
+
+namespace UnitConversion
+{
+    public partial class MainWindow : Window
+    {
+        public ComboBox FormatComboBox
+        {
+            get { return ႰႤ; }
+            set { ႰႤ = value; }
+        }
+
+        public TextBox DigitsTextBox
+        {
+            get { return h.Ⴍ; }
+            set { h.Ⴍ = value; }
+        }
+
+        public MainWindow()
+        {
+            h.Ⴐ = 40;
+            ႰႷ = "https://app.vendor.example/featureList/UnitConversionUltimate.txt";
+            h.Ⴗ = 10000;
+            ႰႼ = 10;
+            TurboActivate.VersionGUID = "YOUR-VERSION-GUID";
+            try
+            {
+                IsGenuineResult result = TurboActivate.IsGenuine(90, 14, true, false);
+
+                h.Ⴀ = result == IsGenuineResult.Genuine || result == IsGenuineResult.GenuineFeaturesChanged || result == IsGenuineResult.InternetError;
+            }
+            catch (TurboActivateException ex)
+            {
+                Debug.WriteLine("First check error: " + ex.Message);
+            }
+
+            InitializeComponent();
+
+            SetUiToActivationStatus(h.Ⴀ == false);
+
+            ႰႳ = ႰႷ + h.Ⴐ.ToString();
+
+            h.Ⴅ = GetSupportedCategories();
+
+            preferences = new List<Preferences>();
+
+            if (File.Exists("ReadAPP")) ReadPreferences("ReadAPP");
+            else
+                for (int i = 0; i < h.Ⴅ.Count; i++)
+                {
+                    preferences.Add(new Preferences(h.Ⴅ[i]));
+                }
+
+            ApplyFormatPreferences("");
+            ApplyFontPreferences("");
+            ApplyColorPreferences("");
+        }
+
+        void FontSizeSliderValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+            ApplyFontSize();
+        }
+
+        void ApplyFontSize()
+        {
+            if (Ⴀ == null || preferences == null || ႠႠ.SelectedIndex <= -1)
+                return;
+
+            preferences[ႠႠ.SelectedIndex].FontSize = Convert.ToInt32(h.Ⴄ.Value);
+            Ⴅ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            h.Ⴈ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            Ⴓ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            h.Ⴃ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            h.Ⴓ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+        }
+
+        //Check internet connection
+        bool CheckIsConnected()
+        {
+            try
+            {
+
+                using (var stream = new WebClient().OpenRead("https://google.com")) { }
+                return true;
+            }
+            catch (WebException)
+            {
+                MessageBox.Show("No Internet connection", "Error!");
+                Environment.Exit(0);
+                return false;
+            }
+        }
+
+        void HaveTrialButton(object sender, RoutedEventArgs e)
+        {
+            if (h.Ⴀ)
+            {
+                CheckIsConnected();
+                TurboActivate.Deactivate(false);
+                MessageBox.Show("App has been deactivated.", "Information");
+                h.Ⴀ = false;
+                SetUiToActivationStatus(true);
+            }
+            else
+            {
+                Process proc;
+                proc = new Process();
+                proc.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "https://app.vendor.example/unit-conversion";
+                proc.EnableRaisingEvents = true;
+                proc.Exited += new EventHandler(ProcessExited);
+                proc.Start();
+            }
+        }
+
+        /// <summary>
+        ///     Updates the UI to reflect either an activated, or inactivated state.
+        /// </summary>
+        void SetUiToActivationStatus(bool trial)
+        {
+            ႥႠ.Header = trial ? "Activate" : "Deactivate";
+            if (trial)
+            {
+                int TrialDays = 0;
+
+                try
+                {
+                    TurboActivate.UseTrial(TurboActivate.TA_Flags.TA_USER);
+                    TrialDays = TurboActivate.TrialDaysRemaining();
+                }
+                catch { }
+                if (TrialDays == 0)
+                {
+                    HaveTrial();
+                }
+            }
+
+        }
+
+        void HaveTrial()
+        {
+            Application.Current.Shutdown();
+
+            Process proc;
+            proc = new Process();
+            proc.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory + "https://app.vendor.example/unit-conversion";
+            proc.EnableRaisingEvents = true;
+            proc.Exited += new EventHandler(ProcessExited);
+            proc.Start();
+        }
+
+        void RefreshActivationState()
+        {
+        }
+
+        void ProcessExited(object sender, EventArgs e)
+        {
+            ((Process)sender).Exited -= new EventHandler(ProcessExited);
+            Dispatcher.Invoke(new Action(NowIsActivated));
+        }
+
+        void NowIsActivated()
+        {
+            if (TurboActivate.IsActivated()) // only the main thread should change the activation state
+            {
+                h.Ⴀ = true;
+
+                RefreshActivationState();
+                SetUiToActivationStatus(false);
+            }
+        }
+
+        void CategoryComboBoxSelectionChanged(object sender, RoutedEventArgs e)
+        {
+            ႠႠ.Text = preferences[0].SelectedCategory;
+        }
+
+        void ComboBoxSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            CreateListOfUnits();
+        }
+
+        void DigitsTextBoxChanged(object sender, TextChangedEventArgs e)
+        {
+            CreateListOfUnits();
+        }
+
+        void EchoButton(object sender, RoutedEventArgs e)
+        {
+            if (Ⴗ.Text != string.Empty)
+            {
+                EchoWindow message = new EchoWindow(Ⴗ.Text);
+                message.Show();
+            }
+        }
+
+        void HowToUseButton(object sender, RoutedEventArgs e)
+        {
+            HowToUseWindow message = new HowToUseWindow();
+            message.Topmost = true;
+            message.Show();
+        }
+
+        void PreferencesButton(object sender, RoutedEventArgs e)
+        {
+            new PreferencesWindow(this).ShowDialog();
+        }
+
+        void CloseButton(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        void AboutButton(object sender, RoutedEventArgs e)
+        {
+            AboutWindow message = new AboutWindow();
+            message.ShowDialog();
+        }
+
+        void EmailButton(object sender, RoutedEventArgs e)
+        {
+            ProcessStartInfo startEmail = new ProcessStartInfo("app.vendor.example/unit-conversion");
+
+            startEmail.WindowStyle = ProcessWindowStyle.Normal;
+
+            startEmail.UseShellExecute = true;
+
+            Process process = new Process();
+            process.StartInfo = startEmail;
+            process.Start();
+        }
+
+        void DisplayAllConversionsButton(object sender, RoutedEventArgs e)
+        {
+            var InputValue = string.Empty;
+            ObservableCollection<ConvertedUnits> ConvertedUnitsCollection = new ObservableCollection<ConvertedUnits>();
+            if (IsInputValid(Ⴍ.Text) == true)
+            {
+                InputValue = Ⴍ.Text + "" + ႰႣ[Ⴅ.SelectedIndex] + "";
+
+                string converterSeparator = "";
+                string SelectedCategory = ႠႠ.Text;
+
+                Assembly converterAssembly = Assembly.Load("UnitConversion");
+
+                Type categoryType = converterAssembly.GetType("UnitConversion.UnitConverter" + converterSeparator + SelectedCategory, false, true);
+
+                ႰႣ = (string[])categoryType.GetField(SelectedCategory).GetValue(null);
+
+                string SelectedUnit = WhichFormatIsAllowed(ႰႣ[Ⴅ.SelectedIndex]);
+
+                Type converterType = converterAssembly.GetType("UnitConversion.UnitConverter+" + converterSeparator + SelectedCategory + SelectedUnit, false, true);
+
+                object uconverter = Activator.CreateInstance(converterType);
+
+                for (int i = 0; i < h.Ⴈ.Items.Count; i++)
+                {
+                    string SelectedCategoryConverterItem = WhichFormatIsAllowed(ႰႣ[i]);
+
+                    MethodInfo methodConvert = converterType.GetMethod("Convert" + SelectedCategoryConverterItem);
+
+                    PrepareConversion();
+
+                    string convertedValue = (string)methodConvert.Invoke(uconverter, new object[] { Ⴍ.Text, ႰႳ });
+
+                    convertedValue = FormatOutput(convertedValue);
+
+                    ConvertedUnitsCollection.Add(new ConvertedUnits(ႰႣ[i], convertedValue));
+                }
+
+                //opens the window in which you can view all conversions
+                (new DisplayAllConversionsWindow(InputValue, ConvertedUnitsCollection)).Show();
+            }
+        }
+
+        void SwapTextBox(out string InputStyleWriting, out string OutputStyleWriting)
+        {
+            InputStyleWriting = Ⴅ.SelectedIndex > -1 ? ႰႣ[Ⴅ.SelectedIndex] : null;
+            InputStyleWriting = WhichFormatIsAllowed(InputStyleWriting);
+            OutputStyleWriting = h.Ⴈ.SelectedIndex > -1 ? ႰႣ[h.Ⴈ.SelectedIndex] : null;
+            OutputStyleWriting = WhichFormatIsAllowed(OutputStyleWriting);
+        }
+
+        string WhichFormatIsAllowed(string InputStyleWriting)
+        {
+            if (InputStyleWriting == null)
+                return null;
+            return InputStyleWriting
+                            .Replace("Unit type", "UnitType")
+                            .Replace("Abbreviation type", "AbbreviationType")
+                            .Replace("Full name", "FullName")
+                            .Replace("FullName type", "FullNameType")
+                            .Replace("Number type", "NumberType")
+                            .Replace("abbreviation type", "AbbreviationType")
+                            .Replace("number type", "NumberType")
+                            .Replace("unit type", "UnitType")
+                            .Replace("full name", "FullName");
+        }
+    }
+}

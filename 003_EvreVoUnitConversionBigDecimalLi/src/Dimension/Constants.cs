@@ -1,0 +1,19 @@
+using System;
+using BigDecimalLibrary;
+
+
+
+namespace EvreVo.UnitConversion.BigDecimalLibrary.Dimension
+{
+
+
+
+    public abstract class Constants
+    {
+        /// <summary>
+        /// Thirty-five slots, all null until filled; indexes range from 0 to 34.
+        /// </summary>
+        public static readonly String[] Dimensions = new String[35];
+    }
+
+}

@@ -1,0 +1,104 @@
+using BigDecimalLibrary;
+using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
+using EvreVo.UnitConversion.BigDecimalLibrary.Current;
+using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
+using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
+using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
+using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
+using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
+using EvreVo.UnitConversion.BigDecimalLibrary.Power;
+using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
+using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
+using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
+using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
+using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
+using EvreVo.UnitConversion.BigDecimalLibrary;
+using EvreVo.UnitConversion.BigDecimalLibrary.Capacitance;
+
+namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
+{
+	/// <summary>
+	/// See https://zh.wikipedia.org/wiki/%E9%92%89.
+	/// </summary>
+	public sealed class Nails : Constants
+	{
+		/// <summary>
+		/// This passes the input through Normalize with the caller's format and applies no factor.
+		/// It is the only method here that never reaches ToInches.
+		/// </summary>
+		public static string ToNails(string Nails, string format) { return Nails.Normalize(format); }
+		public static string ToAngstromsA(string Nails, string format) { return ToNanometers(Nails, format).Mul("10", format); }
+		public static string ToMicrons(string Nails, string format) { return ToMillimeters(Nails, format).Mul("1000", format); }
+		public static string ToMicrometers(string Nails, string format) { return ToMillimeters(Nails, format).Mul("1000", format); }
+		public static string ToNanometers(string Nails, string format) { return ToMicrons(Nails, format).Mul("1000", format); }
+		/// <summary>
+		/// This result goes through angstroms rather than nanometers, so picometers and femtometers
+		/// keep whatever rounding the angstrom step adds.
+		/// </summary>
+		public static string ToPicometerspm(string Nails, string format) { return ToAngstromsA(Nails, format).Mul("100000", format); }
+		public static string ToFemtometersfm(string Nails, string format) { return ToPicometerspm(Nails, format).Mul("1000", format); }
+		public static string ToAttometersam(string Nails, string format) { return ToNanometers(Nails, format).Mul("1000000000", format); }
+		/// <summary>
+		/// This result goes through the chain centimeters, millimeters, microns, nanometers and
+		/// attometers before the division. Each Mul or Div takes the format, so rounding can build
+		/// up once per link. Deep chains like this one may differ in the last digits from a single
+		/// combined factor.
+		/// </summary>
+		public static string ToBohrRadius(string Nails, string format) { return ToAttometersam(Nails, format).Div("52.9177210903", format); }
+		public static string ToElectronRadius(string Nails, string format) { return ToAttometersam(Nails, format).Div("2.8179394", format); }
+		public static string ToMillimeters(string Nails, string format) { return ToCentimeters(Nails, format).Mul("10", format); }
+		public static string ToCentimeters(string Nails, string format) { return ToInches(Nails, format).Mul("2.54", format); }
+		/// <summary>
+		/// Every conversion below except ToNails ends in this one multiplication, so a change to
+		/// this factor shifts every other result. For example, 1 nail gives 1 × 2.54 = 2.54 here.
+		/// </summary>
+		public static string ToInches(string Nails, string format) { return Nails.Mul("2.54", format); }
+		public static string ToMils(string Nails, string format) { return ToInches(Nails, format).Mul("1000", format); }
+		public static string ToSpans(string Nails, string format) { return ToInches(Nails, format).Div("4", format); }
+		public static string ToHands(string Nails, string format) { return ToInches(Nails, format).Div("4", format); }
+		public static string ToFingers(string Nails, string format) { return ToInches(Nails, format).Div("4.75", format); }
+		public static string ToCubitsGreek(string Nails, string format) { return ToInches(Nails, format).Div("18", format); }
+		public static string ToCubitsUK(string Nails, string format) { return ToInches(Nails, format).Div("18", format); }
+		public static string ToFeet(string Nails, string format) { return ToInches(Nails, format).Div("12", format); }
+		public static string ToTwips(string Nails, string format) { return ToPoints(Nails, format).Mul("20", format); }
+		public static string ToPoints(string Nails, string format) { return ToInches(Nails, format).Mul("72.27", format); }
+		public static string ToLinks(string Nails, string format) { return ToInches(Nails, format).Div("314.96", format); }
+		/// <summary>
+		/// Yards divides feet, which already divided inches. For 1 nail that is 2.54 / 12 / 3.
+		/// Miles adds a third division by 1760.
+		/// </summary>
+		public static string ToYards(string Nails, string format) { return ToFeet(Nails, format).Div("3", format); }
+		public static string ToLinksUS(string Nails, string format) { return ToLinks(Nails, format).Mul("336", format); }
+		public static string ToLongReeds(string Nails, string format) { return ToInches(Nails, format).Div("1944", format); }
+		public static string ToMiles(string Nails, string format) { return ToYards(Nails, format).Div("1760", format); }
+		/// <summary>
+		/// Meters comes from centimeters. With 1 nail that is 2.54 × 2.54 = 6.4516 centimeters,
+		/// then 6.4516 / 100 = 0.064516. All the nautical-mile, Earth, Sun and light-year methods
+		/// divide this value.
+		/// </summary>
+		public static string ToMeters(string Nails, string format) { return ToCentimeters(Nails, format).Div("100", format); }
+		public static string ToKilometers(string Nails, string format) { return ToMeters(Nails, format).Div("1000", format); }
+		public static string ToReeds(string Nails, string format) { return ToInches(Nails, format).Div("99.216", format); }
+		public static string ToNauticalMilesInternational(string Nails, string format) { return ToMeters(Nails, format).Div("1852", format); }
+		public static string ToNauticalMilesUK(string Nails, string format) { return ToMeters(Nails, format).Div("1853.184", format); }
+		public static string ToEarthsEquatorialRadius(string Nails, string format) { return ToMeters(Nails, format).Div("6378137", format); }
+		public static string ToEarthsPolarRadius(string Nails, string format) { return ToMeters(Nails, format).Div("6356752", format); }
+		/// <summary>
+		/// The divisor strings here use exponent notation, such as "696.342e6" and
+		/// "1.495978707e11". Div must accept that form as well as plain decimals.
+		/// </summary>
+		public static string ToSunsRadius(string Nails, string format) { return ToMeters(Nails, format).Div("696.342e6", format); }
+		public static string ToEarthsDistancefromSun(string Nails, string format) { return ToMeters(Nails, format).Div("1.495978707e11", format); }
+		public static string ToAstronomicalUnitsua(string Nails, string format) { return ToMeters(Nails, format).Div("149597870700", format); }
+		public static string ToLightyearsly(string Nails, string format) { return ToMeters(Nails, format).Div("9460730472580.8", format); }
+		/// <summary>
+		/// The divisor comes from GetAstronomicalUnitsInOneParsec and is computed under the same
+		/// format, so its precision follows the caller's format. Kiloparsecs and megaparsecs divide
+		/// this result again, so they share that divisor.
+		/// </summary>
+		public static string ToParsecspc(string Nails, string format) { return ToAstronomicalUnitsua(Nails, format).Div(GetAstronomicalUnitsInOneParsec(format), format); }
+		public static string ToKiloparsecskpc(string Nails, string format) { return ToParsecspc(Nails, format).Div("1000", format); }
+		public static string ToMegaparsecsmpc(string Nails, string format) { return ToParsecspc(Nails, format).Div("1000000", format); }
+	}
+}

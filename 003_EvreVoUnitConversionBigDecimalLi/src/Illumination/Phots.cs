@@ -1,0 +1,6 @@
+namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
+{
+	public sealed partial class Phots : Constants
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
+{
+	public sealed partial class Candela : Constants
+	{
+	}
+}

@@ -1,0 +1,238 @@
+namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
+{
+    /// <summary>
+    /// Every conversion derives from another method of this class rather than from the input
+    /// directly. Changing one factor shifts every method downstream of it in the chain.
+    /// </summary>
+    public sealed class Hectobars : Constants
+    {
+        /// <summary>
+        /// Built on ToBars, so anything fed into ToBars also reaches every mercury-column,
+        /// water-column and sea-water result.
+        /// </summary>
+        public static string ToAtmospheres(string Hectobars, string format)
+        {
+            // The same format string is passed at every stage of every chain, so each intermediate
+            // result is already shaped by that format before the next factor is applied.
+            return ToBars(Hectobars, format).DivideBy("0.98692326664", format);
+        }
+
+        /// <summary>
+        /// Root of the chain for most methods. For example, "5" times 0.1 gives "0.5".
+        /// </summary>
+        public static string ToBars(string Hectobars, string format)
+        {
+            return Hectobars.Multiply("0.1", format);
+        }
+
+        public static string ToCentimetersOfMercuryAt0DegreesCelsius(string Hectobars, string format)
+        {
+            // Feeds both the mercury results and, through millimeters of mercury, every
+            // water-column result.
+            return ToAtmospheres(Hectobars, format).Multiply("75.006167071255", format);
+        }
+
+        public static string ToCentimetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
+        {
+            // Water columns come from millimeters of mercury, so they pass through ToAtmospheres,
+            // ToBars and the mercury factors first.
+            return ToMillimetersOfMercuryAt0DegreesCelsius(Hectobars, format).DivideBy("73.5559238", format);
+        }
+
+        public static string ToDynesPerSquareCentimeter(string Hectobars, string format)
+        {
+            return ToDynesPerSquareMeter(Hectobars, format).DivideBy("10000", format);
+        }
+
+        /// <summary>
+        /// Depends on ToNewtonsPerSquareMeter. Every weight-per-area method (grams, kilograms,
+        /// tonnes, pounds, ounces, tons) goes through here.
+        /// </summary>
+        public static string ToDynesPerSquareMeter(string Hectobars, string format)
+        {
+            return ToNewtonsPerSquareMeter(Hectobars, format).Multiply("10", format);
+        }
+
+        public static string ToFeetOfSeaWater(string Hectobars, string format)
+        {
+            // Sea water is derived from fresh-water feet, not from pressure directly.
+            return ToFeetOfWaterAt39DegreesFahrenheit(Hectobars, format).Multiply("32.66", format);
+        }
+
+        public static string ToFeetOfWaterAt39DegreesFahrenheit(string Hectobars, string format)
+        {
+            return ToInchesOfWaterAt39DegreesFahrenheit(Hectobars, format).DivideBy("12", format);
+        }
+
+        public static string ToGigapascals(string Hectobars, string format)
+        {
+            return ToMegapascals(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToGramsPerSquareCentimeter(string Hectobars, string format)
+        {
+            return ToDynesPerSquareCentimeter(Hectobars, format).DivideBy("980.66", format);
+        }
+
+        public static string ToGramsPerSquareInch(string Hectobars, string format)
+        {
+            return ToGramsPerSquareCentimeter(Hectobars, format).Multiply("6.4516", format);
+        }
+
+        public static string ToGramsPerSquareMeter(string Hectobars, string format)
+        {
+            return ToGramsPerSquareCentimeter(Hectobars, format).Multiply("0.0001", format);
+        }
+
+        /// <summary>
+        /// Performs no scaling: the input only passes through Prefix with the format.
+        /// </summary>
+        public static string ToHectobars(string Hectobars, string format)
+        {
+            return Prefix(Hectobars, format);
+        }
+
+        public static string ToHectopascals(string Hectobars, string format)
+        {
+            return ToPascals(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToInchesOfMercuryAt0DegreesCelsius(string Hectobars, string format)
+        {
+            return ToCentimetersOfMercuryAt0DegreesCelsius(Hectobars, format).DivideBy("2.54", format);
+        }
+
+        public static string ToInchesOfWaterAt39DegreesFahrenheit(string Hectobars, string format)
+        {
+            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).DivideBy("2.54", format);
+        }
+
+        public static string ToKilogramsPerSquareCentimeter(string Hectobars, string format)
+        {
+            return ToGramsPerSquareCentimeter(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToKilogramsPerSquareMeter(string Hectobars, string format)
+        {
+            return ToGramsPerSquareMeter(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToKilopascals(string Hectobars, string format)
+        {
+            return ToPascals(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToMegapascals(string Hectobars, string format)
+        {
+            return ToKilopascals(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToMetersOfSeaWater(string Hectobars, string format)
+        {
+            return ToFeetOfSeaWater(Hectobars, format).Multiply("3.28084", format);
+        }
+
+        public static string ToMetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
+        {
+            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).DivideBy("100", format);
+        }
+
+        public static string ToMillibars(string Hectobars, string format)
+        {
+            return ToBars(Hectobars, format).Multiply("1000", format);
+        }
+
+        public static string ToMillimetersOfMercuryAt0DegreesCelsius(string Hectobars, string format)
+        {
+            return ToCentimetersOfMercuryAt0DegreesCelsius(Hectobars, format).Multiply("760", format);
+        }
+
+        public static string ToMillimetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
+        {
+            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).Multiply("10", format);
+        }
+
+        public static string ToNanonewtonsPerSquareMicron(string Hectobars, string format)
+        {
+            return ToNewtonsPerSquareMeter(Hectobars, format).DivideBy("1000", format);
+        }
+
+        public static string ToNewtonsPerSquareMeter(string Hectobars, string format)
+        {
+            return ToBars(Hectobars, format).Multiply("0.0000001", format);
+        }
+
+        public static string ToOuncesPerSquareFoot(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareFoot(Hectobars, format).Multiply("3.0800773358", format);
+        }
+
+        public static string ToOuncesPerSquareInch(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareInch(Hectobars, format).Multiply("8", format);
+        }
+
+        public static string ToOuncesPerSquareYard(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareYard(Hectobars, format).Multiply("9", format);
+        }
+
+        /// <summary>
+        /// For example, "5" becomes 0.5 bars, and 0.5 times 100000 gives "50000".
+        /// </summary>
+        public static string ToPascals(string Hectobars, string format)
+        {
+            return ToBars(Hectobars, format).Multiply("100000", format);
+        }
+
+        /// <summary>
+        /// Depends on the chain ToGramsPerSquareInch, then ToPoundsPerSquareInch.
+        /// </summary>
+        public static string ToPoundsPerSquareFoot(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareInch(Hectobars, format).Multiply("6.8947572931643", format);
+        }
+
+        public static string ToPoundsPerSquareInch(string Hectobars, string format)
+        {
+            // Divides by a multi-digit text constant, so the result carries whatever digits the
+            // division and the format produce.
+            return ToGramsPerSquareInch(Hectobars, format).DivideBy("45359.29240401", format);
+        }
+
+        public static string ToPoundsPerSquareYard(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareFoot(Hectobars, format).Multiply("9", format);
+        }
+
+        /// <summary>
+        /// Same value as ToPoundsPerSquareInch, additionally passed through Prefix with the format.
+        /// </summary>
+        public static string ToPSI(string Hectobars, string format)
+        {
+            return Prefix(ToPoundsPerSquareInch(Hectobars, format), format);
+        }
+
+        public static string ToTonnesPerSquareCentimeter(string Hectobars, string format)
+        {
+            // Dividing by 0.001 multiplies by 1000, so 2 kilograms becomes 2000.
+            return ToKilogramsPerSquareCentimeter(Hectobars, format).DivideBy("0.001", format);
+        }
+
+        public static string ToTonnesPerSquareMeter(string Hectobars, string format)
+        {
+            // Same scaling as above: the value is multiplied by 1000.
+            return ToKilogramsPerSquareMeter(Hectobars, format).DivideBy("0.001", format);
+        }
+
+        public static string ToTonsPerSquareFoot(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareFoot(Hectobars, format).DivideBy("2000", format);
+        }
+
+        public static string ToTonsPerSquareInch(string Hectobars, string format)
+        {
+            return ToPoundsPerSquareInch(Hectobars, format).DivideBy("2000", format);
+        }
+    }
+}

@@ -1,0 +1,151 @@
+namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
+{
+    /// <summary>
+    /// Every conversion is a chain of Multiply, Divide or Round calls on the constants inherited
+    /// from Constants. Each link gets the same format, so the value is rounded at every step and
+    /// not only at the end. Deeper chains can therefore drift further from the exact result than
+    /// shallow ones.
+    /// </summary>
+    public sealed class CubicFeet: Constants
+    {
+        public CubicFeet() : base() { }
+        public static string ToAcreFeet(string CubicFeet, string format)
+        {
+            // Acre-feet reuse the rounded acre-inch result, so the rounding applied there carries
+            // into this value.
+            return Divide(ToAcreInches(CubicFeet, format), InchesPerFoot, format) as string;
+        }
+        public static string ToAcreInches(string CubicFeet, string format)
+        {
+            return Divide(CubicFeet, CubicFeetPerAcreInch, format) as string;
+        }
+        public static string ToBarrelsDry(string CubicFeet, string format)
+        {
+            return Divide(ToCubicInches(CubicFeet, format), CubicInchesPerBarrelDry, format) as string;
+        }
+        public static string ToBarrelsLiquid(string CubicFeet, string format)
+        {
+            // Liquid barrels are derived from the already rounded oil-barrel result, not straight
+            // from cubic inches.
+            return Divide(ToBarrelsOil(CubicFeet, format), BarrelsOilPerBarrelLiquid, format) as string;
+        }
+        public static string ToBarrelsOil(string CubicFeet, string format)
+        {
+            return Divide(ToCubicInches(CubicFeet, format), CubicInchesPerBarrelOil, format) as string;
+        }
+        public static string ToCentiliters(string CubicFeet, string format)
+        {
+            return Divide(ToCubicCentimeters(CubicFeet, format), CubicCentimetersPerCentiliter, format) as string;
+        }
+        public static string ToCubicCentimeters(string CubicFeet, string format)
+        {
+            // Most metric and quart results are built on this value. A change here alters liters,
+            // kiloliters, milliliters, microliters, the cubic metric units and the UK quarts,
+            // gallons and ounces.
+            return Multiply(ToCubicInches(CubicFeet, format), CubicCentimetersPerCubicInch, format) as string;
+        }
+        public static string ToCubicFeet(string CubicFeet, string format)
+        {
+            // No unit factor is applied here. The input is only rounded, which also normalises it
+            // to the caller's format.
+            return Round(CubicFeet, format) as string;
+        }
+        public static string ToCubicInches(string CubicFeet, string format)
+        {
+            return Multiply(CubicFeet, CubicInchesPerCubicFoot, format) as string;
+        }
+        public static string ToCubicMeters(string CubicFeet, string format)
+        {
+            return Divide(ToCubicCentimeters(CubicFeet, format), CubicCentimetersPerCubicMeter, format) as string;
+        }
+        public static string ToCubicMicrometers(string CubicFeet, string format)
+        {
+            return Multiply(ToCubicMillimeters(CubicFeet, format), CubicMicrometersPerCubicMillimeter, format) as string;
+        }
+        public static string ToCubicMicrons(string CubicFeet, string format)
+        {
+            // This only rounds the cubic micrometer result again, so both methods return the same
+            // value for a given format.
+            return Round(ToCubicMicrometers(CubicFeet, format), format) as string;
+        }
+        public static string ToCubicMillimeters(string CubicFeet, string format)
+        {
+            return Multiply(ToCubicCentimeters(CubicFeet, format), CubicMillimetersPerCubicCentimeter, format) as string;
+        }
+        public static string ToCubicYards(string CubicFeet, string format)
+        {
+            return Divide(CubicFeet, CubicFeetPerCubicYard, format) as string;
+        }
+        public static string ToGallonsUKDry(string CubicFeet, string format)
+        {
+            // All four gallon methods use GallonsPerQuart with the matching quart method. The
+            // UK/US and dry/liquid difference comes only from which quart method is called.
+            return Multiply(ToQuartsUKDry(CubicFeet, format), GallonsPerQuart, format) as string;
+        }
+        public static string ToGallonsUK(string CubicFeet, string format)
+        {
+            return Multiply(ToQuartsUK(CubicFeet, format), GallonsPerQuart, format) as string;
+        }
+        public static string ToGallonsUSDry(string CubicFeet, string format)
+        {
+            return Multiply(ToQuartsUSDry(CubicFeet, format), GallonsPerQuart, format) as string;
+        }
+        public static string ToGallonsUS(string CubicFeet, string format)
+        {
+            return Multiply(ToQuartsUS(CubicFeet, format), GallonsPerQuart, format) as string;
+        }
+        public static string ToKiloliters(string CubicFeet, string format)
+        {
+            return Divide(ToLiters(CubicFeet, format), LitersPerKiloliter, format) as string;
+        }
+        public static string ToLiters(string CubicFeet, string format)
+        {
+            return Divide(ToCentiliters(CubicFeet, format), CentilitersPerLiter, format) as string;
+        }
+        public static string ToMegaGallonsUK(string CubicFeet, string format)
+        {
+            // The mega-gallon methods depend on the gallon chain above. Any change to the gallon
+            // or quart paths changes these results too.
+            return Divide(ToGallonsUK(CubicFeet, format), GallonsPerMegaGallon, format) as string;
+        }
+        public static string ToMegaGallonsUS(string CubicFeet, string format)
+        {
+            return Divide(ToGallonsUS(CubicFeet, format), GallonsPerMegaGallon, format) as string;
+        }
+        public static string ToMicroliters(string CubicFeet, string format)
+        {
+            // This passes through five rounded steps: cubic inches, cubic centimeters,
+            // centiliters, milliliters, then microliters. A coarse format loses precision early in
+            // the chain, and later multiplications scale that loss up.
+            return Multiply(ToMilliliters(CubicFeet, format), MicrolitersPerMilliliter, format) as string;
+        }
+        public static string ToMilliliters(string CubicFeet, string format)
+        {
+            return Multiply(ToCentiliters(CubicFeet, format), MillilitersPerCentiliter, format) as string;
+        }
+        public static string ToOuncesUK(string CubicFeet, string format)
+        {
+            return Multiply(ToQuartsUK(CubicFeet, format), OuncesUKPerQuartUK, format) as string;
+        }
+        public static string ToOuncesUS(string CubicFeet, string format)
+        {
+            return Multiply(ToQuartsUS(CubicFeet, format), OuncesUSPerQuartUS, format) as string;
+        }
+        public static string ToQuartsUKDry(string CubicFeet, string format)
+        {
+            return Divide(ToCubicCentimeters(CubicFeet, format), CubicCentimetersPerQuartUKDry, format) as string;
+        }
+        public static string ToQuartsUK(string CubicFeet, string format)
+        {
+            return Divide(ToCubicCentimeters(CubicFeet, format), CubicCentimetersPerQuartUK, format) as string;
+        }
+        public static string ToQuartsUSDry(string CubicFeet, string format)
+        {
+            return Divide(ToCentiliters(CubicFeet, format), CentilitersPerQuartUSDry, format) as string;
+        }
+        public static string ToQuartsUS(string CubicFeet, string format)
+        {
+            return Divide(ToCubicInches(CubicFeet, format), CubicInchesPerQuartUS, format) as string;
+        }
+    }
+}
