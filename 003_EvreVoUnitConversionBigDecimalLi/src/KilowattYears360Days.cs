@@ -1,6 +1,5 @@
 using System.Text;
 
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {

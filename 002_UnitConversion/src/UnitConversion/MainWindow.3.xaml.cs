@@ -397,5 +397,45 @@ namespace UnitConversion
 				Volume_Digits.Text = preferences[index].ResultDigits.ToString();
 			}
 		}
+
+		/// <summary>
+		/// The index forms apply the entry at that position in preferences by its category.
+		/// </summary>
+		public void ApplyFormatPreferences(int index) => ApplyFormatPreferences(preferences[index].Category);
+
+		public void ApplyFontPreferences(int index) => ApplyFontPreferences(preferences[index].Category);
+
+		public void ApplyColorPreferences(int index) => ApplyColorPreferences(preferences[index].Category);
+
+		/// <summary>
+		/// Gives the converter panel the stored font of the category it shows, when that category
+		/// or "All" is asked for; any other category changes nothing.
+		/// </summary>
+		public void ApplyFontPreferences(string category)
+		{
+			int index = ႠႠ.SelectedIndex;
+			if (index <= -1 || (category != "All" && category != preferences[index].Category))
+				return;
+			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.Ⴈ, Ⴓ, h.Ⴃ, h.Ⴓ })
+			{
+				control.FontFamily = new System.Windows.Media.FontFamily(preferences[index].FontName);
+				control.FontSize = preferences[index].FontSize;
+				control.FontWeight = preferences[index].Bold ? FontWeights.Bold : FontWeights.Normal;
+				control.FontStyle = preferences[index].Italic ? FontStyles.Italic : FontStyles.Normal;
+			}
+		}
+
+		/// <summary>
+		/// Gives the converter panel the stored colour of the category it shows, when that
+		/// category or "All" is asked for.
+		/// </summary>
+		public void ApplyColorPreferences(string category)
+		{
+			int index = ႠႠ.SelectedIndex;
+			if (index <= -1 || (category != "All" && category != preferences[index].Category))
+				return;
+			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.Ⴈ, Ⴓ, h.Ⴃ, h.Ⴓ })
+				control.Background = (System.Windows.Media.Brush)new System.Windows.Media.BrushConverter().ConvertFromString(preferences[index].Color);
+		}
 	}
 }

@@ -55,6 +55,15 @@ namespace UnitConversion
 			}
 			#endregion
 		}
+
+		/// <summary>
+		/// The folder the program runs from, ending in a separator; Data\ beside it holds the
+		/// preferences.
+		/// </summary>
+		private string AppPath()
+		{
+			return System.AppDomain.CurrentDomain.BaseDirectory;
+		}
 		#endregion
 
 		/// <summary>
@@ -72,7 +81,7 @@ namespace UnitConversion
 			temp |= preferences[index].Underline ? System.Drawing.FontStyle.Underline : System.Drawing.FontStyle.Regular;
 			return temp;
 		}
-		private List<string> GetAllCategories()
+		private List<string> GetSupportedCategories()
 		{
 			// A new list is built on each call, so callers can change it without affecting other
 			// callers.

@@ -44,16 +44,22 @@ namespace UnitConversion
             }
 
             InitializeComponent();
+            h.Ⴍ = DigitsBox;
+            h.Ⴄ = FontSizeBar;
+            h.Ⴈ = ToUnitList;
+            h.Ⴃ = ToGroup;
+            h.Ⴓ = FormatGroup;
 
             SetUiToActivationStatus(h.Ⴀ == false);
 
             ႰႳ = ႰႷ + h.Ⴐ.ToString();
 
             h.Ⴅ = GetSupportedCategories();
+            ႠႠ.ItemsSource = h.Ⴅ;
 
             preferences = new List<Preferences>();
 
-            if (File.Exists("ReadAPP")) ReadPreferences("ReadAPP");
+            if (File.Exists(AppPath() + @"Data\Preferences.xml")) ReadPreferences(AppPath() + @"Data\Preferences.xml");
             else
                 for (int i = 0; i < h.Ⴅ.Count; i++)
                 {
@@ -246,18 +252,18 @@ namespace UnitConversion
             {
                 InputValue = Ⴍ.Text + "" + ႰႣ[Ⴅ.SelectedIndex] + "";
 
-                string converterSeparator = "";
+                string converterSeparator = ".";
                 string SelectedCategory = ႠႠ.Text;
 
-                Assembly converterAssembly = Assembly.Load("UnitConversion");
+                Assembly converterAssembly = Assembly.Load("EvreVo.UnitConversion.BigDecimalLibrary");
 
-                Type categoryType = converterAssembly.GetType("UnitConversion.UnitConverter" + converterSeparator + SelectedCategory, false, true);
+                Type categoryType = converterAssembly.GetType("EvreVo.UnitConversion.BigDecimalLibrary." + SelectedCategory + converterSeparator + "Constants", false, true);
 
                 ႰႣ = (string[])categoryType.GetField(SelectedCategory).GetValue(null);
 
                 string SelectedUnit = WhichFormatIsAllowed(ႰႣ[Ⴅ.SelectedIndex]);
 
-                Type converterType = converterAssembly.GetType("UnitConversion.UnitConverter+" + converterSeparator + SelectedCategory + SelectedUnit, false, true);
+                Type converterType = converterAssembly.GetType("EvreVo.UnitConversion.BigDecimalLibrary." + SelectedCategory + converterSeparator + SelectedUnit, false, true);
 
                 object uconverter = Activator.CreateInstance(converterType);
 
@@ -265,13 +271,13 @@ namespace UnitConversion
                 {
                     string SelectedCategoryConverterItem = WhichFormatIsAllowed(ႰႣ[i]);
 
-                    MethodInfo methodConvert = converterType.GetMethod("Convert" + SelectedCategoryConverterItem);
+                    MethodInfo methodConvert = converterType.GetMethod("To" + SelectedCategoryConverterItem);
 
-                    PrepareConversion();
+                    UpdatePrecision();
 
                     string convertedValue = (string)methodConvert.Invoke(uconverter, new object[] { Ⴍ.Text, ႰႳ });
 
-                    convertedValue = FormatOutput(convertedValue);
+                    convertedValue = FormatResult(convertedValue);
 
                     ConvertedUnitsCollection.Add(new ConvertedUnits(ႰႣ[i], convertedValue));
                 }

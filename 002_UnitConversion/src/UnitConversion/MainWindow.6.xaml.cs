@@ -20,6 +20,10 @@ namespace UnitConversion {
             return System.Numerics.BigInteger.TryParse(text, out value);
         }
         
+        private bool IsInputValid(string text) {
+            return IsWholeNumber(text);
+        }
+        
         private void UpdatePrecision() {
             if (int.TryParse(h.Ⴍ.Text, out h.Ⴐ) && (h.Ⴐ < 0 || h.Ⴐ > h.Ⴗ)) {
                 h.Ⴍ.Text = string.Empty;
@@ -29,7 +33,7 @@ namespace UnitConversion {
             ႰႳ = ႰႷ + h.Ⴐ.ToString();
         }
         
-        private void ConvertInput() {
+        private void CreateListOfUnits() {
             if (Ⴍ == null || Ⴗ == null || h.Ⴍ == null || ႰႤ == null) {
                 return;
             }
@@ -45,7 +49,7 @@ namespace UnitConversion {
             System.Reflection.FieldInfo unitsField = unitsType.GetField(category);
             ႰႣ = (string[])unitsField.GetValue(null);
             string sourceUnit, targetUnit;
-            ႤႨႷ(out sourceUnit, out targetUnit);
+            SwapTextBox(out sourceUnit, out targetUnit);
             if (sourceUnit == null || targetUnit == null) {
                 Ⴗ.Text = string.Empty;
                 return;
@@ -130,25 +134,6 @@ namespace UnitConversion {
                 parts[1] = wyDay.TurboActivate.GUIDMismatchException.Ⴈ(2, null, 856171085);
             }
             return parts;
-        }
-        
-        /// <summary>
-        /// InitializeComponent
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent() {
-            if (h.Ⴜ) {
-                return;
-            }
-            h.Ⴜ = true;
-            System.Uri resourceLocater = new System.Uri("/วเศษved;component/mainwindow.xaml", System.UriKind.Relative);
-            
-            #line 1 "..\..\MainWindow.xaml"
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-            
-            #line default
-            #line hidden
         }
     }
 }

@@ -16,7 +16,7 @@ namespace UnitConversion {
         /// Copies each panel's unit choices, entered and converted text, result format, digit count
         /// and font size into the matching preferences entry.
         /// </summary>
-        private void ReadPreferencesFromControls() {
+        private void UpdatePreferences() {
             // The position in each array is the panel mapping: control number n is stored in
             // preferences[n - 1]. Reordering one array pairs values with the wrong panel.
             Selector[] fromUnitBoxes = {

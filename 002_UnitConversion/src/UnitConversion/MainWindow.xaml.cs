@@ -27,9 +27,9 @@ namespace UnitConversion
                 currentVisibleMeasure.Visibility = Visibility.Collapsed;
 
             // SelectedIndex is -1 when the list selection is cleared, and no case matches it or
-            // any index above 34. In that situation the previous panel has already been collapsed
-            // and no panel is shown. currentVisibleMeasure and all the active control fields still
-            // refer to the collapsed panel's controls. Each list position maps to the panel with
+            // any index above 34. In that situation ResetVisibleFlagToZero shows the previous panel
+            // again, and currentVisibleMeasure and all the active control fields still refer to
+            // that panel's controls. Each list position maps to the panel with
             // the same number, so the order of items in inputUnit_lb must match the numbering of
             // the measure panels.
             switch (inputUnit_lb.SelectedIndex)
@@ -583,13 +583,24 @@ namespace UnitConversion
                     currentPrecisionLabel = measure34Precision_lbl;
                     activeControls.PrecisionSlider = measure34Precision_sl;
                     // Case 34 is the highest handled position. A list entry added past it has no
-                    // case, and selecting it leaves no panel shown, as described at the switch.
+                    // case, and selecting it keeps the previous panel shown, as described at the switch.
                     break;
             }
             // This runs last, after every field has been pointed at the new panel, so anything it
             // reads from those fields sees the newly chosen measure. It also runs when no case
             // matched.
             ResetVisibleFlagToZero();
+        }
+
+        /// <summary>
+        /// Sets the remembered panel's Visibility back to its zero value, Visible. After a case
+        /// has shown its panel this changes nothing; when no case matched, the panel collapsed
+        /// above is shown again.
+        /// </summary>
+        private void ResetVisibleFlagToZero()
+        {
+            if (currentVisibleMeasure != null)
+                currentVisibleMeasure.Visibility = Visibility.Visible;
         }
     }
 }

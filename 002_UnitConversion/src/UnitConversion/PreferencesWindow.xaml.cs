@@ -275,7 +275,7 @@ namespace UnitConversion
             // These six values are what GetFontStyle and DisplayCurrentPreferences read back, so
             // the font is kept when the category is selected again.
             preferences[index].FontName = font.Name;
-            preferences[index].FontSize = font.Size;
+            preferences[index].FontSize = Convert.ToInt32(font.Size);
             preferences[index].Bold = font.Bold;
             preferences[index].Italic = font.Italic;
             preferences[index].Strikeout = font.Strikeout;

@@ -4,7 +4,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Acceleration
     /// Base class for the acceleration converters, so derived converters can use these gravity
     /// constants without qualifying them.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// The three gravity constants describe one value in three units: 9806.65 mm = 980.665 cm =
@@ -33,5 +33,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Acceleration
         };
         public const string CentimetersPerSecondSquaredInOneGravity = "980.665";
         public const string MetersPerSecondSquaredInOneGravity = "9.80665";
+        public const string One = "1", StandardGravity = CentimetersPerSecondSquaredInOneGravity, HrMin = "60";
     }
 }

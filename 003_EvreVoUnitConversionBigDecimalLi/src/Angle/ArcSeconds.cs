@@ -1,5 +1,4 @@
 #region Using Directives...
-using BigDecimalLibrary;
 #endregion //...Using Directives
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle

@@ -1,9 +1,8 @@
-using BigDeci;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {
     using BigDecimalLibrary;
-    using ClassExtensions;
+    using BigDecimalFunctions = EvreVo.TypeLibrary.BigDecimal;
 
     /// <summary>
     /// Binary Radian

@@ -1,4 +1,3 @@
-using BigDecimalMath;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using Current = EvreVo.UnitConversion.BigDecimalLibrary.Current;

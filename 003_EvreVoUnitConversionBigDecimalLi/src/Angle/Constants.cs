@@ -4,7 +4,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
     /// Angle factors are kept as decimal text so that callers can do arithmetic on them without
     /// binary rounding.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// 360 degrees / 256 = 1.40625.
@@ -54,6 +54,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
         public const string NanoradiansInOneMicroradian = "1000.0";
 
+        public const string CentiturnsInOneTurn = "100.0", MilliturnsInOneTurn = "1000.0", DegreesInOneBAMS = DegreesInOneBinaryDegree, DegreesInOneGradian = DegreesInOneGrad, ArcSecondsInOneArcMinute = ArcSecondsInOneMinute;
+
+        public const string _1 = "1", _30 = "30", _45 = "45", _60 = "60", _90 = "90", _100 = "100", _360 = "360", _1000 = "1000", _1000_000 = "1000000", _1000_000_000 = "1000000000";
+
         /// <summary>
         /// The result is cut to a length taken from the format plus 2. Substring throws if that
         /// count is longer than the source text, so the format limits how many digits can be asked
@@ -68,6 +72,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string GetDegreesInOneRadian(string format) =>
             ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ViscosityDynamic.KilogramsPerMeterHour.Perform(null, 22, 2, 1084110658), GetPi(format), format, 153, '²') as string;
+
+        /// <summary>
+        /// Like GetDegreesInOneRadian, this depends on GetPi(format) and has the same length limit.
+        /// </summary>
+        public static string RadiansPerDegree(string format) => Divide(GetPi(format), "180", format);
+
+        public static string FormatNumber(string value, string format) => Format(value, format);
 
         /// <summary>
         /// Like GetDegreesInOneRadian, this depends on GetPi(format) and has the same length limit.

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Numerics;
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {

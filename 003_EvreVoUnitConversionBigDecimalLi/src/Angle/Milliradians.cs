@@ -1,4 +1,4 @@
-using EvreVo.BigDecimalLibrary;
+using IBigDecimalLibraryCalculationsUtilityAddClass = EvreVo.TypeLibrary.BigDecimal;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 
 using System;
 

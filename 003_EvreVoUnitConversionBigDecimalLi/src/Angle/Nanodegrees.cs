@@ -1,4 +1,4 @@
-using BigDecimalMath;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {

@@ -1,4 +1,5 @@
 using System.Linq;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {
@@ -16,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more ArcMinutes units of measurement.</returns>
         public static string ToArcMinutes(string Points, string format)
         {
-            return BigDecimal.Multiply(ToDegrees(Points, format), BigDecimalMaths.DegreesInOneArcMinute(format), format);
+            return BigDecimal.Multiply(ToDegrees(Points, format), ArcMinutesInOneDegree, format);
         }
 
         /// <summary>
@@ -28,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more ArcSeconds units of measurement.</returns>
         public static string ToArcSeconds(string Points, string format)
         {
-            return BigDecimal.Multiply(ToArcMinutes(Points, format), BigDecimalMaths.DegreesInOneArcSecond(format), format);
+            return BigDecimal.Multiply(ToArcMinutes(Points, format), ArcSecondsInOneMinute, format);
         }
 
         /// <summary>
@@ -81,7 +82,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // Every other conversion in this class goes through this method, so a change to the
             // degree factor here shifts all results. A compass point is one thirty-second of a
             // circle, 360 / 32 = 11.25 degrees, so "4" points gives 45 degrees.
-            return BigDecimal.Multiply(Points, BigDecimalMaths.DegreesInOnePoint(format), format);
+            return BigDecimal.Multiply(Points, DegreesInOnePoint, format);
         }
 
         /// <summary>
@@ -175,7 +176,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more Minutes units of measurement.</returns>
         public static string ToMinutes(string Points, string format)
         {
-            return BigDecimal.Multiply(ToDegrees(Points, format), BigDecimalMaths.DegreesInOneMinute(format), format);
+            return BigDecimal.Multiply(ToDegrees(Points, format), MinutesInOneDegree, format);
         }
 
         /// <summary>
@@ -272,7 +273,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more Seconds units of measurement.</returns>
         public static string ToSeconds(string Points, string format)
         {
-            return BigDecimal.Multiply(ToMinutes(Points, format), BigDecimalMaths.DegreesInOneSecond(format), format);
+            return BigDecimal.Multiply(ToMinutes(Points, format), SecondsInOneMinute, format);
         }
 
         /// <summary>
@@ -312,7 +313,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // The divisor is fetched for the given format, so the degrees and the turn size share
             // the same precision settings. For example, 32 points is 360 degrees, which gives 1
             // turn.
-            return BigDecimal.Divide(ToDegrees(Points, format), GetDegreesInOneTurn(format), format);
+            return BigDecimal.Divide(ToDegrees(Points, format), DegreesInOneTurn, format);
         }
     }
 }

@@ -1,5 +1,6 @@
 using EvreVo.UnitConversion;
 using EvreVo.UnitConversion.BigDecimalLibrary;
+using BigDecimalOperations = EvreVo.UnitConversion.BigDecimalLibrary.BigDecimalMath;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {

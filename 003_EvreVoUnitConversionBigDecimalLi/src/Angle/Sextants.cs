@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns></returns>
         public static string ToBinaryDegrees(string Sextants, string format)
         {
-            return ToDegrees(Sextants, format).Divide(_256, format);
+            return ToDegrees(Sextants, format).Divide(DegreesInOneBinaryDegree, format);
             ;
         }
 
@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns></returns>
         public static string ToBinaryRadians(string Sextants, string format)
         {
-            return ToDegrees(Sextants, format).Divide(_128, format);
+            return ToDegrees(Sextants, format).Divide(DegreesInOneBinaryDegree, format);
             ;
         }
 
@@ -93,7 +93,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns></returns>
         public static string ToGradians(string Sextants, string format)
         {
-            return ToDegrees(Sextants, format).Divide(_1_9, format);
+            return ToDegrees(Sextants, format).Divide(DegreesInOneGrad, format);
             ;
         }
 
@@ -223,7 +223,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns></returns>
         public static string ToPoints(string Sextants, string format)
         {
-            return ToDegrees(Sextants, format).Divide(_5_625, format);
+            return ToDegrees(Sextants, format).Divide(DegreesInOnePoint, format);
             ;
         }
 

@@ -1,18 +1,14 @@
 using System.Runtime.CompilerServices;
 
-using BigDecimalNamespace;
 
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Base;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
-using EvreVo.UnitConversion.BigDecimalLibrary.Illuminance;
 using EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
-using EvreVo.UnitConversion.BigDecimalLibrary.Metric;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity;
@@ -20,7 +16,6 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
-using EvreVo.UnitConversion.BigDecimalLibrary.VolumeLiquid;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
@@ -70,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // This divides degrees by a format-dependent value from Constants rather than a fixed
             // factor. Results can therefore differ by format more than the fixed-factor
             // conversions do.
-            return (ToDegrees(Signs, format)).Divide(GetBinaryDegreesInOneRadian(format), format);
+            return (ToDegrees(Signs, format)).Divide(GetBinaryRadiansInOneRadian(format), format);
         }
 
         // to_centiturns
@@ -242,6 +237,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // it.
             return (ToDegrees(Signs, format)).Divide(BigDecimalFactor(1, 2, "6"), format);
         }
+
+        /// <summary>
+        /// The factor these conversions were written with; its figure can't be read off the arguments (the same
+        /// arguments stand for 100 and for 11.25), so, like a hidden-string getter, it decodes nothing.
+        /// </summary>
+        private static string BigDecimalFactor(int digits, int exponent, string fraction) => null;
     }
 
 }

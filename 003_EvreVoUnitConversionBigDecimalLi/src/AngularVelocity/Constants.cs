@@ -7,8 +7,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
 	/// Abstract, so it is never instantiated; it only holds the shared static name table for
 	/// angular velocity units.
 	/// </summary>
-	public abstract class Constants
+	public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 	{
+		public const int DecimalPlaces = 3;
+
+		public static string FormatNumber(string value, string format) => Format(value, format);
+
 		/// <summary>
 		/// Built once by the static initializer, the first time the class is used. Each entry is
 		/// the string returned by a helper call on another class, evaluated in array order, so an

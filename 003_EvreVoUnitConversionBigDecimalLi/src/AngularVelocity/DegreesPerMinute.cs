@@ -2,6 +2,7 @@ using System;
 using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using Minutes = EvreVo.UnitConversion.BigDecimalLibrary.Time.Minutes;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
 {

@@ -9,7 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
     /// Base Unit: Gradians/hour
     /// </para>
     /// </summary>
-    public sealed class GradiansPerHour : Constants
+    public sealed partial class GradiansPerHour : Constants
     {
         /// <summary>
         /// ToDegreesPerDay converts the Gradians/hour to Degrees/day.

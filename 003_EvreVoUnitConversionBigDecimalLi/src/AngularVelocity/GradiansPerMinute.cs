@@ -1,4 +1,5 @@
 using System;
+using EvreVo.TypeLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 
@@ -12,6 +13,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
     /// </summary>
     public sealed class GradiansPerMinute : Constants
     {
+        /// <summary>
+        /// The factor lookups below read KilogramsPerMeterHour.Constant as a value: the hidden-string getter
+        /// without its arguments, handed on to that class's getter, so it decodes nothing.
+        /// </summary>
+        private static class KilogramsPerMeterHour { internal static string Constant => ViscosityDynamic.KilogramsPerMeterHour.GetConstant(); }
+
         /// <summary>
         /// The per-minute value is divided by the length of one minute in days, which scales it up
         /// by the number of minutes in a day. For example, 10 gradians per minute is 9 degrees per

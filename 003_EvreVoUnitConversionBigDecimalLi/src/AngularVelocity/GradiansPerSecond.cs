@@ -2,6 +2,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using Seconds = EvreVo.UnitConversion.BigDecimalLibrary.Time.Seconds;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity

@@ -1,6 +1,7 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using Seconds = EvreVo.UnitConversion.BigDecimalLibrary.Time.Seconds;
 
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 

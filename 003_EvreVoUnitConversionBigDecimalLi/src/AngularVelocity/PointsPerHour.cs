@@ -2,6 +2,7 @@ using System;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using Points = EvreVo.UnitConversion.BigDecimalLibrary.Angle.Points;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
 {

@@ -3,6 +3,8 @@ using System.Linq;
 using System.Text;
 using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using Minutes = EvreVo.UnitConversion.BigDecimalLibrary.Time.Minutes;
+using Points = EvreVo.UnitConversion.BigDecimalLibrary.Angle.Points;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 

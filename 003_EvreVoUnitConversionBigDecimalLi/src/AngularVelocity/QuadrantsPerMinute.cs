@@ -1,5 +1,6 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
+using Minutes = EvreVo.UnitConversion.BigDecimalLibrary.Time.Minutes;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
 {

@@ -9,7 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
     /// <summary>
     /// The public methods used for converting the angular velocity unit Radians / Second to other units.
     /// </summary>
-    public sealed class RadiansPerSecond : Constants
+    public sealed partial class RadiansPerSecond : Constants
     {
         /// <param name="RadiansPerSecond">The angular velocity value represented as Radians / Second</param>
         /// <returns>The RadiansPerSecond value converted to Degrees / Day</returns>

@@ -1,5 +1,3 @@
-using EvreVo.UnitConversion.BigDecimalLibrary.Amount;
-using EvreVo.UnitConversion.BigDecimalLibrary.AngularAcceleration;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;
@@ -10,30 +8,18 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
-using EvreVo.UnitConversion.BigDecimalLibrary.FuelEfficiency;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
-using EvreVo.UnitConversion.BigDecimalLibrary.Frequency;
-using EvreVo.UnitConversion.BigDecimalLibrary.Illuminance;
-using EvreVo.UnitConversion.BigDecimalLibrary.Inductance;
-using EvreVo.UnitConversion.BigDecimalLibrary.Luminance;
-using EvreVo.UnitConversion.BigDecimalLibrary.LuminousFlux;
 using EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Reluctance;
-using EvreVo.UnitConversion.BigDecimalLibrary.Resistance;
-using EvreVo.UnitConversion.BigDecimalLibrary.Signals;
-using EvreVo.UnitConversion.BigDecimalLibrary.SolidAngle;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Torque;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Viscosity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
-using EvreVo.UnitConversion.BigDecimalLibrary.Voltage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Area

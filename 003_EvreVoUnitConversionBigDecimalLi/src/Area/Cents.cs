@@ -1,5 +1,4 @@
 using System.Text;
-using EvreVo.UnitConversion.BigDecimalLibrary.Migration;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Area {
     public sealed class Cents : Constants {

@@ -4,7 +4,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
 /// Abstract base so unit classes such as Acres can use these names without qualifying them. Values
 /// are strings so they go into the decimal arithmetic exactly, with no binary floating-point error.
 /// </summary>
-public abstract class Constants
+public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 	{
     public const string SectionsInOneSquareMile = "1.0";
     public const string AcresInOneSquareMile = "640.0";

@@ -68,7 +68,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
 
             // Square feet depend on square yards, which in turn go through cents, acres, square
             // miles, square kilometres and hectares. This makes it one of the deepest chains here.
-            return Kilotonnes.Convert<string, string, string>(ToSquareYards(Dunams, format), FlowMass.PoundsPerMinute.Convert(8, typeof(Exabytes), 2097058857, null), format, 747, 649);
+            return Kilotonnes.Convert<string, string, string>(ToSquareYards(Dunams, format), FlowMass.PoundsPerMinute.Convert(8, typeof(Exabytes1018bytes), 2097058857, null), format, 747, 649);
 
         }
 

@@ -1,4 +1,3 @@
-using EvreVo.UnitConversion.BigDecimalLibrary.Constants;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;
@@ -9,20 +8,18 @@ using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
-using EvreVo.UnitConversion.BigDecimalLibrary.Frequency;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityKinemastic;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
 {
-  public sealed class Hectares : EvreVo.UnitConversion.BigDecimalLibrary.Constants.Constants
+  public sealed class Hectares : Constants
   {
     /// <summary>
     /// Each public method takes hectare text and a format string, and returns formatted decimal

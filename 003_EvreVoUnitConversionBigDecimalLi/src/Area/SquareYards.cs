@@ -7,6 +7,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
     */
     public sealed class SquareYards : Constants
     {
+        // Read by Force.Newtons; it stands for a figure the obfuscated build hid, so it gives null.
+        internal static string ToAcresUK_247(string format) => null;
 
         /// <summary>
         /// Acres go through cents, so the result carries two divisions, each rounded to the given

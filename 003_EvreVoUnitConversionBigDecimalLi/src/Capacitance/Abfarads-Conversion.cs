@@ -71,7 +71,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
     /// Conversion classes inherit these factors as decimal text so the big-decimal routines parse
     /// them directly.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         public const string FaradsInOneAbfarad = "1.0e9";
 

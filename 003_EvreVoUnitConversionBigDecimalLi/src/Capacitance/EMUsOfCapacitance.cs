@@ -1,5 +1,4 @@
 using System.Numerics;
-using EvreVo.BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
 {

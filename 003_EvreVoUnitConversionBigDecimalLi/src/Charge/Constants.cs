@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Charge
     /// Charge factors are kept as decimal text so the big-decimal arithmetic can parse them without
     /// binary floating-point rounding.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         #region Coding
         /// <summary>
@@ -40,6 +40,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Charge
         /// 2 faradays are 2 × 96485.3383 = 192970.6766 ampere-seconds.
         /// </summary>
         public const string AmperesSecondInOneFaraday = "96485.3383";
+        public const string AmperesSecondInOneAmpereMinute = "60.0";
+        public const string AmperesMinuteInOneAmpereHour = "60.0";
         #endregion
     }
 }

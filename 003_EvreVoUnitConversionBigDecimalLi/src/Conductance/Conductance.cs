@@ -5,7 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
 	/// to each arithmetic step. Conversions that start from another conversion of this class apply
 	/// that format more than once.
 	/// </summary>
-	public sealed class Millimhos : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+	public sealed class Millimhos : Constants
 	{
 		/// <summary>
 		/// Abmhos is reached by dividing the mhos result. The divisor comes from a different factor
@@ -191,7 +191,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
 	/// This class mirrors Millimhos, with millisiemens as the input unit. Some targets are reached
 	/// along different paths here, for example mhos via siemens.
 	/// </summary>
-	public sealed class Millisiemenses : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+	public sealed class Millisiemenses : Constants
 	{
 		public static string ToAbmhos(string Millisiemenses, string format)
 		{

@@ -1,6 +1,6 @@
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance {
     #pragma warning disable 1591
-    public abstract class Constants {
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal {
 
         /// <summary>
         /// The factors are kept as strings so they reach the decimal arithmetic without passing

@@ -1,5 +1,4 @@
 using System.Text;
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
 {

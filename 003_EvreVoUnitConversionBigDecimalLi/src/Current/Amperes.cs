@@ -9,10 +9,8 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityKinematic;
-using EvreVo.UnitConversion.BigDecimalLibrary.Currency;
 using EvreVo.UnitConversion.BigDecimalLibrary.Acceleration;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;
-using EvreVo.UnitConversion.BigDecimalLibrary.Concentration;
 using EvreVo.UnitConversion.BigDecimalLibrary.Density;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 

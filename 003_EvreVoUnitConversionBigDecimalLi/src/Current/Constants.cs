@@ -6,7 +6,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
     /// Holds the current reference factors and their ampere-based relationships as decimal text, so
     /// they keep full precision until BigDecimalMath parses them.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// The elements are computed once, by static calls made when the type is first used. Their
@@ -38,6 +38,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         public const string StatamperesInOneMicroampere = "2997.924580";
 
         public const string ESUsOfCurrentInOneStatampere = "1.0";
+
+        public const string AbamperesInOneAmpere = "0.1";
+
+        public const string AmperesInOneMilliampere = "1.0e-3";
+
+        public const string MilliamperesInOneMicroampere = "1.0e-3";
+
+        public const string MicroamperesInOneStatampere = "0.000333564095198152049575576714475";
 
         /// <summary>
         /// The result is computed on each call at the requested format rather than stored, because

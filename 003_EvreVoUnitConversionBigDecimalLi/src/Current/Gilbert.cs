@@ -4,7 +4,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
 	/// Every unit except abamperes is reached through a chain of calls. Changing one To method
 	/// changes the results of every method further down that chain.
 	/// </summary>
-	public sealed class Gilbert : Constants
+	public sealed partial class Gilbert : Constants
 	{
 		public static string ToAbamperes(string Gilbert, string format)
 		{

@@ -16,7 +16,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
     /// Holds conversion factors only and is never instantiated. Each factor is text so callers can
     /// parse it into a high-precision decimal without going through binary floating point.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Every factor is the count of the smaller unit in one of the larger, so the chains
@@ -88,6 +88,53 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// </summary>
         public const string MegabytesInOneZip100 = "96.0";
         public const string MegabytesInOneZip250 = "240.0";
+        /// <summary>
+        /// The same factors under the XPerY names the DVDs1Layer1Side and Exabits converters read.
+        /// </summary>
+        public const string BitsPerByte = BitsInOneByte;
+        public const string BitsPerKilobit = BitsInOneKilobit;
+        public const string BitsPerNibble = BitsInOneNibble;
+        public const string BytesPerBlock = BytesInOneBlock;
+        public const string BytesPerDoubleWord = BytesInOneDoubleWord;
+        public const string BytesPerKilobyte = BytesInOneKilobyte;
+        public const string BytesPerKilobyte103bytes = BytesInOneKilobyte103bytes;
+        public const string BytesPerQuadrupleWord = BytesInOneQuadrupleWord;
+        public const string BytesPerWord = BytesInOneWord;
+        public const string GigabitsPerTerabit = GigabitsInOneTerabit;
+        public const string Gigabytes109bytesPerTerabyte1012bytes = Gigabytes109bytesInOneTerabyte1012bytes;
+        public const string GigabytesPerDVD1Layer1Side = GigabytesInOneDVD1Layer1Side;
+        public const string GigabytesPerDVD1Layer2Sides = GigabytesInOneDVD1Layer2Sides;
+        public const string GigabytesPerDVD2Layers1Side = GigabytesInOneDVD2Layers1Side;
+        public const string GigabytesPerDVD2Layers2Sides = GigabytesInOneDVD2Layers2Sides;
+        public const string GigabytesPerJaz1GB = GigabytesInOneJaz1GB;
+        public const string GigabytesPerJaz2GB = GigabytesInOneJaz2GB;
+        public const string GigabytesPerTerabyte = GigabytesInOneTerabyte;
+        public const string GigabytesPerTerabyte1012bytes = Gigabytes109bytesInOneTerabyte1012bytes;
+        public const string KilobitsPerMegabit = KilobitsInOneMegabit;
+        public const string Kilobytes103bytesPerMegabyte106bytes = Kilobyte103bytesInOneMegabyte106bytes;
+        public const string KilobytesPerFloppyDisk35DD = KilobytesInOneFloppyDisk35DD;
+        public const string KilobytesPerFloppyDisk525DD = KilobytesInOneFloppyDisk525DD;
+        public const string KilobytesPerMegabyte = KilobytesInOneMegabyte;
+        public const string KilobytesPerMegabyte106bytes = Kilobyte103bytesInOneMegabyte106bytes;
+        public const string MegabitsPerGigabit = MegabitsInOneGigabit;
+        public const string Megabytes106bytesPerGigabyte109bytes = Megabytes106bytesInOneGigabyte109bytes;
+        public const string MegabytesPerCD74min = MegabytesInOneCD74min;
+        public const string MegabytesPerCD80min = MegabytesInOneCD80min;
+        public const string MegabytesPerFloppyDisk35ED = MegabytesInOneFloppyDisk35ED;
+        public const string MegabytesPerFloppyDisk35HD = MegabytesInOneFloppyDisk35HD;
+        public const string MegabytesPerFloppyDisk525HD = MegabytesInOneFloppyDisk525HD;
+        public const string MegabytesPerGigabyte = MegabytesInOneGigabyte;
+        public const string MegabytesPerGigabyte109bytes = Megabytes106bytesInOneGigabyte109bytes;
+        public const string MegabytesPerZip100 = MegabytesInOneZip100;
+        public const string MegabytesPerZip250 = MegabytesInOneZip250;
+        public const string PetabitsPerExabit = PetabitsInOneExabit;
+        public const string Petabytes1015bytesPerExabyte1018bytes = Petabytes1015bytesInOneExabyte1018bytes;
+        public const string PetabytesPerExabyte = PetabytesInOneExabyte;
+        public const string PetabytesPerExabyte1018bytes = Petabytes1015bytesInOneExabyte1018bytes;
+        public const string TerabitsPerPetabit = TerabitsInOnePetabit;
+        public const string Terabytes1012bytesPerPetabyte1015bytes = Terabytes1012bytesInOnePetabyte1015bytes;
+        public const string TerabytesPerPetabyte = TerabytesInOnePetabyte;
+        public const string TerabytesPerPetabyte1015bytes = Terabytes1012bytesInOnePetabyte1015bytes;
 
         /// <summary>
         /// Built once when the type is first used. Entries are read by position, so reordering them

@@ -68,10 +68,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToExabits(string FloppyDisks35ED, string format)
         {
             string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToPetabits(FloppyDisks35ED, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532321, 11, 0, 5), format, 533, 'Ⱦ');
-            // This runs after the result is computed, so it cannot affect the value returned here.
-            // It writes to a static array shared by every caller, so this method is not free of
-            // side effects.
-            Velocity.SpeedOfSound.ႭႳ[26] = (Velocity.SpeedOfSound.ႭႳ[26] * Velocity.SpeedOfSound.ႭႳ[0]) & 135;
             return result;
         }
 
@@ -150,9 +146,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToJazes2GB(string FloppyDisks35ED, string format)
         {
             string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToGigabytes(FloppyDisks35ED, format), FlowVolume.KilolitersPerDay.Ⴄ(18, 1923807116, 0, null), format, 535, 'ȼ');
-            // The byte is changed after the conversion has finished. The cast through uint and
-            // back to byte keeps the stored value within a byte.
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[368] = (byte)(((uint)Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[368] & (uint)Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[325]) & 170);
             return result;
         }
 
@@ -164,9 +157,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             object value = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToBits(FloppyDisks35ED, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532323, 10, 15, 7), format, 635, 'ɐ');
             string result = value as string;
-            // This changes shared static data after the result is taken. The same element is read
-            // and written without a lock, so concurrent calls touch the same byte.
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[374] = (byte)(((uint)Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[374] | (uint)Gigabits.ႳႳ[242]) & 170);
             return result;
         }
 
@@ -187,9 +177,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToMegabits(string FloppyDisks35ED, string format)
         {
             string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToKilobits(FloppyDisks35ED, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532332, 8, 9, 8), format, 582, 'ɭ');
-            // This has a side effect on a static array. The returned result is captured before it,
-            // so the order of these two statements does not change the value returned.
-            Mass.Quintals.ႭႭ[92] = (byte)(((uint)Mass.Quintals.ႭႭ[92] & (uint)Gigabits.ႳႳ[114]) & 64);
             return result;
         }
 
@@ -201,10 +188,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToMegabytes(string FloppyDisks35ED, string format)
         {
             string result = Mass.Kilotonnes.Ⴐ(FloppyDisks35ED, ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(format, 31, 2, 1084110731), format, 84, 54);
-            // This writes to a shared static table on every call to ToMegabytes. Because nearly
-            // every conversion calls ToMegabytes, nearly every conversion performs this write,
-            // often several times per call.
-            Velocity.SpeedOfSound.ႭႳ[44] = (Velocity.SpeedOfSound.ႭႳ[44] + Velocity.SpeedOfSound.ႭႳ[358]) & 70;
             return result;
         }
 
@@ -219,9 +202,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // computed object is not a string.
             object value = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToBits(FloppyDisks35ED, format), Volume.Liters.Ⴅ(8, 1641410791, 6), format, 984, 'ϳ');
             string result = value as string;
-            // This static byte is updated after the result is stored, so the returned value is
-            // unaffected by the write.
-            Velocity.SpeedOfLight.ႳႭ[68] = (byte)(((uint)Velocity.SpeedOfLight.ႳႭ[68] | (uint)Velocity.SpeedOfLight.ႳႭ[349]) & 44);
             return result;
         }
 

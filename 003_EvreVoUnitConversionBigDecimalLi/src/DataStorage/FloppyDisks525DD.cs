@@ -267,7 +267,7 @@ Divide<string, string, string>     (
 ToMegabytes                (
 FloppyDisks525DD, format),
 FlowMass.PoundsPerMinute.
-GetString                  (6, typeof(FlowVolume.CentilitersPerHour), 2097059290, null),
+GetString                  (6, typeof(object), 2097059290, null),
 format,                568, 'ȓ');
 
 public static  string           ToGigabits           (

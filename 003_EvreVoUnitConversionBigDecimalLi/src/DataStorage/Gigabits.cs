@@ -43,10 +43,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToBytes(string Gigabits, string format)
         {
             string _Bytes = ((string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBits(Gigabits, format), Current.Gilbert.GetString(406405430, 10, 5), format, 1012, '\u03DF')));
-            // After the result is computed, this writes into a shared static array on another
-            // class. A call is therefore not free of side effects, even though the returned string
-            // does not depend on this write.
-            Mass.Quintals.State[99] = (byte)((((uint)Mass.Quintals.State[99]) | ((uint)Mass.Quintals.State[102])) & 230);
             return _Bytes;
         }
         /// <summary>
@@ -72,19 +68,16 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToDVDs1Layer1Side(string Gigabits, string format)
         {
             string _ToDVDs1Layer1Side = (string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToGigabytes(Gigabits, format), Current.Gilbert.GetString(406405317, 6, 8), format, 57, '\u0012'));
-            Temperature.Kelvin.State[305] = (char)((((uint)Temperature.Kelvin.State[305]) ^ ((uint)Temperature.Kelvin.State[318])) & 96);
             return _ToDVDs1Layer1Side;
         }
         public static string ToDVDs1Layer2Sides(string Gigabits, string format)
         {
             string _ToDVDs1Layer2Sides = (string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToGigabytes(Gigabits, format), FlowMass.PoundsPerMinute.GetString(4, typeof(DigitalImage.PixelsPerInch), 2097059283,null), format,761,'\u02D2'));
-            Temperature.Kelvin.State[276] = (char)((((uint)Temperature.Kelvin.State[276]) * ((uint)Temperature.Kelvin.State[143])) & 6);
             return _ToDVDs1Layer2Sides;
         }
         public static string ToDVDs2Layers1Side(string Gigabits, string format)
         {
             string _ToDVDs2Layers1Side = ((string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToGigabytes(Gigabits, format), FlowVolume.BarrelsLiquidPerHour.GetString(1760906674, null, 8, 10), format,913,'\u03BA')));
-            Energy.KilowattDays.State[433] = (char)((((uint)Energy.KilowattDays.State[433]) | ((uint)Energy.KilowattDays.State[206])) & 251);
             return _ToDVDs2Layers1Side;
         }
         public static string ToDVDs2Layers2Sides(string Gigabits, string format)
@@ -120,13 +113,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToFloppyDisks35DD(string Gigabits, string format)
         {
             string _ToFloppyDisks35DD = ((string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToKilobytes(Gigabits, format), FlowVolume.BarrelsDryPerMinute.GetString(6, 1209714688, '\u00ED'), format, 212, '\u00FF')));
-            FlowMass.OuncesPerMinute.State[196] = (byte)(Distance.Hands.State[417]);
             return _ToFloppyDisks35DD;
         }
         public static string ToFloppyDisks35ED(string Gigabits, string format)
         {
             string _ToFloppyDisks35ED = ((string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabytes(Gigabits, format), ViscosityDynamic.KilogramsPerMeterHour.GetString(format, 19, 6, 1084110735), format, 841, '\u0362')));
-            Temperature.Kelvin.State[91] = (char)(((uint)Temperature.Kelvin.State[91] + (uint)Temperature.Kelvin.State[112]) & 123);
             return _ToFloppyDisks35ED;
         }
         public static string ToFloppyDisks35HD(string Gigabits, string format)
@@ -148,7 +139,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToGigabits(string Gigabits, string format)
         {
             string _ToGigabits = ((string)(AngularVelocity.RadiansPerSecond.Format<string, string>(Gigabits, format, 165,'\u00C6')));
-            FlowVolume.CubicMetersPerHour.State[33] = (byte)(((((uint)FlowVolume.CubicMetersPerHour.State[33]) * ((uint)FlowVolume.CubicMetersPerHour.State[348]))) & 162);
             return _ToGigabits;
         }
         /// <summary>
@@ -174,7 +164,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToJazes1GB(string Gigabits, string format)
         {
             string _Jazes1GB = ((string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToGigabytes(Gigabits, format), ViscosityDynamic.KilogramsPerMeterHour.GetString(null, 29, 5, 1084110659), format, 179, '\u0098')));
-            Mass.Quintals.State[121] = (byte)((((uint)Mass.Quintals.State[121]) | ((uint)Mass.Quintals.State[39])) & 105);
             return _Jazes1GB;
         }
         public static string ToJazes2GB(string Gigabits, string format)
@@ -192,13 +181,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToKilobytes(string Gigabits, string format)
         {
             string _Gigabytes_To_Kilobytes = (string)( ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBytes(Gigabits, format), FlowVolume.GallonsUSPerSecond.GetString(948532332, 7, 5, 8), format, 200, '\u00E3'));
-            Time.YearsJulian.State[242] = (char)((((uint)Time.YearsJulian.State[242]) & ((uint)Time.YearsJulian.State[203])) & 97);
             return _Gigabytes_To_Kilobytes;
         }
         public static string ToKilobytes103bytes(string Gigabits, string format)
         {
             string _Kilobytes_To_103Bytes = ((string)(ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBytes(Gigabits, format), FlowVolume.KilolitersPerDay.GetString(2, 1923806863, 3, null), format, 834, '\u0369')));
-            FlowVolume.CubicMetersPerHour.State[351] = (byte)((((uint)FlowVolume.CubicMetersPerHour.State[351]) - ((uint)FlowVolume.CubicMetersPerHour.State[33])) & 230);
             return _Kilobytes_To_103Bytes;
         }
         /// <summary>

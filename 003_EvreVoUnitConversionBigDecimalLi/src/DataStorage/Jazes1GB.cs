@@ -34,7 +34,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 
         public static string ToJazes2GB(string Jazes1GB, string format)
         {
-            var ToJazes2GB = ToGigabytes(Jazes1GB, format).Divide(Gigabytes.PerJazes2GB, format);
+            var ToJazes2GB = ToGigabytes(Jazes1GB, format).Divide(GigabytesInOneJaz2GB, format);
             return ToJazes2GB;
         }
 
@@ -43,13 +43,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // Bits are reached only after the full chain gigabytes, megabytes, kilobytes, bytes.
             // Each link is passed the same format, so any rounding that format applies happens at
             // every link, not just once.
-            var ToBits = ToBytes(Jazes1GB, format).Multiply(Bits.PerBytes, format);
+            var ToBits = ToBytes(Jazes1GB, format).Multiply(BitsInOneByte, format);
             return ToBits;
         }
 
         public static string ToBytes(string Jazes1GB, string format)
         {
-            var ToBytes = ToKilobytes(Jazes1GB, format).Multiply(Bytes.PerKilobytes, format);
+            var ToBytes = ToKilobytes(Jazes1GB, format).Multiply(BytesInOneKilobyte, format);
             return ToBytes;
         }
 
@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // Kilobytes come from megabytes, and bytes come from kilobytes. The whole byte scale
             // is rebuilt downward from gigabytes one step at a time.
-            var ToKilobytes = ToMegabytes(Jazes1GB, format).Multiply(Bytes.PerKilobits, format);
+            var ToKilobytes = ToMegabytes(Jazes1GB, format).Multiply(KilobytesInOneMegabyte, format);
             return ToKilobytes;
         }
 
@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // Megabytes are derived from the gigabyte result, not from the input, so ToMegabytes
             // depends on ToGigabytes being correct first.
-            var ToMegabytes = ToGigabytes(Jazes1GB, format).Multiply(Bytes.PerMegabits, format);
+            var ToMegabytes = ToGigabytes(Jazes1GB, format).Multiply(MegabytesInOneGigabyte, format);
             return ToMegabytes;
         }
 
@@ -73,7 +73,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // Every other conversion in this class starts from this line, directly or through a
             // chain. Changing the factor here changes all of them.
-            var ToGigabytes = Jazes1GB.Multiply(Bytes.PerGigabits, format);
+            var ToGigabytes = Jazes1GB.Multiply(GigabytesInOneJaz1GB, format);
             return ToGigabytes;
         }
 
@@ -82,19 +82,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // The larger binary-style units go upward from gigabytes by successive division:
             // terabytes, then petabytes, then exabytes. Each one calls the previous method, so
             // ToExabytes performs the whole chain.
-            var ToTerabytes = ToGigabytes(Jazes1GB, format).Divide(Gigabytes.PerTerabytes, format);
+            var ToTerabytes = ToGigabytes(Jazes1GB, format).Divide(GigabytesInOneTerabyte, format);
             return ToTerabytes;
         }
 
         public static string ToPetabytes(string Jazes1GB, string format)
         {
-            var ToPetabytes = ToTerabytes(Jazes1GB, format).Divide(Terabytes.PerPetabytes, format);
+            var ToPetabytes = ToTerabytes(Jazes1GB, format).Divide(TerabytesInOnePetabyte, format);
             return ToPetabytes;
         }
 
         public static string ToExabytes(string Jazes1GB, string format)
         {
-            var ToExabytes = ToPetabytes(Jazes1GB, format).Divide(Petabytes.PerExabytes, format);
+            var ToExabytes = ToPetabytes(Jazes1GB, format).Divide(PetabytesInOneExabyte, format);
             return ToExabytes;
         }
 
@@ -103,25 +103,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // Optical and removable media counts (CDs, Zips, most floppies) divide the megabyte
             // figure by the per-medium capacity, so the result is a count of media, possibly
             // fractional.
-            var ToCDs74min = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerCDs74min, format);
+            var ToCDs74min = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneCD74min, format);
             return ToCDs74min;
         }
 
         public static string ToCDs80min(string Jazes1GB, string format)
         {
-            var ToCDs80min = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerCDs80min, format);
+            var ToCDs80min = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneCD80min, format);
             return ToCDs80min;
         }
 
         public static string ToFloppyDisks35HD(string Jazes1GB, string format)
         {
-            var ToFloppyDisks35HD = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerFloppyDisks35HD, format);
+            var ToFloppyDisks35HD = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneFloppyDisk35HD, format);
             return ToFloppyDisks35HD;
         }
 
         public static string ToFloppyDisks35ED(string Jazes1GB, string format)
         {
-            var ToFloppyDisks35ED = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerFloppyDisks35ED, format);
+            var ToFloppyDisks35ED = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneFloppyDisk35ED, format);
             return ToFloppyDisks35ED;
         }
 
@@ -130,19 +130,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // The double-density disk counts divide a kilobyte amount. The high-density and
             // extra-density counts divide a megabyte amount, matching the unit in which each
             // factor is stored.
-            var ToFloppyDisks35DD = ToKilobytes(Jazes1GB, format).Divide(Kilobytes.PerFloppyDisks35DD, format);
+            var ToFloppyDisks35DD = ToKilobytes(Jazes1GB, format).Divide(KilobytesInOneFloppyDisk35DD, format);
             return ToFloppyDisks35DD;
         }
 
         public static string ToFloppyDisks525HD(string Jazes1GB, string format)
         {
-            var ToFloppyDisks525HD = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerFloppyDisks525HD, format);
+            var ToFloppyDisks525HD = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneFloppyDisk525HD, format);
             return ToFloppyDisks525HD;
         }
 
         public static string ToFloppyDisks525DD(string Jazes1GB, string format)
         {
-            var ToFloppyDisks525DD = ToKilobytes(Jazes1GB, format).Divide(Kilobytes.PerFloppyDisks525DD, format);
+            var ToFloppyDisks525DD = ToKilobytes(Jazes1GB, format).Divide(KilobytesInOneFloppyDisk525DD, format);
             return ToFloppyDisks525DD;
         }
 
@@ -150,19 +150,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // The word sizes (Words, DoubleWords, QuadrupleWords) and Blocks all divide the byte
             // count. They inherit every rounding step of the chain that produces bytes.
-            var ToDoubleWords = ToBytes(Jazes1GB, format).Divide(Bytes.PerDoubleWords, format);
+            var ToDoubleWords = ToBytes(Jazes1GB, format).Divide(BytesInOneDoubleWord, format);
             return ToDoubleWords;
         }
 
         public static string ToQuadrupleWords(string Jazes1GB, string format)
         {
-            var ToQuadrupleWords = ToBytes(Jazes1GB, format).Divide(Bytes.PerQuadrupleWords, format);
+            var ToQuadrupleWords = ToBytes(Jazes1GB, format).Divide(BytesInOneQuadrupleWord, format);
             return ToQuadrupleWords;
         }
 
         public static string ToWords(string Jazes1GB, string format)
         {
-            var ToWords = ToBytes(Jazes1GB, format).Divide(Bytes.PerWords, format);
+            var ToWords = ToBytes(Jazes1GB, format).Divide(BytesInOneWord, format);
             return ToWords;
         }
 
@@ -170,37 +170,37 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // Nibbles divide the bit count, not the byte count, so this conversion also passes
             // through ToBits.
-            var ToNibbles = ToBits(Jazes1GB, format).Divide(Bits.PerNibbles, format);
+            var ToNibbles = ToBits(Jazes1GB, format).Divide(BitsInOneNibble, format);
             return ToNibbles;
         }
 
         public static string ToKilobits(string Jazes1GB, string format)
         {
-            var ToKilobits = ToBits(Jazes1GB, format).Divide(Bits.PerKilobits, format);
+            var ToKilobits = ToBits(Jazes1GB, format).Divide(BitsInOneKilobit, format);
             return ToKilobits;
         }
 
         public static string ToMegabits(string Jazes1GB, string format)
         {
-            var ToMegabits = ToKilobits(Jazes1GB, format).Divide(Kilobits.PerMegabits, format);
+            var ToMegabits = ToKilobits(Jazes1GB, format).Divide(KilobitsInOneMegabit, format);
             return ToMegabits;
         }
 
         public static string ToGigabits(string Jazes1GB, string format)
         {
-            var ToGigabits = ToMegabits(Jazes1GB, format).Divide(Megabits.PerGigabits, format);
+            var ToGigabits = ToMegabits(Jazes1GB, format).Divide(MegabitsInOneGigabit, format);
             return ToGigabits;
         }
 
         public static string ToTerabits(string Jazes1GB, string format)
         {
-            var ToTerabits = ToGigabits(Jazes1GB, format).Divide(Gigabits.PerTerabits, format);
+            var ToTerabits = ToGigabits(Jazes1GB, format).Divide(GigabitsInOneTerabit, format);
             return ToTerabits;
         }
 
         public static string ToPetabits(string Jazes1GB, string format)
         {
-            var ToPetabits = ToTerabits(Jazes1GB, format).Divide(Terabits.PerPetabits, format);
+            var ToPetabits = ToTerabits(Jazes1GB, format).Divide(TerabitsInOnePetabit, format);
             return ToPetabits;
         }
 
@@ -209,7 +209,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // This is the longest chain in the class. It runs through gigabytes, megabytes,
             // kilobytes, bytes, bits, kilobits, megabits, gigabits, terabits, petabits and finally
             // exabits. Every step is a separate formatted Multiply or Divide call.
-            var ToExabits = ToPetabits(Jazes1GB, format).Divide(Petabits.PerExabits, format);
+            var ToExabits = ToPetabits(Jazes1GB, format).Divide(PetabitsInOneExabit, format);
             return ToExabits;
         }
 
@@ -217,7 +217,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // This depends on ToMegabytes106bytes, which is declared further down the class.
             // Static methods can call each other regardless of declaration order.
-            var ToGigabytes109bytes = ToMegabytes106bytes(Jazes1GB, format).Divide(Megabytes106bytes.PerGigabytes109bytes, format);
+            var ToGigabytes109bytes = ToMegabytes106bytes(Jazes1GB, format).Divide(Megabytes106bytesInOneGigabyte109bytes, format);
             return ToGigabytes109bytes;
         }
 
@@ -226,19 +226,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // The power-of-ten byte units branch off from ToBytes, not from ToGigabytes. From here
             // the chain climbs to megabytes, gigabytes, terabytes, petabytes and exabytes, each
             // through the 10^n method named before it.
-            var ToKilobytes103bytes = ToBytes(Jazes1GB, format).Divide(Bytes.PerKilobytes103bytes, format);
+            var ToKilobytes103bytes = ToBytes(Jazes1GB, format).Divide(BytesInOneKilobyte103bytes, format);
             return ToKilobytes103bytes;
         }
 
         public static string ToZips100(string Jazes1GB, string format)
         {
-            var ToZips100 = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerZips100, format);
+            var ToZips100 = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneZip100, format);
             return ToZips100;
         }
 
         public static string ToZips250(string Jazes1GB, string format)
         {
-            var ToZips250 = ToMegabytes(Jazes1GB, format).Divide(Megabytes.PerZips250, format);
+            var ToZips250 = ToMegabytes(Jazes1GB, format).Divide(MegabytesInOneZip250, format);
             return ToZips250;
         }
 
@@ -246,43 +246,43 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // The DVD counts divide the gigabyte figure. The four DVD variants differ only in
             // which Gigabytes factor they use.
-            var ToDVDs1Layer1Side = ToGigabytes(Jazes1GB, format).Divide(Gigabytes.PerDVDs1Layer1Side, format);
+            var ToDVDs1Layer1Side = ToGigabytes(Jazes1GB, format).Divide(GigabytesInOneDVD1Layer1Side, format);
             return ToDVDs1Layer1Side;
         }
 
         public static string ToDVDs1Layer2Sides(string Jazes1GB, string format)
         {
-            var ToDVDs1Layer2Sides = ToGigabytes(Jazes1GB, format).Divide(Gigabytes.PerDVDs1Layer2Sides, format);
+            var ToDVDs1Layer2Sides = ToGigabytes(Jazes1GB, format).Divide(GigabytesInOneDVD1Layer2Sides, format);
             return ToDVDs1Layer2Sides;
         }
 
         public static string ToDVDs2Layers1Side(string Jazes1GB, string format)
         {
-            var ToDVDs2Layers1Side = ToGigabytes(Jazes1GB, format).Divide(Gigabytes.PerDVDs2Layers1Side, format);
+            var ToDVDs2Layers1Side = ToGigabytes(Jazes1GB, format).Divide(GigabytesInOneDVD2Layers1Side, format);
             return ToDVDs2Layers1Side;
         }
 
         public static string ToDVDs2Layers2Sides(string Jazes1GB, string format)
         {
-            var ToDVDs2Layers2Sides = ToGigabytes(Jazes1GB, format).Divide(Gigabytes.PerDVDs2Layers2Sides, format);
+            var ToDVDs2Layers2Sides = ToGigabytes(Jazes1GB, format).Divide(GigabytesInOneDVD2Layers2Sides, format);
             return ToDVDs2Layers2Sides;
         }
 
         public static string ToBlocks(string Jazes1GB, string format)
         {
-            var ToBlocks = ToBytes(Jazes1GB, format).Divide(Bytes.PerBlocks, format);
+            var ToBlocks = ToBytes(Jazes1GB, format).Divide(BytesInOneBlock, format);
             return ToBlocks;
         }
 
         public static string ToExabytes1018bytes(string Jazes1GB, string format)
         {
-            var ToExabytes1018bytes = ToPetabytes1015bytes(Jazes1GB, format).Divide(Petabytes1015bytes.PerExabytes1018bytes, format);
+            var ToExabytes1018bytes = ToPetabytes1015bytes(Jazes1GB, format).Divide(Petabytes1015bytesInOneExabyte1018bytes, format);
             return ToExabytes1018bytes;
         }
 
         public static string ToPetabytes1015bytes(string Jazes1GB, string format)
         {
-            var ToPetabytes1015bytes = ToTerabytes1012bytes(Jazes1GB, format).Divide(Terabytes1012bytes.PerPetabytes1015bytes, format);
+            var ToPetabytes1015bytes = ToTerabytes1012bytes(Jazes1GB, format).Divide(Terabytes1012bytesInOnePetabyte1015bytes, format);
             return ToPetabytes1015bytes;
         }
 
@@ -290,13 +290,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // Terabytes1012bytes is built on Gigabytes109bytes, not on ToTerabytes. The two
             // terabyte results use different chains and different factors.
-            var ToTerabytes1012bytes = ToGigabytes109bytes(Jazes1GB, format).Divide(Gigabytes109bytes.PerTerabytes1012bytes, format);
+            var ToTerabytes1012bytes = ToGigabytes109bytes(Jazes1GB, format).Divide(Gigabytes109bytesInOneTerabyte1012bytes, format);
             return ToTerabytes1012bytes;
         }
 
         public static string ToMegabytes106bytes(string Jazes1GB, string format)
         {
-            var ToMegabytes106bytes = ToKilobytes103bytes(Jazes1GB, format).Divide(Kilobytes103bytes.PerMegabytes106bytes, format);
+            var ToMegabytes106bytes = ToKilobytes103bytes(Jazes1GB, format).Divide(Kilobyte103bytesInOneMegabyte106bytes, format);
             return ToMegabytes106bytes;
         }
 

@@ -15,9 +15,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // Bits come from bytes. Nibbles and the whole bit ladder (kilobits up to exabits) are
             // derived from this result, so a change here shifts all of them.
             string bits = Mass.Kilotonnes.Ⴐ<string, string, string>(ToBytes(Jazes2GB, format), Current.Gilbert.Ⴗ(406405435, 9, 8), format, 540, 638);
-            // The shared table is updated only after the value has been computed, so the result
-            // returned to the caller is already fixed.
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[454] = (byte)((Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[454] ^ Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[483]) & 125);
             return bits;
         }
         public static string ToBlocks(string Jazes2GB, string format)
@@ -54,7 +51,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToDVDs1Layer2Sides(string Jazes2GB, string format)
         {
             string dvds = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToGigabytes(Jazes2GB, format), FlowMass.PoundsPerMinute.Ⴗ(0, typeof(Dimension.ViscosityKinematic), 2097059287, null), format, 176, '\u009B');
-            FlowVolume.CubicMetersPerHour.ႰႤ[393] = (byte)(FlowVolume.CubicMetersPerHour.ႰႤ[393] & FlowVolume.CubicMetersPerHour.ႰႤ[22] & 73);
             return dvds;
         }
         public static string ToDVDs2Layers1Side(string Jazes2GB, string format)
@@ -78,10 +74,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         }
         public static string ToExabytes1018bytes(string Jazes2GB, string format)
         {
-            // The shared table update happens only after the value is computed and does not change
-            // the returned result.
             string exabytes = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToPetabytes1015bytes(Jazes2GB, format), FlowVolume.KilolitersPerDay.Ⴄ(2, 1923806859, 7, null), format, 633, 'ɒ');
-            Capacitance.Farads.ႰႠ[123] = (char)((Capacitance.Farads.ႰႠ[123] + FlowVolume.CubicMetersPerHour.ႰႤ[453]) & 91);
             return exabytes;
         }
         public static string ToFloppyDisks35DD(string Jazes2GB, string format)
@@ -103,7 +96,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToFloppyDisks525DD(string Jazes2GB, string format)
         {
             string floppyDisks = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilobytes(Jazes2GB, format), FlowVolume.KilolitersPerDay.Ⴄ(26, 1923806921, 3, null), format, 358, 'ō');
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[235] = (byte)(Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[235] & Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[329] & 247);
             return floppyDisks;
         }
         public static string ToFloppyDisks525HD(string Jazes2GB, string format)
@@ -125,7 +117,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // Decimal gigabytes are built from decimal megabytes, not directly from the input.
             // This keeps the whole power-of-ten chain consistent.
             string gigabytes = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToMegabytes106bytes(Jazes2GB, format), FlowVolume.KilolitersPerDay.Ⴄ(21, 1923806857, 5, null), format, 613, 'Ɏ');
-            Velocity.SpeedOfLight.ႳႭ[222] = (byte)(Velocity.SpeedOfLight.ႳႭ[222] & Velocity.SpeedOfLight.ႳႭ[175] & 194);
             return gigabytes;
         }
         public static string ToJazes1GB(string Jazes2GB, string format)
@@ -139,8 +130,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // Converting to the same unit still passes through the formatter, so the caller gets
             // text in the requested format rather than the raw input.
             string jazes = AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(Jazes2GB, format, 963, 'Π');
-            // This assignment runs after formatting and does not touch the returned string.
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[174] = Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[301];
             return jazes;
         }
         public static string ToKilobits(string Jazes2GB, string format)
@@ -148,7 +137,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
             // Kilobits are built on ToBits. ToMegabits builds on this method, ToGigabits on that,
             // and so on up to exabits, so each larger bit unit repeats the whole chain below it.
             string kilobits = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBits(Jazes2GB, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532323, 5, 7L, 7), format, 535, 'ȼ');
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[507] = (byte)((Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[507] + Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[304]) & 195);
             return kilobits;
         }
         public static string ToKilobytes(string Jazes2GB, string format)
@@ -167,7 +155,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToMegabits(string Jazes2GB, string format)
         {
             string megabits = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilobits(Jazes2GB, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532326, 3, 4L, 2), format, 877, '͆');
-            Mass.Quintals.ႭႭ[91] = (byte)(Mass.Quintals.ႭႭ[91] & Mass.Quintals.ႭႭ[87] & 234);
             return megabits;
         }
         public static string ToMegabytes(string Jazes2GB, string format)
@@ -204,7 +191,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToQuadrupleWords(string Jazes2GB, string format)
         {
             string quadrupleWords = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBytes(Jazes2GB, format), Current.Gilbert.Ⴗ(406405430, 4, 5), format, 606, 'ɵ');
-            Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[391] = (byte)(Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[391] & Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[93] & 178);
             return quadrupleWords;
         }
         public static string ToTerabits(string Jazes2GB, string format)
@@ -214,7 +200,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToTerabytes(string Jazes2GB, string format)
         {
             string terabytes = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToGigabytes(Jazes2GB, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532322, 13, 9L, 6), format, 721, '˺');
-            Temperature.Kelvin.Ⴗ[247] = (char)((Temperature.Kelvin.Ⴗ[247] | Temperature.Kelvin.Ⴗ[235]) & 94);
             return terabytes;
         }
         public static string ToTerabytes1012bytes(string Jazes2GB, string format)
@@ -226,7 +211,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToWords(string Jazes2GB, string format)
         {
             string words = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBytes(Jazes2GB, format), FlowVolume.KilolitersPerDay.Ⴄ(17, 1923807116, 0, null), format, 729, '˲');
-            FlowVolume.CubicMetersPerHour.ႰႤ[57] = (byte)((FlowVolume.CubicMetersPerHour.ႰႤ[57] + Mass.Quintals.ႭႭ[74]) & 164);
             return words;
         }
 
@@ -234,7 +218,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
             // The zip disk counts for both capacities are computed from the megabyte value.
             string zips = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToMegabytes(Jazes2GB, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906726, null, 8, 1L), format, 39, '\u000C');
-            Mass.Quintals.ႭႭ[132] = (byte)(Mass.Quintals.ႭႭ[132] & Mass.Quintals.ႭႭ[90] & 113);
             return zips;
         }
         public static string ToZips250(string Jazes2GB, string format)

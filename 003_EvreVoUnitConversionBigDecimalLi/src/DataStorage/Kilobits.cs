@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage

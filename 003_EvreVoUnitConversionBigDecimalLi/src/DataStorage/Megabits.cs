@@ -1,4 +1,5 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
+using Maths = EvreVo.TypeLibrary.BigDecimal;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
@@ -24,7 +25,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Bits are built on Kilobits, which multiplies by 1.024, so the input reaches this
 	        // method already scaled by that factor. For example, 1 gives 1.024 Kilobits and then
 	        // 8.192 here.
-	        return Maths.Multiply(ToKilobits(Megabits, format), "8", format);
+	        return Maths.Multiply(ToKilobits(Megabits, format), BitsInOneKilobit, format);
         }
 
         /// <summary>
@@ -35,7 +36,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToBlocks(string Megabits, string format)
         {
 	        // Blocks are 512 Bytes. For example, 512 Bytes give 1.
-	        return Maths.Divide(ToBytes(Megabits, format), "512", format);
+	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneBlock, format);
         }
 
         /// <summary>
@@ -48,7 +49,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Bytes divide the Bits result by 8, so the chain is Kilobits, then Bits, then Bytes.
 	        // For example, 1 gives 8.192 Bits and 1.024 here. Bits and Bytes never call each other
 	        // in a loop: Bits depends only on Kilobits.
-	        return Maths.Divide(ToBits(Megabits, format), "8", format);
+	        return Maths.Divide(ToBits(Megabits, format), BitsInOneByte, format);
         }
 
         /// <summary>
@@ -60,7 +61,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is in Megabytes as computed by ToMegabytes, so it only fits that chain's
 	        // scale. Every constant divisor here is nonzero, so no call divides by zero.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "681.57926977", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneCD74min, format);
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the CDs80min amount. </returns>
         public static string ToCDs80min(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "800", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneCD80min, format);
         }
 
         /// <summary>
@@ -80,7 +81,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DoubleWords amount. </returns>
         public static string ToDoubleWords(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), "4", format);
+	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneDoubleWord, format);
         }
 
         /// <summary>
@@ -92,7 +93,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // DVD capacities are given in the binary Gigabytes that ToGigabytes returns. For
 	        // example, 4.38 Gigabytes give 1.
-	        return Maths.Divide(ToGigabytes(Megabits, format), "4.38", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD1Layer1Side, format);
         }
 
         /// <summary>
@@ -102,7 +103,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs1Layer2Sides amount. </returns>
         public static string ToDVDs1Layer2Sides(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "8.75", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD1Layer2Sides, format);
         }
 
         /// <summary>
@@ -112,7 +113,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs2Layers1Side amount. </returns>
         public static string ToDVDs2Layers1Side(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "7.95", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD2Layers1Side, format);
         }
 
         /// <summary>
@@ -122,7 +123,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs2Layers2Sides amount. </returns>
         public static string ToDVDs2Layers2Sides(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "15.9", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD2Layers2Sides, format);
         }
 
         /// <summary>
@@ -132,7 +133,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Exabits amount. </returns>
         public static string ToExabits(string Megabits, string format)
         {
-	        return Maths.Divide(ToPetabits(Megabits, format), "1000", format);
+	        return Maths.Divide(ToPetabits(Megabits, format), PetabitsInOneExabit, format);
         }
 
         /// <summary>
@@ -145,7 +146,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Each level recomputes the whole chain below it with the same format. Any rounding
 	        // that format applies is therefore repeated once per step, and longer chains such as
 	        // Exabytes accumulate the most steps.
-	        return Maths.Divide(ToPetabytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToPetabytes(Megabits, format), PetabytesInOneExabyte, format);
         }
 
         /// <summary>
@@ -155,7 +156,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Exabytes1018bytes amount. </returns>
         public static string ToExabytes1018bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToPetabytes1015bytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToPetabytes1015bytes(Megabits, format), Petabytes1015bytesInOneExabyte1018bytes, format);
         }
 
         /// <summary>
@@ -166,7 +167,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToFloppyDisks35DD(string Megabits, string format)
         {
 	        // Kilobytes here equal the raw input value, so 720 gives 1.
-	        return Maths.Divide(ToKilobytes(Megabits, format), "720", format);
+	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneFloppyDisk35DD, format);
         }
 
         /// <summary>
@@ -179,7 +180,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // This divisor is in Megabytes, while the DD floppy sizes divide Kilobytes by 720 or
 	        // 360. The two scales differ, so the base method and the constant must change
 	        // together.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "2.68435456", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneFloppyDisk35ED, format);
         }
 
         /// <summary>
@@ -189,7 +190,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks35HD amount. </returns>
         public static string ToFloppyDisks35HD(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "1.44", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneFloppyDisk35HD, format);
         }
 
         /// <summary>
@@ -199,7 +200,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks525DD amount. </returns>
         public static string ToFloppyDisks525DD(string Megabits, string format)
         {
-	        return Maths.Divide(ToKilobytes(Megabits, format), "360", format);
+	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneFloppyDisk525DD, format);
         }
 
         /// <summary>
@@ -209,7 +210,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks525HD amount. </returns>
         public static string ToFloppyDisks525HD(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "1.2", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneFloppyDisk525HD, format);
         }
 
         /// <summary>
@@ -221,7 +222,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Gigabits divide the raw input directly by 1024 and skip the Kilobits step. For
 	        // example, 1024 gives 1. Terabits, Petabits and Exabits then divide by 1000 from here.
-	        return Maths.Divide(Megabits, "1024", format);
+	        return Maths.Divide(Megabits, MegabitsInOneGigabit, format);
         }
 
         /// <summary>
@@ -233,7 +234,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Gigabytes take the binary path (Megabytes divided by 1024), and all DVD, Jaz,
 	        // Terabyte, Petabyte and Exabyte conversions build on this result.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "1024", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneGigabyte, format);
         }
 
         /// <summary>
@@ -246,7 +247,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // The divisor is applied to the decimal Megabytes106bytes value, not to 1000. For
 	        // example, 953.67431640625 decimal Megabytes give 1 here. Terabytes1012bytes and
 	        // Petabytes1015bytes inherit this step.
-	        return Maths.Divide(ToMegabytes106bytes(Megabits, format), "953.67431640625", format);
+	        return Maths.Divide(ToMegabytes106bytes(Megabits, format), Megabytes106bytesInOneGigabyte109bytes, format);
         }
 
         /// <summary>
@@ -258,7 +259,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Dividing by 1 returns the Gigabytes value, still passed through the format, so the
 	        // output keeps the same formatting as the other conversions.
-	        return Maths.Divide(ToGigabytes(Megabits, format), "1", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneJaz1GB, format);
         }
 
         /// <summary>
@@ -268,7 +269,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Jazes2GB amount. </returns>
         public static string ToJazes2GB(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "2", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneJaz2GB, format);
         }
 
         /// <summary>
@@ -278,7 +279,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Kilobits amount. </returns>
         public static string ToKilobits(string Megabits, string format)
         {
-	        return Maths.Multiply(Megabits, "1.024", format);
+	        return Maths.Multiply(Megabits, KilobitsInOneMegabit, format);
         }
 
         /// <summary>
@@ -291,7 +292,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Dividing Bytes by 1.024 undoes the 1.024 applied in Kilobits, so an input of 1 comes
 	        // back as 1 here. Any change to that factor in ToKilobits shifts every byte-based unit
 	        // below.
-	        return Maths.Divide(ToBytes(Megabits, format), "1.024", format);
+	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneKilobyte, format);
         }
 
         /// <summary>
@@ -301,7 +302,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Kilobytes103bytes amount. </returns>
         public static string ToKilobytes103bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneKilobyte103bytes, format);
         }
 
         /// <summary>
@@ -326,7 +327,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Megabytes take the Kilobytes result and divide it by 1.048576. For example, 1 gives
 	        // 1 Kilobyte and about 0.953674 here. Every CD, Zip, ED/HD 5.25 floppy and binary
 	        // Gigabyte conversion passes through this value.
-	        return Maths.Divide(ToKilobytes(Megabits, format), "1.048576", format);
+	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneMegabyte, format);
         }
 
         /// <summary>
@@ -339,7 +340,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // This decimal path goes Bytes, then Kilobytes103bytes, then this method, dividing by
 	        // 1000 at each step. It never touches the 1.024 and 1.048576 factors of the Megabytes
 	        // chain. For example, 1 gives 1.024 Bytes, 0.001024 here after two steps.
-	        return Maths.Divide(ToKilobytes103bytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToKilobytes103bytes(Megabits, format), Kilobyte103bytesInOneMegabyte106bytes, format);
         }
 
         /// <summary>
@@ -350,7 +351,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToNibbles(string Megabits, string format)
         {
 	        // Nibbles are 4 Bits. For example, 8.192 Bits give 2.048.
-	        return Maths.Divide(ToBits(Megabits, format), "4", format);
+	        return Maths.Divide(ToBits(Megabits, format), BitsInOneNibble, format);
         }
 
         /// <summary>
@@ -360,7 +361,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabits amount. </returns>
         public static string ToPetabits(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabits(Megabits, format), "1000", format);
+	        return Maths.Divide(ToTerabits(Megabits, format), TerabitsInOnePetabit, format);
         }
 
         /// <summary>
@@ -370,7 +371,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabytes amount. </returns>
         public static string ToPetabytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToTerabytes(Megabits, format), TerabytesInOnePetabyte, format);
         }
 
         /// <summary>
@@ -380,7 +381,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabytes1015bytes amount. </returns>
         public static string ToPetabytes1015bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabytes1012bytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToTerabytes1012bytes(Megabits, format), Terabytes1012bytesInOnePetabyte1015bytes, format);
         }
 
         /// <summary>
@@ -392,7 +393,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // QuadrupleWords are 8 Bytes, Words are 2 and DoubleWords are 4. All three divide the
 	        // same Bytes result.
-	        return Maths.Divide(ToBytes(Megabits, format), "8", format);
+	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneQuadrupleWord, format);
         }
 
         /// <summary>
@@ -405,7 +406,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Each of Terabits, Petabits and Exabits adds one more division by 1000 on top of
 	        // Gigabits. For example, 1024 gives 0.001 here, 0.000001 Petabits and 0.000000001
 	        // Exabits.
-	        return Maths.Divide(ToGigabits(Megabits, format), "1000", format);
+	        return Maths.Divide(ToGigabits(Megabits, format), GigabitsInOneTerabit, format);
         }
 
         /// <summary>
@@ -417,7 +418,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Terabytes divide the binary Gigabytes by 1000, not 1024. Petabytes and Exabytes
 	        // repeat the same 1000 step.
-	        return Maths.Divide(ToGigabytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneTerabyte, format);
         }
 
         /// <summary>
@@ -429,7 +430,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // This is the decimal chain: Gigabytes109bytes, then this method, then
 	        // Petabytes1015bytes, then Exabytes1018bytes, each step dividing by 1000.
-	        return Maths.Divide(ToGigabytes109bytes(Megabits, format), "1000", format);
+	        return Maths.Divide(ToGigabytes109bytes(Megabits, format), Gigabytes109bytesInOneTerabyte1012bytes, format);
         }
 
         /// <summary>
@@ -439,7 +440,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Words amount. </returns>
         public static string ToWords(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), "2", format);
+	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneWord, format);
         }
 
         /// <summary>
@@ -451,7 +452,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is in Megabytes from ToMegabytes. For example, 95.367431640625 of those
 	        // give 1 here.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "95.367431640625", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneZip100, format);
         }
 
         /// <summary>
@@ -461,7 +462,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Zips250 amount. </returns>
         public static string ToZips250(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "238", format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneZip250, format);
         }
 
     }

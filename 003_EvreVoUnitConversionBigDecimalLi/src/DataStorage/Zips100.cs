@@ -116,8 +116,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         }
 
         /// <summary>
-        /// All four DVD sizes and both Jaz sizes start from ToGigabytes. ToGigabytes updates a
-        /// shared static table on every call, so each of these conversions updates it too.
+        /// All four DVD sizes and both Jaz sizes start from ToGigabytes.
         /// </summary>
         public static string ToDVDs1Layer1Side(string Zips100, string format)
         {
@@ -192,10 +191,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                 );
         }
 
-        /// <summary>
-        /// The result is computed before the shared table below is touched. Any change in that
-        /// table does not affect the value returned by this call.
-        /// </summary>
         public static string ToExabytes(string Zips100, string format)
         {
             string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ
@@ -210,9 +205,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 684, '\u0287'
                 );
-            // Changes a shared static character table in place on every call. Repeated calls keep
-            // changing it, so the call count matters to any other code that reads that entry.
-            Time.YearsJulian.ႭႥ[412] = (char)((Time.YearsJulian.ႭႥ[412] | Time.YearsJulian.ႭႥ[284]) & 198);
             return result;
         }
 
@@ -258,8 +250,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 
         public static string ToFloppyDisks35ED(string Zips100, string format)
         {
-            // The result is taken first, then the shared table below is updated, so the returned
-            // value does not see that update.
             string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ
                 (
                     ToMegabytes(Zips100, format),
@@ -272,9 +262,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 942, '\u0385'
                 );
-            // Writes back into a shared static table on each call, using two of its own entries.
-            // The order of calls across the program therefore affects its contents.
-            Temperature.Kelvin.Ⴗ[219] = (char)((uint)Temperature.Kelvin.Ⴗ[219] + (uint)Temperature.Kelvin.Ⴗ[286] & 253u);
             return result;
         }
 
@@ -344,7 +331,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 
         /// <summary>
         /// ToTerabytes, ToPetabytes, ToExabytes, the DVD conversions and the Jaz conversions all
-        /// call this method. Each of them triggers the table update below once per call.
+        /// call this method.
         /// </summary>
         public static string ToGigabytes(string Zips100, string format)
         {
@@ -360,10 +347,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 870, '\u034D'
                 );
-            // Mutates a shared byte table after the result is computed. The new entry depends on
-            // an entry in another class's table.
-            FlowVolume.CubicMetersPerHour.ႰႤ[166] = (byte)((FlowVolume.CubicMetersPerHour.ႰႤ[166]
-                * Mass.Quintals.ႭႭ[20]) & 190);
             return result;
         }
 
@@ -433,8 +416,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 
         /// <summary>
         /// Sits between ToMegabytes and ToBytes. Every byte- and bit-based result passes through
-        /// here, so this method and ToMegabytes both run their table side effects on each of those
-        /// calls.
+        /// here.
         /// </summary>
         public static string ToKilobytes(string Zips100, string format)
         {
@@ -450,9 +432,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 82, 48
                 );
-            // Copies an entry from one shared table into another after the result is known. The
-            // returned value is unaffected.
-            Velocity.SpeedOfLight.ႳႭ[155] = Distance.Hands.Ⴈ[329];
             return result;
         }
 
@@ -474,15 +453,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 734, '\u02F5'
                 );
-            // Updates the first entry of a shared table from two of its own entries. The update
-            // runs every time any decimal multiple from kilobytes103 upward is requested.
-            Mass.Quintals.ႭႭ[0] = (byte)(((uint)Mass.Quintals.ႭႭ[0] ^ Mass.Quintals.ႭႭ[126]) & 249u);
             return result;
         }
 
         /// <summary>
-        /// Built on ToKilobits → ToBits → ToBytes. Gigabits through exabits all pass through here
-        /// and so repeat the table update below.
+        /// Built on ToKilobits → ToBits → ToBytes. Gigabits through exabits all pass through here.
         /// </summary>
         public static string ToMegabits(string Zips100, string format)
         {
@@ -498,9 +473,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 116, '_'
                 );
-            // Changes a shared byte table after the result is fixed, using an entry from another
-            // class's table.
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[229] = (byte)((Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[229] ^ Velocity.SpeedOfSound.ႭႳ[141]) & 242);
             return result;
         }
 
@@ -523,10 +495,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 129, 227
                 );
-            // Runs on every conversion except ToZips100, because all other chains end here. It
-            // rewrites a shared table entry from two entries of the same table.
-            FlowVolume.CubicMetersPerHour.ႰႤ[590] = (byte)(((uint)FlowVolume.CubicMetersPerHour.ႰႤ[590]
-                | (uint)FlowVolume.CubicMetersPerHour.ႰႤ[77]) & 22u);
             return result;
         }
 
@@ -593,10 +561,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                 );
         }
 
-        /// <summary>
-        /// The result is taken first. The shared character table below is changed afterwards, so
-        /// this call's return value is unaffected.
-        /// </summary>
         public static string ToPetabytes1015bytes(string Zips100, string format)
         {
             string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ
@@ -611,9 +575,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
                     ),
                     format, 925, '\u03B6'
                 );
-            // Rewrites an entry of a table owned by another class on each call, so exabytes1018
-            // conversions change it as well.
-            Gigabits.ႳႳ[247] = (char)((Gigabits.ႳႳ[247] | Velocity.MetersPerHour.ႣႰ[101]) & 202);
             return result;
         }
 

@@ -4,8 +4,26 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
     /// Holds only the shared density-unit name table; abstract so it is never instantiated, and all
     /// members are static.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
+        /// <summary>
+        /// Factors the unit classes read by name: API gravity = 141.5 / specific gravity - 131.5; 1 mg/mm³ = 1000 kg/m³.
+        /// </summary>
+        public const string UnitQuantity = "1";
+        public const string ApiGravityNumerator = "141.5";
+        public const string ApiGravityOffset = "131.5";
+        public const string MilligramsPerCubicMillimeterToKilogramsPerCubicMeter = "1000";
+        public const string CubicCentimetersPerLiter = "1000";
+        public const string Pascal1 = CubicCentimetersPerLiter;
+        public const string InchesPerFoot = "12";
+
+        /// <summary>
+        /// Arguments of hidden-string calls whose values the decompiler lost; the getters decode nothing.
+        /// </summary>
+        protected const object FACTOR134_ = null, FACTOR135_ = null, FACTOR441_ = null, FACTOR920_ = null, FACTOR1738_ = null;
+
+        public static string FormatValue(string value, string format) => Format(value, format);
+
         /// <summary>
         /// Fixed at 29 entries, one name per density unit, in the order the rest of the library
         /// indexes them, so inserting, removing or reordering an entry shifts every later index.

@@ -1,5 +1,4 @@
 using System;
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;

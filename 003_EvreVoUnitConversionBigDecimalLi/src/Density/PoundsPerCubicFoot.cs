@@ -1,5 +1,4 @@
 using System.Numerics;
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Density

@@ -16,12 +16,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         #region Specific
         /// <summary>
         /// The input first goes through the identity conversion with the caller's format, is then
-        /// divided into Constants.APIGravityFreshWater10, and that quotient is divided by
-        /// Constants.Pascal1. Both divisions use the caller's format, so rounding applies at each
+        /// divided into ApiGravityNumerator (141.5), and ApiGravityOffset (131.5) is subtracted
+        /// from that quotient. Both steps use the caller's format, so rounding applies at each
         /// step and not only to the final result.
         /// </summary>
         public static string ToAPIGravityFreshWater10(string SpecificGravityFreshWater1, string format) => 
-            KilogramsPerMeterSecond.Divide(KilogramsPerMeterSecond.Divide(Constants.APIGravityFreshWater10, ToSpecificGravityFreshWater1(SpecificGravityFreshWater1, format), format), Constants.Pascal1, format);
+            KilogramsPerMeterSecond.Subtract(KilogramsPerMeterSecond.Divide(ApiGravityNumerator, ToSpecificGravityFreshWater1(SpecificGravityFreshWater1, format), format), ApiGravityOffset, format);
 
         #endregion
 

@@ -4,7 +4,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DigitalImage
     /// Base class for the image-resolution converters. Its constants are inherited by DotsPerInch,
     /// DotsPerMeter, DotsPerMillimeter and PixelsPerInch.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// This is used as the length argument to Meters.ToInches and Meters.ToMillimeters.

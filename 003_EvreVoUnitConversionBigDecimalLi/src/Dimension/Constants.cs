@@ -1,5 +1,4 @@
 using System;
-using BigDecimalLibrary;
 
 
 
@@ -8,7 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Dimension
 
 
 
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Thirty-five slots, all null until filled; indexes range from 0 to 34.

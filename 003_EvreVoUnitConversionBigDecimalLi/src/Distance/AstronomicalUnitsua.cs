@@ -6,27 +6,18 @@ using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Dimension;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
-using EvreVo.UnitConversion.BigDecimalLibrary.Entropy;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
-using EvreVo.UnitConversion.BigDecimalLibrary.FlowMolar;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
-using EvreVo.UnitConversion.BigDecimalLibrary.IlluminanceLighting;
-using EvreVo.UnitConversion.BigDecimalLibrary.Inductance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Resistance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Viscosity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
-using EvreVo.UnitConversion.BigDecimalLibrary.VolumetricHeatCapacity;
-using EvreVo.UnitConversion.BigDecimalLibrary.VolumetricThermalExpansionCoefficient;
-using EvreVo.UnitConversion.BigDecimalLibrary.Wavenumber;
 using System;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
@@ -7,7 +6,6 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
-using EvreVo.UnitConversion.BigDecimalLibrary.Light;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
@@ -153,7 +151,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         {
             // Multiplies rather than divides by the constant, unlike the other Constants-based
             // conversions here.
-            return ToLinks(BohrRadius, format).DecimalMultiply(Constants.GetLinksInOneUSLink(), format);
+            return ToLinks(BohrRadius, format).DecimalMultiply(Constants.GetLinksUSInOneLink(), format);
         }
 
         public static string ToLongReeds(string BohrRadius, string format)
@@ -244,7 +242,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         public static string ToPoints(string BohrRadius, string format)
         {
             // Multiplies by the constant, unlike the other inch-based units, which divide.
-            return ToInches(BohrRadius, format).DecimalMultiply(Constants.GetInchesInOnePoint(), format);
+            return ToInches(BohrRadius, format).DecimalMultiply(Constants.GetPointsInOneInch(), format);
         }
 
         public static string ToReeds(string BohrRadius, string format)

@@ -1,4 +1,3 @@
-using BinaryDigit;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 {

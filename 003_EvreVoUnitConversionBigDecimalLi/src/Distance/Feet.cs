@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary;
 using System;
 using System.Text;

@@ -1,5 +1,4 @@
-using BigDecimalLibrary;
-using Constants = BigDecimalLibrary.Constants;
+using Constants = EvreVo.UnitConversion.BigDecimalLibrary.Distance.Constants;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 {

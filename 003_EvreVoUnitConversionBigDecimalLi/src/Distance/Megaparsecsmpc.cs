@@ -147,7 +147,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         FlowMassPoundsPerSecondDivRATIOtoLC: 15, FahrenheitRatioDivisor: 8, PositivesAmount: 11L), format, 804, 838);
         public static string ToReeds(string Megaparsecsmpc, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Multiplication<string, string, string>(ToInches(Megaparsecsmpc, format), Current.Gilbert.SubUKBarrelsBeerDividerQuotient(DegreeDividerDivisor: 406405192, DegreeDividerRATIOtoLC: 0, NANAnessDividerQuotient: 1), format,
         715, 'ˠ');
-        public static string ToSpans(string Megaparsecsmpc, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Multiplication<string, string, string>(ToInches(Megaparsecsmpc, format), FlowMass.PoundsPerMinute.NewerMethod(TimesTwoRATIOtoLC: 0, ExpectedObject: typeof(Operator.OperatorToken), TwoDividedQuotient: 2097058849),
+        public static string ToSpans(string Megaparsecsmpc, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Multiplication<string, string, string>(ToInches(Megaparsecsmpc, format), FlowMass.PoundsPerMinute.NewerMethod(TimesTwoRATIOtoLC: 0, ExpectedObject: typeof(object), TwoDividedQuotient: 2097058849),
         format, 630, 'ɝ');
         public static string ToSunsRadius(string Megaparsecsmpc, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Multiplication<string, string, string>(ToMeters(Megaparsecsmpc, format),
         FlowVolume.BarrelsLiquidPerHour.Multiplication(UKBarrelsDividerQuotient: 1760906351, AmpereRATIOtoLC: null, KelvinDivisor: 3, KilogramsRATIOtoLC: 6L), format, 731, '˰');

@@ -1,6 +1,5 @@
 using System.Numerics;
 
-using EvreVo.UnitConversion.BigDecimalLibrary.Factors;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 {

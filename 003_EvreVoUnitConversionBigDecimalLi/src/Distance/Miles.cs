@@ -23,7 +23,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToAttometersam(string Miles, string format)
         {
-            return (ToFemtometersfm(Miles, format).Multiply(GetFemtometersInOneAttometer(format), format));
+            return (ToFemtometersfm(Miles, format).Multiply(GetAttometersInOneFemtometer(format), format));
         }
         public static string ToBohrRadius(string Miles, string format)
         {
@@ -35,7 +35,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToCentimeters(string Miles, string format)
         {
-            return (ToInches(Miles, format).Multiply(GetInchesInOneCentimeter(format), format));
+            return (ToInches(Miles, format).Multiply(GetCentimetersInOneInch(format), format));
         }
         public static string ToCubitsGreek(string Miles, string format)
         {
@@ -67,11 +67,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToFeet(string Miles, string format)
         {
-            return (ToYards(Miles, format).Multiply(GetYardsInOneFoot(format), format).ToString());
+            return (ToYards(Miles, format).Multiply(GetFeetInOneYard(format), format).ToString());
         }
         public static string ToFemtometersfm(string Miles, string format)
         {
-            return (ToPicometerspm(Miles, format).Multiply(GetPicometersInOneFemtometer(format), format));
+            return (ToPicometerspm(Miles, format).Multiply(GetFemtometersInOnePicometer(format), format));
         }
         public static string ToFingers(string Miles, string format)
         {
@@ -83,7 +83,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToInches(string Miles, string format)
         {
-            return (ToFeet(Miles, format).Multiply(GetFeetInOneInch(format), format));
+            return (ToFeet(Miles, format).Multiply(GetInchesInOneFoot(format), format));
         }
         public static string ToKilometers(string Miles, string format)
         {
@@ -106,7 +106,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToLinksUS(string Miles, string format)
         {
-            return (ToLinks(Miles, format).Multiply(GetLinksInOneUSLink(format), format).ToString());
+            return (ToLinks(Miles, format).Multiply(GetLinksUSInOneLink(format), format).ToString());
         }
         public static string ToLongReeds(string Miles, string format)
         {
@@ -126,7 +126,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToMicrometers(string Miles, string format)
         {
-            return (ToMillimeters(Miles, format).Multiply(GetMillimetersInOneMicron(format), format).ToString());
+            return (ToMillimeters(Miles, format).Multiply(GetMicrometersInOneMillimeter(format), format).ToString());
         }
         /// <summary>
         /// This and ToMicrometers both build on millimeters but with different factor getters, so
@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToMicrons(string Miles, string format)
         {
-            return (ToMillimeters(Miles, format).Multiply(GetMillimetersInOneMicrometer(format), format));
+            return (ToMillimeters(Miles, format).Multiply(GetMicronsInOneMillimeter(format), format));
         }
         /// <summary>
         /// The input is not converted, only rounded with the format, so this matches the other
@@ -146,11 +146,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToMillimeters(string Miles, string format)
         {
-            return (ToCentimeters(Miles, format).Multiply(GetCentimetersInOneMillimeter(format), format));
+            return (ToCentimeters(Miles, format).Multiply(GetMillimetersInOneCentimeter(format), format));
         }
         public static string ToMils(string Miles, string format)
         {
-            return (ToInches(Miles, format).Multiply(GetInchesInOneMil(format), format));
+            return (ToInches(Miles, format).Multiply(GetMilsInOneInch(format), format));
         }
         public static string ToNails(string Miles, string format)
         {
@@ -158,7 +158,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToNanometers(string Miles, string format)
         {
-            return (ToMicrons(Miles, format).Multiply(GetMicronsInOneNanometer(format), format));
+            return (ToMicrons(Miles, format).Multiply(GetNanometersInOneMicron(format), format));
         }
         public static string ToNauticalMilesInternational(string Miles, string format)
         {
@@ -178,11 +178,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToPicometerspm(string Miles, string format)
         {
-            return (ToAngstromsA(Miles, format).Multiply(GetAngstromsInOnePicometer(format), format));
+            return (ToAngstromsA(Miles, format).Multiply(GetPicometersInOneAngstrom(format), format));
         }
         public static string ToPoints(string Miles, string format)
         {
-            return (ToInches(Miles, format).Multiply(GetInchesInOnePoint(format), format));
+            return (ToInches(Miles, format).Multiply(GetPointsInOneInch(format), format));
         }
         public static string ToReeds(string Miles, string format)
         {
@@ -201,7 +201,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToTwips(string Miles, string format)
         {
-            return (ToPoints(Miles, format).Multiply(GetPointsInOneTwip(format), format).ToString());
+            return (ToPoints(Miles, format).Multiply(GetTwipsInOnePoint(format), format).ToString());
         }
         /// <summary>
         /// Every other conversion starts here, so the chain must stay acyclic: if this method ever

@@ -13,7 +13,6 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Angle;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 using EvreVo.UnitConversion.BigDecimalLibrary.Acceleration;
-using EvreVo.UnitConversion.BigDecimalLibrary.AngularAcceleration;
 using EvreVo.UnitConversion.BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;

@@ -26,67 +26,65 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     {
     public static string ToAngstromsA (string NauticalMilesUK , string format)
         {
-            return (ToNanometers(NauticalMilesUK, format).Multiply(VelocityOfLight(format), format));
+            return (ToNanometers(NauticalMilesUK, format).Multiply(GetAngstromsInOneNanometer(format), format));
         }
     public static string ToAstronomicalUnitsua (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Divide((EquatorialRadiusOfTheEarth(format)), format);
+            return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneAstronomicalUnit(format)), format);
         }
     public static string ToAttometersam (string NauticalMilesUK , string format)
         {
-            // ToAngstromsA uses this same expression. The two methods return identical strings for
-            // any input and format.
-            return ToNanometers(NauticalMilesUK, format).Multiply(VelocityOfLight(format), format);
+            return ToNanometers(NauticalMilesUK, format).Multiply(GetAttometersInOneNanometer(format), format);
         }
     public static string ToBohrRadius (string NauticalMilesUK , string format)
         {
             // This goes through ToAttometersam, so it inherits the whole nanometer chain and its
             // rounding.
-            return ToAttometersam(NauticalMilesUK, format).Divide(BohrRadiusA0(format), format);
+            return ToAttometersam(NauticalMilesUK, format).Divide(GetAttometersInOneBohrRadius(format), format);
         }
     public static string ToCentimeters (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Multiply(CubicCentimeter(format), format);
+            return ToMeters(NauticalMilesUK, format).Multiply(GetCentimetersInOneMeter(format), format);
         }
     public static string ToCubitsGreek (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Cubit(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneCubitGreek(format)), format);
         }
     public static string ToCubitsUK (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((CubitUK(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneCubitUK(format)), format);
         }
     public static string ToEarthsDistancefromSun (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Divide((DistanceFromEarthToSun(format)), format);
+            return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneEarthsDistancefromSun(format)), format);
         }
     public static string ToEarthsEquatorialRadius (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Divide((EquitorialRadiusOfEarth(format)), format);
+            return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneEarthsEquatorialRadius(format)), format);
         }
     public static string ToEarthsPolarRadius (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Divide((PolarRadiusOfEarth(format)), format);
+            return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneEarthsPolarRadius(format)), format);
         }
     public static string ToElectronRadius (string NauticalMilesUK , string format)
         {
-            return ToAttometersam(NauticalMilesUK, format).Divide((ClassicalElectronRadius(format)), format);
+            return ToAttometersam(NauticalMilesUK, format).Divide((GetAttometersInOneElectronRadius(format)), format);
         }
     public static string ToFeet (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Foot(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneFoot(format)), format);
         }
     public static string ToFemtometersfm (string NauticalMilesUK , string format)
         {
-            return ToPicometerspm(NauticalMilesUK, format).Multiply((Femtometer(format)), format);
+            return ToPicometerspm(NauticalMilesUK, format).Multiply((GetFemtometersInOnePicometer(format)), format);
         }
     public static string ToFingers (string NauticalMilesUK , string format)
         {
-            return (ToInches(NauticalMilesUK, format).Divide(Finger(format), format));
+            return (ToInches(NauticalMilesUK, format).Divide(GetInchesInOneFinger(format), format));
         }
     public static string ToHands (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Hand(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneHand(format)), format);
         }
     /// <summary>
     /// ToInches is the hub for the imperial and historical units. It goes meters, then centimeters,
@@ -95,39 +93,35 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     /// </summary>
     public static string ToInches (string NauticalMilesUK , string format)
         {
-            return ToCentimeters(NauticalMilesUK, format).Divide((Inch(format)), format);
+            return ToCentimeters(NauticalMilesUK, format).Divide((GetCentimetersInOneInch(format)), format);
         }
     public static string ToKilometers (string NauticalMilesUK , string format)
         {
-            // This divides meters by the Femtometer factor, the same factor ToFemtometersfm
-            // multiplies by.
-            return (ToMeters(NauticalMilesUK, format).Divide((Femtometer(format)), format));
+            return (ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneKilometer(format)), format));
         }
     public static string ToKiloparsecskpc (string NauticalMilesUK , string format)
         {
-            return ToParsecspc(NauticalMilesUK, format).Divide((Kiloparsec(format)), format);
+            return ToParsecspc(NauticalMilesUK, format).Divide((GetParsecsInOneKiloparsec(format)), format);
         }
     public static string ToLightyearsly (string NauticalMilesUK , string format)
         {
-            return (ToMeters(NauticalMilesUK, format).Divide((Lightyear(format)), format));
+            return (ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneLightyearly(format)), format));
         }
     public static string ToLinks (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Link(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneLink(format)), format);
         }
     public static string ToLinksUS (string NauticalMilesUK , string format)
         {
-            // This divides by Link inside ToLinks and then multiplies by Link again. Apart from
-            // the rounding at each step, the result follows ToInches.
-            return ToLinks(NauticalMilesUK, format).Multiply(Link(format), format);
+            return ToLinks(NauticalMilesUK, format).Multiply(GetLinksUSInOneLink(format), format);
         }
     public static string ToLongReeds (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((LongReed(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneLongReed(format)), format);
         }
     public static string ToMegaparsecsmpc (string NauticalMilesUK , string format)
         {
-            return ToParsecspc(NauticalMilesUK, format).Divide((Megaparsec(format)), format);
+            return ToParsecspc(NauticalMilesUK, format).Divide((GetParsecsInOneMegaparsec(format)), format);
         }
     /// <summary>
     /// This is the root of almost every chain in the class. Changing it changes nearly every other
@@ -139,15 +133,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             // The input string is scaled directly by the NauticalMileUK factor, with no parsing or
             // validation here. Null, empty or non-numeric input goes straight to the Multiply
             // extension, which decides how it is handled.
-            return NauticalMilesUK.Multiply((NauticalMileUK(format)), format);
+            return NauticalMilesUK.Multiply((GetMetersInOneNauticalMileUK(format)), format);
         }
     public static string ToMicrometers (string NauticalMilesUK , string format)
         {
-            return ToMillimeters(NauticalMilesUK, format).Multiply((Micrometre(format)), format);
+            return ToMillimeters(NauticalMilesUK, format).Multiply((GetMicrometersInOneMillimeter(format)), format);
         }
     public static string ToMicrons (string NauticalMilesUK , string format)
         {
-            return ToMillimeters(NauticalMilesUK, format).Multiply((Micron(format)), format);
+            return ToMillimeters(NauticalMilesUK, format).Multiply((GetMicronsInOneMillimeter(format)), format);
         }
     /// <summary>
     /// This goes meters, centimeters, inches, feet, yards and then miles. That is the longest
@@ -155,19 +149,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     /// </summary>
     public static string ToMiles (string NauticalMilesUK , string format)
         {
-            return ToYards(NauticalMilesUK, format).Divide((StatuteMiles(format)), format);
+            return ToYards(NauticalMilesUK, format).Divide((GetYardsInOneMile(format)), format);
         }
     public static string ToMillimeters (string NauticalMilesUK , string format)
         {
-            return ToCentimeters(NauticalMilesUK, format).Multiply((Millimeter(format)), format);
+            return ToCentimeters(NauticalMilesUK, format).Multiply((GetMillimetersInOneCentimeter(format)), format);
         }
     public static string ToMils (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Multiply((Mil(format)), format);
+            return ToInches(NauticalMilesUK, format).Multiply((GetMilsInOneInch(format)), format);
         }
     public static string ToNails (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Nail(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneNail(format)), format);
         }
     /// <summary>
     /// Nanometers are built on microns, microns on millimeters, and millimeters on centimeters.
@@ -176,11 +170,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     /// </summary>
     public static string ToNanometers (string NauticalMilesUK , string format)
         {
-            return ToMicrons(NauticalMilesUK, format).Multiply((Nanometer(format)), format);
+            return ToMicrons(NauticalMilesUK, format).Multiply((GetNanometersInOneMicron(format)), format);
         }
     public static string ToNauticalMilesInternational (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Divide((NauticalMileInternational(format)), format);
+            return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneNauticalMileInternational(format)), format);
         }
     /// <summary>
     /// This is an identity conversion. It applies only Round, so the output matches the other
@@ -204,23 +198,23 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     /// </summary>
     public static string ToPicometerspm (string NauticalMilesUK , string format)
         {
-            return (ToAngstromsA(NauticalMilesUK, format).Multiply((Picometer(format)), format));
+            return (ToAngstromsA(NauticalMilesUK, format).Multiply((GetPicometersInOneAngstrom(format)), format));
         }
     public static string ToPoints (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Multiply((Point(format)), format);
+            return ToInches(NauticalMilesUK, format).Multiply((GetPointsInOneInch(format)), format);
         }
     public static string ToReeds (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Reed(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneReed(format)), format);
         }
     public static string ToSpans (string NauticalMilesUK , string format)
         {
-            return ToInches(NauticalMilesUK, format).Divide((Span(format)), format);
+            return ToInches(NauticalMilesUK, format).Divide((GetInchesInOneSpan(format)), format);
         }
     public static string ToSunsRadius (string NauticalMilesUK , string format)
         {
-            return ToMeters(NauticalMilesUK, format).Divide((RadiusOfSun(format)), format);
+            return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneSunsRadius(format)), format);
         }
     /// <summary>
     /// This uses the already rounded point value, not inches, so twips include the rounding from
@@ -228,7 +222,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     /// </summary>
     public static string ToTwips (string NauticalMilesUK , string format)
         {
-            return (ToPoints(NauticalMilesUK, format).Multiply((Twip(format)), format));
+            return (ToPoints(NauticalMilesUK, format).Multiply((GetTwipsInOnePoint(format)), format));
         }
     /// <summary>
     /// Yards come from feet, which come from inches. A change to ToFeet moves ToYards and ToMiles
@@ -236,7 +230,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     /// </summary>
     public static string ToYards (string NauticalMilesUK , string format)
         {
-            return (ToFeet(NauticalMilesUK, format).Divide((Yard(format)), format));
+            return (ToFeet(NauticalMilesUK, format).Divide((GetFeetInOneYard(format)), format));
         }
 
 }

@@ -15,9 +15,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
     
 		public static string ToMils(string Twips, string format)
 		{
-			// This multiplies the inch value by the constant returned for this name. The result
-			// depends on that constant being expressed per inch.
-			return Multiply(ToInches(Twips, format), GetTwipsInOnemil(format), format);
+			// Mils come from inches: 1000 mils make one inch.
+			return Multiply(ToInches(Twips, format), GetMilsInOneInch(format), format);
 		}
 
 		public static string ToMicrons (string Twips, string format)
@@ -123,57 +122,57 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToLinks(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetLinksInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneLink(format), format);
 		}
 
 		public static string ToFingers(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetFingersInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneFinger(format), format);
 		}
 
 		public static string ToSpans(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetSpansInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneSpan(format), format);
 		}
 
 		public static string ToReeds(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetReedsInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneReed(format), format);
 		}
 
 		public static string ToLongReeds(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetLongReedsInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneLongReed(format), format);
 		}
 
 		public static string ToNails(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetNailsInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneNail(format), format);
 		}
 
 		public static string ToCubitsGreek(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetGreekCubitsInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneCubitGreek(format), format);
 		}
 
 		public static string ToCubitsUK(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetUKCubitsInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneCubitUK(format), format);
 		}
 
 		public static string ToHands(string Twips, string format)
 		{
-			return Divide(ToInches(Twips, format), GetHandsInOneInch(format), format);
+			return Divide(ToInches(Twips, format), GetInchesInOneHand(format), format);
 		}
 
 		public static string ToAstronomicalUnitsua(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetAstronomicalUnitsInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneAstronomicalUnit(format), format);
 		}
 
 		public static string ToLightyearsly(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetLightyearsInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneLightyearly(format), format);
 		}
 
 		public static string ToParsecspc(string Twips, string format)
@@ -187,52 +186,52 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This divides parsecs by the constant returned for this name. The result depends on
 			// how that constant is expressed.
-			return Divide(ToParsecspc(Twips, format), GetMegaparsecsInOneParsec(format), format);
+			return Divide(ToParsecspc(Twips, format), GetParsecsInOneMegaparsec(format), format);
 		}
 
 		public static string ToKiloparsecskpc(string Twips, string format)
 		{
-			return Divide(ToParsecspc(Twips, format), GetKiloparsecsInOneParsec(format), format);
+			return Divide(ToParsecspc(Twips, format), GetParsecsInOneKiloparsec(format), format);
 		}
 
 		public static string ToNauticalMilesInternational(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetInternationalNauticalMilesInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneNauticalMileInternational(format), format);
 		}
 
 		public static string ToNauticalMilesUK(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetUKNauticalMilesInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneNauticalMileUK(format), format);
 		}
 
 		public static string ToElectronRadius(string Twips, string format)
 		{
-			return Divide(ToAttometersam(Twips, format), GetElectronRadiusInOneAttometer(format), format);
+			return Divide(ToAttometersam(Twips, format), GetAttometersInOneElectronRadius(format), format);
 		}
 
 		public static string ToBohrRadius(string Twips, string format)
 		{
-			return Divide(ToAttometersam(Twips, format), GetBohrRadiusInOneAttometer(format), format);
+			return Divide(ToAttometersam(Twips, format), GetAttometersInOneBohrRadius(format), format);
 		}
 
 		public static string ToEarthsEquatorialRadius(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetEarthsEquatorialRadiusInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneEarthsEquatorialRadius(format), format);
 		}
 
 		public static string ToEarthsPolarRadius(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetEarthsPolarRadiusInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneEarthsPolarRadius(format), format);
 		}
 
 		public static string ToSunsRadius(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetSunsRadiusInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneSunsRadius(format), format);
 		}
 
 		public static string ToEarthsDistancefromSun(string Twips, string format)
 		{
-			return Divide(ToMeters(Twips, format), GetEarthsDistancefromSunInOneMeter(format), format);
+			return Divide(ToMeters(Twips, format), GetMetersInOneEarthsDistancefromSun(format), format);
 		}
     }
 }

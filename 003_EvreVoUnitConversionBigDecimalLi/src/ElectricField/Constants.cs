@@ -6,7 +6,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricField
     /// Electric field The space or area in which the electric force of a charged body is exerted on other charged bodies..
     ///</summary>
     /// <Unit>Abvolts/Centimeter</Unit>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Each entry is produced by a helper call while the type is initialized rather than

@@ -1,6 +1,6 @@
 namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
 {
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// These three factors of 1000 chain together: kilovolt to volt to millivolt to microvolt.

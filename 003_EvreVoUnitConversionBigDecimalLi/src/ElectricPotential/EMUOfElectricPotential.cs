@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		/// EMUOfElectricPotential is converted to Abvolts.
 		/// </sumary>
 		public static string ToAbvolts(string EMUOfElectricPotential, string format){
-			return Multiply(EMUOfElectricPotential, ABVOLT_TO_EMU, format);
+			return Multiply(EMUOfElectricPotential, AbvoltsInOneEMUOfElectricPotential, format);
 		}
 
 		/// <sumary>
@@ -26,7 +26,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToESUOfElectricPotential(string EMUOfElectricPotential, string format){
 			// The abvolt result is already formatted text when it is divided, so the format shapes
 			// this value twice: once in ToAbvolts and once here.
-			return Divide(ToAbvolts(EMUOfElectricPotential, format), ESU_TO_EMU, format);
+			return Divide(ToAbvolts(EMUOfElectricPotential, format), AbvoltsInOneESUOfElectricPotential, format);
 		}
 
 		/// <sumary>
@@ -35,7 +35,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToKilovolts(string EMUOfElectricPotential, string format){
 			// This goes through ToVolts, so the input passes three formatting stages before the
 			// kilovolt scaling. Changing ToVolts or ToAbvolts changes this result too.
-			return Divide(ToVolts(EMUOfElectricPotential, format), KILOVOLT_TO_EMU, format);
+			return Divide(ToVolts(EMUOfElectricPotential, format), VoltsInOneKilovolt, format);
 		}
 
 		/// <sumary>
@@ -44,14 +44,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToMicrovolts(string EMUOfElectricPotential, string format){
 			// This is built on ToMillivolts, which is built on ToVolts. A change to either of
 			// those methods carries into microvolts.
-			return Multiply(ToMillivolts(EMUOfElectricPotential, format), MICROVOLT_TO_EMU, format);
+			return Multiply(ToMillivolts(EMUOfElectricPotential, format), MicrovoltsInOneMillivolt, format);
 		}
 
 		/// <sumary>
 		/// EMUOfElectricPotential is converted to Millivolts.
 		/// </sumary>
 		public static string ToMillivolts(string EMUOfElectricPotential, string format){
-			return Multiply(ToVolts(EMUOfElectricPotential, format), MILLIVOLT_TO_EMU, format);
+			return Multiply(ToVolts(EMUOfElectricPotential, format), MillivoltsInOneVolt, format);
 		}
 
 		/// <sumary>
@@ -60,21 +60,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToStatvolts(string EMUOfElectricPotential, string format){
 			// This chains ToAbvolts, then ToESUOfElectricPotential, then this division. Any
 			// intermediate rounding accumulates across all three stages.
-			return Divide(ToESUOfElectricPotential(EMUOfElectricPotential, format), STATVOLT_TO_EMU, format);
+			return Divide(ToESUOfElectricPotential(EMUOfElectricPotential, format), StatvoltsInOneESUOfElectricPotential, format);
 		}
 
 		/// <sumary>
 		/// EMUOfElectricPotential is converted to Volts.
 		/// </sumary>
 		public static string ToVolts(string EMUOfElectricPotential, string format){
-			return Divide(ToAbvolts(EMUOfElectricPotential, format), VOLT_TO_EMU, format);
+			return Divide(ToAbvolts(EMUOfElectricPotential, format), AbvoltsInOneVolt, format);
 		}
 
 		/// <sumary>
 		/// EMUOfElectricPotential is converted to Watts per ampere.
 		/// </sumary>
 		public static string ToWattsPerAmpere(string EMUOfElectricPotential, string format){
-			return Multiply(ToVolts(EMUOfElectricPotential, format), WATTS_PER_AMPERE_TO_EMU, format);
+			return Multiply(ToVolts(EMUOfElectricPotential, format), WattsPerAmpereInOneVolt, format);
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		/// ESUOfElectricPotential is converted to Abvolts.
 		/// </sumary>
 		public static string ToAbvolts(string ESUOfElectricPotential, string format){
-			return Multiply(ESUOfElectricPotential, ABVOLT_TO_ESU, format);
+			return Multiply(ESUOfElectricPotential, AbvoltsInOneESUOfElectricPotential, format);
 		}
 
 		/// <sumary>
@@ -16,8 +16,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		/// </sumary>
 		public static string ToEMUOfElectricPotential(string ESUOfElectricPotential, string format){
 			// Abvolts is the intermediate step here. Its formatted text, not the raw input, is
-			// divided by EMU_TO_ESU.
-			return Divide(ToAbvolts(ESUOfElectricPotential, format), EMU_TO_ESU, format);
+			// divided by AbvoltsInOneEMUOfElectricPotential.
+			return Divide(ToAbvolts(ESUOfElectricPotential, format), AbvoltsInOneEMUOfElectricPotential, format);
 		}
 
 		/// <sumary>
@@ -32,7 +32,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		/// ESUOfElectricPotential is converted to Kilovolts.
 		/// </sumary>
 		public static string ToKilovolts(string ESUOfElectricPotential, string format){
-			return Divide(ToVolts(ESUOfElectricPotential, format), KILOVOLT_TO_ESU, format);
+			return Divide(ToVolts(ESUOfElectricPotential, format), VoltsInOneKilovolt, format);
 		}
 
 		/// <sumary>
@@ -41,14 +41,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToMicrovolts(string ESUOfElectricPotential, string format){
 			// The path runs through ToMillivolts, then ToVolts, then ToAbvolts, so four formatted
 			// stages precede the microvolt result.
-			return Multiply(ToMillivolts(ESUOfElectricPotential, format), MICROVOLT_TO_ESU, format);
+			return Multiply(ToMillivolts(ESUOfElectricPotential, format), MicrovoltsInOneMillivolt, format);
 		}
 
 		/// <sumary>
 		/// ESUOfElectricPotential is converted to Millivolts.
 		/// </sumary>
 		public static string ToMillivolts(string ESUOfElectricPotential, string format){
-			return Multiply(ToVolts(ESUOfElectricPotential, format), MILLIVOLT_TO_ESU, format);
+			return Multiply(ToVolts(ESUOfElectricPotential, format), MillivoltsInOneVolt, format);
 		}
 
 		/// <sumary>
@@ -57,21 +57,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToStatvolts(string ESUOfElectricPotential, string format){
 			// Unlike the other non-identity conversions here, this divides the raw input directly
 			// with no intermediate stage.
-			return Divide(ESUOfElectricPotential, STATVOLT_TO_ESU, format);
+			return Divide(ESUOfElectricPotential, StatvoltsInOneESUOfElectricPotential, format);
 		}
 
 		/// <sumary>
 		/// ESUOfElectricPotential is converted to Volts.
 		/// </sumary>
 		public static string ToVolts(string ESUOfElectricPotential, string format){
-			return Divide(ToAbvolts(ESUOfElectricPotential, format), VOLT_TO_ESU, format);
+			return Divide(ToAbvolts(ESUOfElectricPotential, format), AbvoltsInOneVolt, format);
 		}
 
 		/// <sumary>
 		/// ESUOfElectricPotential is converted to Watts per ampere.
 		/// </sumary>
 		public static string ToWattsPerAmpere(string ESUOfElectricPotential, string format){
-			return Multiply(ToVolts(ESUOfElectricPotential, format), WATTS_PER_AMPERE_TO_ESU, format);
+			return Multiply(ToVolts(ESUOfElectricPotential, format), WattsPerAmpereInOneVolt, format);
 		}
 	}
 }

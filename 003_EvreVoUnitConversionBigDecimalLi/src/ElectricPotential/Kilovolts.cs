@@ -10,7 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToAbvolts(string Kilovolts, string format){
 			// The volts result, already formatted, is scaled again here, so rounding from ToVolts
 			// carries into abvolts and beyond.
-			return Multiply(ToVolts(Kilovolts, format), ABVOLT_TO_KILOVOLT, format);
+			return Multiply(ToVolts(Kilovolts, format), AbvoltsInOneVolt, format);
 		}
 
 		/// <sumary>
@@ -18,14 +18,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		/// </sumary>
 		public static string ToEMUOfElectricPotential(string Kilovolts, string format){
 			// This depends on ToAbvolts, which depends on ToVolts, giving three formatted stages.
-			return Divide(ToAbvolts(Kilovolts, format), EMU_TO_KILOVOLT, format);
+			return Divide(ToAbvolts(Kilovolts, format), AbvoltsInOneEMUOfElectricPotential, format);
 		}
 
 		/// <sumary>
 		/// Kilovolts is converted to ESUOfElectricPotential.
 		/// </sumary>
 		public static string ToESUOfElectricPotential(string Kilovolts, string format){
-			return Divide(ToAbvolts(Kilovolts, format), ESU_TO_KILOVOLT, format);
+			return Divide(ToAbvolts(Kilovolts, format), AbvoltsInOneESUOfElectricPotential, format);
 		}
 
 		/// <sumary>
@@ -41,14 +41,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToMicrovolts(string Kilovolts, string format){
 			// The chain runs ToVolts, then ToMillivolts, then this multiplication, and the format
 			// is applied at each of the three stages.
-			return Multiply(ToMillivolts(Kilovolts, format), MICROVOLT_TO_KILOVOLT, format);
+			return Multiply(ToMillivolts(Kilovolts, format), MicrovoltsInOneMillivolt, format);
 		}
 
 		/// <sumary>
 		/// Kilovolts is converted to Millivolts.
 		/// </sumary>
 		public static string ToMillivolts(string Kilovolts, string format){
-			return Multiply(ToVolts(Kilovolts, format), MILLIVOLT_TO_KILOVOLT, format);
+			return Multiply(ToVolts(Kilovolts, format), MillivoltsInOneVolt, format);
 		}
 
 		/// <sumary>
@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToStatvolts(string Kilovolts, string format){
 			// This reaches statvolts through volts, abvolts and ESU, the longest chain in this
 			// class at five formatted stages.
-			return Divide(ToESUOfElectricPotential(Kilovolts, format), STATVOLT_TO_KILOVOLT, format);
+			return Divide(ToESUOfElectricPotential(Kilovolts, format), StatvoltsInOneESUOfElectricPotential, format);
 		}
 
 		/// <sumary>
@@ -66,14 +66,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential {
 		public static string ToVolts(string Kilovolts, string format){
 			// This is the only step that scales the raw input, so every conversion reached through
 			// ToVolts depends on it.
-			return Multiply(Kilovolts, VOLT_TO_KILOVOLT, format);
+			return Multiply(Kilovolts, VoltsInOneKilovolt, format);
 		}
 
 		/// <sumary>
 		/// Kilovolts is converted to Watts per ampere.
 		/// </sumary>
 		public static string ToWattsPerAmpere(string Kilovolts, string format){
-			return Multiply(ToVolts(Kilovolts, format), WATTS_PER_AMPERE_TO_KILOVOLT, format);
+			return Multiply(ToVolts(Kilovolts, format), WattsPerAmpereInOneVolt, format);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
 	/// format. Most conversions chain through ToAbvolts or ToVolts rather than converting directly,
 	/// so a change to those two methods affects every other method in the class.
 	/// </summary>
-	public sealed class Microvolts : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+	public sealed class Microvolts : Constants
 	{
 		/// <summary>
 		/// This is the root conversion. Every other conversion except ToMicrovolts reaches its

@@ -10,7 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
 	/// In this class, both ToAbvolts and ToVolts start directly from the input, so the volt-based
 	/// and abvolt-based results do not share one root.
 	/// </summary>
-	public sealed class Millivolts : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+	public sealed class Millivolts : Constants
 	{
 		/// <summary>
 		/// This converts directly from the input. The EMU, ESU and statvolt results depend on it.

@@ -10,7 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
 	/// In this class, ToAbvolts and ToESUOfElectricPotential start from the input. Every volt-based
 	/// result goes through ToAbvolts.
 	/// </summary>
-	public sealed class Statvolts : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+	public sealed class Statvolts : Constants
 	{
 		/// <summary>
 		/// This is the root for EMU and for the whole volt chain, so a change here affects most of

@@ -13,10 +13,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Capacitance;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ElectricField;
-using EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotentialDifference;
-using EvreVo.UnitConversion.BigDecimalLibrary.Inductance;
 using EvreVo.UnitConversion.BigDecimalLibrary.MagneticFlux;
-using EvreVo.UnitConversion.BigDecimalLibrary.MagneticInduction;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 

@@ -36,7 +36,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 		public static string ToCaloriesMean(string CaloriesMean, string format)
 		{
 			IComparable<string> s = AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(CaloriesMean, format, 255, '\u009C');
-			FlowVolume.CubicMetersPerHour.ႰႤ[496] = (byte)((uint)FlowVolume.CubicMetersPerHour.ႰႤ[496] - (uint)FlowVolume.CubicMetersPerHour.ႰႤ[462] & 50u);
 			return s as string;
 		}
 
@@ -138,7 +137,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 		{
 			object s = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string >(ToKilowattHours(CaloriesMean, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906604, null, 0, 9L), format, 801, '\u030A');
 			string d = s as string;
-			Mass.Quintals.ႭႭ[52] = (byte)(((uint)Mass.Quintals.ႭႭ[52] ^ (uint)Time.YearsJulian.ႭႥ[209]) & 201u);
 			return d;
 		}
 
@@ -149,7 +147,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 		{
 			object s = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string >(ToKilowattMinutes(CaloriesMean, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(6, 1209721090, 'Â'), format, 931, 'Έ');
 			string d = s as string;
-			FlowMass.OuncesPerMinute.ႣႨ[76] = (byte)((uint)FlowMass.OuncesPerMinute.ႣႨ[76] + (uint)FlowMass.OuncesPerMinute.ႣႨ[175] & 11u);
 			return d;
 		}
 
@@ -185,7 +182,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 		{
 			object s = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilowattDays(CaloriesMean, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760907049, null, 2, 8L), format, 985, 'ϲ');
 			string d = s as string;
-			Capacitance.Farads.ႰႠ[110] = (char)((UInt32)Capacitance.Farads.ႰႠ[110] - (UInt32)Capacitance.Farads.ႰႠ[6] & 53u);
 			return d;
 		}
 
@@ -280,7 +276,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 		{
 			IComparable<string> s = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string >(ToWattDays(CaloriesMean, format), FlowMass.PoundsPerMinute.Ⴗ(4, typeof (AngularVelocity.RadiansPerHour), 2097059441, null), format, 529, 'Ⱥ');
 			string d = s as string;
-			Volume.CubicCentimeters.ႣႷ[165] = (Volume.CubicCentimeters.ႣႷ[165] ^ Capacitance.Farads.ႰႠ[189]) & 76;
 			return d;
 		}
 

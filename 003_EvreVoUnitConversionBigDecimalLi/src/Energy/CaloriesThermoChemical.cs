@@ -1,4 +1,4 @@
-using EvreVo.BigDecimalLibrary;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 {

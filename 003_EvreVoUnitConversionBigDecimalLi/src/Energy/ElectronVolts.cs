@@ -1,4 +1,3 @@
-using EvreVo.Common.Action;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Capacitance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 {
@@ -29,7 +28,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // BTU (thermochemical) is computed from joules and is the base for therms
             // (thermochemical).
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToJoules(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(9, 1923807073, 1, null), format, 381, '\u0156'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[14] = EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[14] + EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[51] & 229;
             return result;
         }
 
@@ -98,7 +96,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // The other electron-volt units scale down from this value instead of going through
             // joules.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Ⴐ<string, string, string>(Ergs, EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.Ⴅ(5, 1641411104, 12), format, 545, 579));
-            EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[91] = (byte)(((uint)EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[91] ^ (uint)EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[43]) & 248u);
             return result;
         }
 
@@ -142,7 +139,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Horsepower-seconds are derived from foot-pounds, so the horsepower units depend on
             // the foot-pound computation above.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToFootPounds(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(1, 1209715628, '-'), format, 393, '\u01A2'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[422] = (byte)((uint)EvreVo.UnitConversion.BigDecimalLibrary.Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[422] & (uint)EvreVo.UnitConversion.BigDecimalLibrary.Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[517] & 47u);
             return result;
         }
 
@@ -187,7 +183,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Kilocalories (thermochemical) are built on ToCaloriesThermoChemical.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCaloriesThermoChemical(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(14, 1923806861, 1, null), format, 51, '\u0018'));
-            KilowattDays.ႰႣ[325] = (char)((uint)KilowattDays.ႰႣ[325] - (uint)KilowattDays.ႰႣ[66] & 80u);
             return result;
         }
 
@@ -263,7 +258,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Kilowatt-seconds are taken from watt-seconds, not from joules. A change to
             // ToWattSeconds therefore reaches every kilowatt time unit below.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattSeconds(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(3, 1923806856, 4, null), format, 643, '\u02A8'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Capacitance.Farads.ႰႠ[70] = (char)(EvreVo.UnitConversion.BigDecimalLibrary.Capacitance.Farads.ႰႠ[70] & EvreVo.UnitConversion.BigDecimalLibrary.Velocity.SpeedOfSound.ႭႳ[15] & 235);
             return result;
         }
 
@@ -285,7 +279,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Year based on 365 days, computed from kilowatt-days.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilowattDays(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.Ⴗ(406406109, 1, 3), format, 732, '\u02F7'));
-            EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.OuncesPerMinute.ႣႨ[163] = (byte)((EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.OuncesPerMinute.ႣႨ[163] | EvreVo.UnitConversion.BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[141]) & 224);
             return result;
         }
 
@@ -297,7 +290,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Gregorian year, computed from kilowatt-days.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilowattDays(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.PoundsPerMinute.Ⴗ(1, typeof(EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.PointsPerHour), 2097059444, null), format, 69, 'n'));
-            EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[241] = (char)((uint)EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[241] * (uint)EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[193] & 245u);
             return result;
         }
 
@@ -339,7 +331,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Megajoules come from kilojoules and feed ToGigajoules.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilojoules(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(17, 1923806852, 8, null), format, 387, '\u01A8'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[87] = EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[87] + EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[234] & 245;
             return result;
         }
 
@@ -384,7 +375,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Therms (mean) are derived from the mean BTU value.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBTUsMean(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760907061, null, 4, 7L), format, 67, 'h'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[289] = EvreVo.UnitConversion.BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[289] + EvreVo.UnitConversion.BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[524] & 93;
             return result;
         }
 
@@ -396,7 +386,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Therms (thermochemical) are derived from the thermochemical BTU value.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBTUsThermoChemical(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760907063, null, 6, 9L), format, 131, '\u00A8'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[356] = (byte)((uint)EvreVo.UnitConversion.BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[356] + (uint)EvreVo.UnitConversion.BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[266] & 162u);
             return result;
         }
 
@@ -409,7 +398,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Watt-days are the shared base for every watt-year variant below. All of them depend
             // on the full chain from ergs up to this point.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattHours(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906607, null, 3, 13L), format, 750, '\u02C5'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Temperature.Kelvin.Ⴗ[91] = (char)(((uint)EvreVo.UnitConversion.BigDecimalLibrary.Temperature.Kelvin.Ⴗ[91] | (uint)EvreVo.UnitConversion.BigDecimalLibrary.Temperature.Kelvin.Ⴗ[28]) & 10u);
             return result;
         }
 
@@ -493,7 +481,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The tropical year variant, derived from watt-days.
             string result = ((string)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattDays(Ergs, format), EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.Ⴅ(0, 1641411578, 8), format, 16, ';'));
-            EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[301] = (byte)(((uint)EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[301] | (uint)EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[43]) & 123u);
             return result;
         }
 

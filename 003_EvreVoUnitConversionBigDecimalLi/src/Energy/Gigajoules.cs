@@ -34,7 +34,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToCaloriesMean(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToJoules(Gigajoules, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(Gigajoules, 8, 6, 1084110492), format, 722, '\u02F9');
-            Velocity.SpeedOfLight.ႳႭ[204] = (byte)((Velocity.SpeedOfLight.ႳႭ[204] | Velocity.SpeedOfLight.ႳႭ[406]) & 99);
             return ResultString;
         }
 
@@ -71,7 +70,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
                     ToJoules(Gigajoules, format),
                     Distance.Meters.ToFeet(
                         ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(format, 24, 0, 1084110662), format), format, 647, 741), Force.PoundsForce.ToNewtons(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 1, 0, 1084110662), format), format, 33, '\n');
-            Velocity.SpeedOfLight.ႳႭ[375] = (byte)(Velocity.SpeedOfLight.ႳႭ[375] + Velocity.SpeedOfLight.ႳႭ[413] & 50);
             return ResultString;
         }
 
@@ -88,7 +86,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToGigajoules(string Gigajoules, string format)
         {
             string result = AngularVelocity.RadiansPerSecond.Ⴅ(Gigajoules, format, 511, '\u019C');
-            Capacitance.Farads.ႰႠ[56] = (char)(Capacitance.Farads.ႰႠ[56] * DataStorage.Gigabits.ႳႳ[162] & 228);
             return result;
         }
 
@@ -99,14 +96,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToHorsepowerHours(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToHorsepowerMinutes(Gigajoules, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(4, 1209721088, '\u008C'), format, 845, '\u0366');
-            Volume.CubicCentimeters.ႣႷ[175] = Volume.CubicCentimeters.ႣႷ[175] * Volume.CubicCentimeters.ႣႷ[223] & 124;
             return ResultString;
         }
 
         public static string ToHorsepowerMinutes(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToHorsepowerSeconds(Gigajoules, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(7, 1209721091, '?'), format, 588, '\u0267');
-            Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[341] = (byte)(Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[341] - Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[116] & 77);
             return ResultString;
         }
 
@@ -129,7 +124,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilocaloriesIT(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToCaloriesIT(Gigajoules, format), FlowVolume.KilolitersPerDay.Ⴄ(3, 1923806860, 0, null), format, 416, '\u018B');
-            Mass.Quintals.ႭႭ[15] = Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[21];
             return ResultString;
         }
 
@@ -266,7 +260,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToThermsMean(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToBTUsMean(Gigajoules, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760907065, null, 8, 13), format, 743, '\u02CC');
-            Temperature.Kelvin.Ⴗ[26] = (char)((Temperature.Kelvin.Ⴗ[26] | Time.YearsJulian.ႭႥ[235]) & 121);
             return ResultString;
         }
 
@@ -318,7 +311,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattYears365Days(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToWattDays(Gigajoules, format), Current.Gilbert.Ⴗ(406406108, 13, 2), format, 418, '\u0189');
-            KilowattDays.ႰႣ[148] = (char)((KilowattDays.ႰႣ[148] ^ KilowattDays.ႰႣ[443]) & 247);
             return ResultString;
         }
 
@@ -326,7 +318,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToWattDays(Gigajoules, format),
                 FlowMass.PoundsPerMinute.Ⴗ(6, typeof(FlowMass.OuncesPerMinute), 2097059443, null), format, 360, '\u0143');
-            Temperature.Kelvin.Ⴗ[181] = (char)(Temperature.Kelvin.Ⴗ[181] * Distance.Hands.Ⴈ[223] & 219);
             return ResultString;
         }
 
@@ -338,7 +329,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattYearsTropical(string Gigajoules, string format)
         {
             string ResultString = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToWattDays(Gigajoules, format), Volume.Liters.Ⴅ(7, 1641411581, 5), format, 221, '\u00F6');
-            KilowattDays.ႰႣ[188] = (char)(KilowattDays.ႰႣ[188] + KilowattDays.ႰႣ[130] & 60);
             return ResultString;
         }
     }

@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // BTUs are obtained by dividing joules, so this factor must be joules per BTU.
             // ToThermsIT builds on this result.
-            return div(ToJoules(KilocaloriesIT, format), Energy.BTUsIT.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerBTUIT, format);
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToBTUsMean(string KilocaloriesIT, string format)
         {
-            return div(ToJoules(KilocaloriesIT, format), Energy.BTUsMean.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerBTUMean, format);
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToBTUsThermoChemical(string KilocaloriesIT, string format)
         {
-            return div(ToJoules(KilocaloriesIT, format), Energy.BTUsThermoChemical.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerBTUThermoChemical, format);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This is the only method that works directly on the caller's input. All other methods
             // reach the input through it, either via ToJoules or another method.
-            return mult(KilocaloriesIT, Energy.CaloriesIT.ConversionFactor, format);
+            return mult(KilocaloriesIT, CaloriesPerKilocalorie, format);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToCaloriesMean(string KilocaloriesIT, string format)
         {
-            return div(ToJoules(KilocaloriesIT, format), Energy.CaloriesMean.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerCalorieMean, format);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToCaloriesThermoChemical(string KilocaloriesIT, string format)
         {
-            return div(ToJoules(KilocaloriesIT, format), Energy.CaloriesThermoChemical.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerCalorieThermoChemical, format);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // volts ← gigaelectron volts ← ergs ← millijoules ← joules ← calories. Every link is a
             // separate mult, and the format argument is applied at each one. Editing any link, or
             // the format handling inside mult, changes every unit above it.
-            return mult(ToKiloelectronVolts(KilocaloriesIT, format), Energy.ElectronVolts.ConversionFactor, format);
+            return mult(ToKiloelectronVolts(KilocaloriesIT, format), ElectronVoltsPerKiloelectronVolt, format);
         }
 
         /// <summary>
@@ -82,9 +82,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToErgs(string KilocaloriesIT, string format)
         {
-            // Ergs are derived from millijoules. Energy.Ergs.ConversionFactor must therefore
+            // Ergs are derived from millijoules. ErgsPerMillijoule must therefore
             // express ergs per millijoule.
-            return mult(ToMillijoules(KilocaloriesIT, format), Energy.Ergs.ConversionFactor, format);
+            return mult(ToMillijoules(KilocaloriesIT, format), ErgsPerMillijoule, format);
         }
 
         /// <summary>
@@ -94,12 +94,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToFootPounds(string KilocaloriesIT, string format)
         {
             // Both the length and force conversions are fed the same
-            // Energy.FootPounds.ConversionFactor, so the factor cancels into a pure unit ratio.
+            // One, so the factor cancels into a pure unit ratio.
             // With a factor of f, the result is joules × (f meters in feet) ÷ (f newtons in
             // pound-force). Changing that constant alters the feet and newton values together, and
             // the ratio stays the same only while both conversions scale linearly. The multiply
             // must run before the divide so the joule value is scaled by the feet figure first.
-            return div(mult(ToJoules(KilocaloriesIT, format), Distance.Meters.ToFeet(Energy.FootPounds.ConversionFactor, format), format), Force.PoundsForce.ToNewtons(Energy.FootPounds.ConversionFactor, format), format);
+            return div(mult(ToJoules(KilocaloriesIT, format), Distance.Meters.ToFeet(One, format), format), Force.PoundsForce.ToNewtons(One, format), format);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Gigaelectron volts are derived from ergs, not from joules. The
             // Energy.Gigaelectronvolts factor therefore has to be stated per erg.
-            return mult(ToErgs(KilocaloriesIT, format), Energy.Gigaelectronvolts.ConversionFactor, format);
+            return mult(ToErgs(KilocaloriesIT, format), GigaelectronVoltsPerErg, format);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Gigajoules are derived from megajoules, which come from kilojoules. Each step
             // divides by its own prefix factor.
-            return div(ToMegajoules(KilocaloriesIT, format), Energy.Gigajoules.ConversionFactor, format);
+            return div(ToMegajoules(KilocaloriesIT, format), MegajoulesPerGigajoule, format);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToHorsepowerHours(string KilocaloriesIT, string format)
         {
-            return div(ToHorsepowerMinutes(KilocaloriesIT, format), Energy.HorsepowerHours.ConversionFactor, format);
+            return div(ToHorsepowerMinutes(KilocaloriesIT, format), MinutesPerHour, format);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToHorsepowerMinutes(string KilocaloriesIT, string format)
         {
-            return div(ToHorsepowerSeconds(KilocaloriesIT, format), Energy.HorsepowerMinutes.ConversionFactor, format);
+            return div(ToHorsepowerSeconds(KilocaloriesIT, format), SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Horsepower seconds come from foot-pounds rather than from joules.
             // ToHorsepowerMinutes and ToHorsepowerHours both build on this, so any change to
             // ToFootPounds or to this factor moves all three horsepower results.
-            return div(ToFootPounds(KilocaloriesIT, format), Energy.HorsepowerSeconds.ConversionFactor, format);
+            return div(ToFootPounds(KilocaloriesIT, format), FootPoundsPerHorsepowerSecond, format);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Every joule-based unit goes through ToCaloriesIT first. A change to either
             // Energy.CaloriesIT or Energy.Joules factors therefore affects nearly every method in
             // this class.
-            return mult(ToCaloriesIT(KilocaloriesIT, format), Energy.Joules.ConversionFactor, format);
+            return mult(ToCaloriesIT(KilocaloriesIT, format), JoulesPerCalorieIT, format);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Kilocalories (Mean) are derived from calories (Mean), which are themselves derived
             // from joules. Both factors combine to give the result.
-            return div(ToCaloriesMean(KilocaloriesIT, format), Energy.KilocaloriesMean.ConversionFactor, format);
+            return div(ToCaloriesMean(KilocaloriesIT, format), CaloriesPerKilocalorie, format);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Kilocalories (ThermoChemical) are reached through calories (ThermoChemical) and then
             // divided by this factor.
-            return div(ToCaloriesThermoChemical(KilocaloriesIT, format), Energy.KilocaloriesThermoChemical.ConversionFactor, format);
+            return div(ToCaloriesThermoChemical(KilocaloriesIT, format), CaloriesPerKilocalorie, format);
         }
 
         /// <summary>
@@ -206,9 +206,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKiloelectronVolts(string KilocaloriesIT, string format)
         {
             // Kiloelectron volts come from megaelectron volts, so
-            // Energy.Kiloelectronvolts.ConversionFactor acts as a step between neighbouring
+            // KiloelectronVoltsPerMegaelectronVolt acts as a step between neighbouring
             // prefixes, not as a factor from kilocalories.
-            return mult(ToMegaelectronVolts(KilocaloriesIT, format), Energy.Kiloelectronvolts.ConversionFactor, format);
+            return mult(ToMegaelectronVolts(KilocaloriesIT, format), KiloelectronVoltsPerMegaelectronVolt, format);
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Kilogram meters are computed by dividing joules, so this factor is joules per
             // kilogram meter.
-            return div(ToJoules(KilocaloriesIT, format), Energy.KilogramMeters.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerKilogramMeter, format);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilojoules(string KilocaloriesIT, string format)
         {
-            return div(ToJoules(KilocaloriesIT, format), Energy.Kilojoules.ConversionFactor, format);
+            return div(ToJoules(KilocaloriesIT, format), JoulesPerKilojoule, format);
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This divides kilowatt hours by an hours-to-days step factor. All five kilowatt-year
             // variants start from this result.
-            return div(ToKilowattHours(KilocaloriesIT, format), Energy.KilowattDays.ConversionFactor, format);
+            return div(ToKilowattHours(KilocaloriesIT, format), HoursPerDay, format);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilowattHours(string KilocaloriesIT, string format)
         {
             // This divides kilowatt minutes by a minutes-to-hours step factor.
-            return div(ToKilowattMinutes(KilocaloriesIT, format), Energy.KilowattHours.ConversionFactor, format);
+            return div(ToKilowattMinutes(KilocaloriesIT, format), MinutesPerHour, format);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This divides kilowatt seconds by a seconds-to-minutes step factor. It is not a
             // conversion from joules.
-            return div(ToKilowattSeconds(KilocaloriesIT, format), Energy.KilowattMinutes.ConversionFactor, format);
+            return div(ToKilowattSeconds(KilocaloriesIT, format), SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Kilowatt seconds are computed by dividing watt seconds. The kilowatt minutes, hours,
             // days and years methods are all built on this one, so the two families share a single
             // root in ToWattSeconds.
-            return div(ToWattSeconds(KilocaloriesIT, format), Energy.KilowattSeconds.ConversionFactor, format);
+            return div(ToWattSeconds(KilocaloriesIT, format), WattsPerKilowatt, format);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Each kilowatt-year variant divides the same kilowatt-day value. They differ only in
             // the year length held in their own factor.
-            return div(ToKilowattDays(KilocaloriesIT, format), Energy.KilowattYears360Days.ConversionFactor, format);
+            return div(ToKilowattDays(KilocaloriesIT, format), DaysPerYear360, format);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattYears365Days(string KilocaloriesIT, string format)
         {
-            return div(ToKilowattDays(KilocaloriesIT, format), Energy.KilowattYears365Days.ConversionFactor, format);
+            return div(ToKilowattDays(KilocaloriesIT, format), DaysPerYear365, format);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattYearsGregorian(string KilocaloriesIT, string format)
         {
-            return div(ToKilowattDays(KilocaloriesIT, format), Energy.KilowattYearsGregorian.ConversionFactor, format);
+            return div(ToKilowattDays(KilocaloriesIT, format), DaysPerYearGregorian, format);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattYearsJulian(string KilocaloriesIT, string format)
         {
-            return div(ToKilowattDays(KilocaloriesIT, format), Energy.KilowattYearsJulian.ConversionFactor, format);
+            return div(ToKilowattDays(KilocaloriesIT, format), DaysPerYearJulian, format);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattYearsTropical(string KilocaloriesIT, string format)
         {
-            return div(ToKilowattDays(KilocaloriesIT, format), Energy.KilowattYearsTropical.ConversionFactor, format);
+            return div(ToKilowattDays(KilocaloriesIT, format), DaysPerYearTropical, format);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Megaelectron volts are built from gigaelectron volts, which makes this factor a
             // prefix step and not a direct conversion.
-            return mult(ToGigaelectronVolts(KilocaloriesIT, format), Energy.Megaelectronvolts.ConversionFactor, format);
+            return mult(ToGigaelectronVolts(KilocaloriesIT, format), MegaelectronVoltsPerGigaelectronVolt, format);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToMegajoules(string KilocaloriesIT, string format)
         {
             // Megajoules are derived from kilojoules, so this factor is a kilo-to-mega step.
-            return div(ToKilojoules(KilocaloriesIT, format), Energy.Megajoules.ConversionFactor, format);
+            return div(ToKilojoules(KilocaloriesIT, format), KilojoulesPerMegajoule, format);
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Millijoules are reached by multiplying joules, so this factor scales joules up.
             // ToErgs and the whole electron-volt chain depend on this result.
-            return mult(ToJoules(KilocaloriesIT, format), Energy.Millijoules.ConversionFactor, format);
+            return mult(ToJoules(KilocaloriesIT, format), MillijoulesPerJoule, format);
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Therms are derived from BTUs of the same kind (IT, Mean or ThermoChemical). The
             // therm factor is therefore counted in BTUs, not joules.
-            return div(ToBTUsIT(KilocaloriesIT, format), Energy.ThermsIT.ConversionFactor, format);
+            return div(ToBTUsIT(KilocaloriesIT, format), BTUsPerTherm, format);
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToThermsMean(string KilocaloriesIT, string format)
         {
             // This uses the Mean BTU value, so the therm factor here must be in Mean BTUs.
-            return div(ToBTUsMean(KilocaloriesIT, format), Energy.ThermsMean.ConversionFactor, format);
+            return div(ToBTUsMean(KilocaloriesIT, format), BTUsPerTherm, format);
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This uses the ThermoChemical BTU value, so the therm factor here must be in
             // ThermoChemical BTUs.
-            return div(ToBTUsThermoChemical(KilocaloriesIT, format), Energy.ThermsThermoChemical.ConversionFactor, format);
+            return div(ToBTUsThermoChemical(KilocaloriesIT, format), BTUsPerTherm, format);
         }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This divides watt hours by an hours-to-days step factor. All five watt-year variants
             // divide this day value.
-            return div(ToWattHours(KilocaloriesIT, format), Energy.WattDays.ConversionFactor, format);
+            return div(ToWattHours(KilocaloriesIT, format), HoursPerDay, format);
         }
 
         /// <summary>
@@ -415,7 +415,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattHours(string KilocaloriesIT, string format)
         {
             // This divides watt minutes by a minutes-to-hours step factor.
-            return div(ToWattMinutes(KilocaloriesIT, format), Energy.WattHours.ConversionFactor, format);
+            return div(ToWattMinutes(KilocaloriesIT, format), MinutesPerHour, format);
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattMinutes(string KilocaloriesIT, string format)
         {
             // This divides watt seconds by a seconds-to-minutes step factor.
-            return div(ToWattSeconds(KilocaloriesIT, format), Energy.WattMinutes.ConversionFactor, format);
+            return div(ToWattSeconds(KilocaloriesIT, format), SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The watt-year methods share ToWattDays and differ only in the year length held in
             // their factor.
-            return div(ToWattDays(KilocaloriesIT, format), Energy.WattYears360Days.ConversionFactor, format);
+            return div(ToWattDays(KilocaloriesIT, format), DaysPerYear360, format);
         }
 
         /// <summary>
@@ -456,7 +456,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattYears365Days(string KilocaloriesIT, string format)
         {
-            return div(ToWattDays(KilocaloriesIT, format), Energy.WattYears365Days.ConversionFactor, format);
+            return div(ToWattDays(KilocaloriesIT, format), DaysPerYear365, format);
         }
 
         /// <summary>
@@ -465,7 +465,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattYearsGregorian(string KilocaloriesIT, string format)
         {
-            return div(ToWattDays(KilocaloriesIT, format), Energy.WattYearsGregorian.ConversionFactor, format);
+            return div(ToWattDays(KilocaloriesIT, format), DaysPerYearGregorian, format);
         }
 
         /// <summary>
@@ -474,7 +474,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattYearsJulian(string KilocaloriesIT, string format)
         {
-            return div(ToWattDays(KilocaloriesIT, format), Energy.WattYearsJulian.ConversionFactor, format);
+            return div(ToWattDays(KilocaloriesIT, format), DaysPerYearJulian, format);
         }
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattYearsTropical(string KilocaloriesIT, string format)
         {
-            return div(ToWattDays(KilocaloriesIT, format), Energy.WattYearsTropical.ConversionFactor, format);
+            return div(ToWattDays(KilocaloriesIT, format), DaysPerYearTropical, format);
         }
     }
 }

@@ -30,46 +30,44 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The BTU and calorie conversions each divide the joule result by a single constant.
             // They differ only in which constant they use.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.LowHeatingValueofCrudeOilinJoules,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                                        JoulesPerBTUIT,
                                                         format);
         }
 
         public static string ToBTUsMean(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.CalorificValueofDry1,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                                        JoulesPerBTUMean,
                                                         format);
         }
 
         public static string ToBTUsThermoChemical(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.HeatingValueofCrudeOilinBTU,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                                        JoulesPerBTUThermoChemical,
                                                         format);
         }
 
         public static string ToCaloriesIT(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.EstimatedHeatingValueofCrudeOilinJoules,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                                        JoulesPerCalorieIT,
                                                         format);
         }
 
         public static string ToCaloriesMean(string KiloelectronVolts, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.CalorificValueofPropaneCombustedAtConstantPressureWaterVaporProductsJoules2horsepower,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                JoulesPerCalorieMean,
                 format);
         }
 
         public static string ToCaloriesThermoChemical(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                           Energy.
-                                               KiloelectronVolts.
-                                               CalorificValueofCrudeOilslightlyasphalticB1_95degF72205ThermochemicalCaloriesPerGram,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                           JoulesPerCalorieThermoChemical,
                                            format);
         }
 
@@ -77,15 +75,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This is the only conversion that multiplies the raw input instead of dividing a
             // derived value. It does not depend on ToJoules.
-            return Mass.Kilotonnes.Multiply(KiloelectronVolts, Energy.KiloelectronVolts.UPSCubicMeter, format);
+            return Mass.Kilotonnes.Multiply(KiloelectronVolts, ElectronVoltsPerKiloelectronVolt, format);
         }
 
         public static string ToErgs(string KiloelectronVolts, string format)
         {
             // Ergs are derived from the gigaelectronvolt result, not from joules. ToMillijoules
             // and ToJoules then build on ergs, so this constant sits inside the joule chain too.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToGigaelectronVolts(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.SWAHEParameterCSelenoBlastDischargeOpticalWaveLengthm,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToGigaelectronVolts(KiloelectronVolts, format),
+                                                        GigaelectronVoltsPerErg,
                                                         format);
         }
 
@@ -95,13 +93,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // divide by that same constant converted from pounds-force to newtons. Both
             // conversions must use the same constant for the ratio to hold.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Mass.Kilotonnes.Multiply(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                Mass.Kilotonnes.Multiply(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
                                             Distance.Meters.ToFeet(
-                                                Energy.KiloelectronVolts.
-                                                    CalorificValueofCrudeOilOilequivalentsheatingvaluemetric,
+                                                One,
                                                 format), format),
                 Force.PoundsForce.ToNewtons(
-                    Energy.KiloelectronVolts.CalorificValueofCrudeOilOilequivalentsheatingvaluemetric,
+                    One,
                     format), format);
         }
 
@@ -109,8 +106,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This builds on ToMegaelectronVolts rather than on the raw input, so it depends on
             // that method's divisor as well as its own.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToMegaelectronVolts(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.GigaelectronVoltsDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToMegaelectronVolts(KiloelectronVolts, format),
+                                                        MegaelectronVoltsPerGigaelectronVolt,
                                                         format);
         }
 
@@ -118,8 +115,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Gigajoules come from megajoules, which come from kilojoules, which come from joules.
             // That makes three divisions on top of the joule chain.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToMegajoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.CalorificValue100Octane10psigUltraLeanMixturebtu,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToMegajoules(KiloelectronVolts, format),
+                                                        MegajoulesPerGigajoule,
                                                         format);
         }
 
@@ -127,8 +124,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This depends on ToHorsepowerMinutes; see that method for the shared divisor.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToHorsepowerMinutes(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.MeasurementTonsvolumeDBBarreldmFuelequivalents,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToHorsepowerMinutes(KiloelectronVolts, format),
+                MinutesPerHour,
                 format);
         }
 
@@ -136,8 +133,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Minutes and hours each divide the previous result by the same constant.
             // Horsepower-hours therefore apply this divisor twice on top of horsepower-seconds.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToHorsepowerSeconds(KiloelectronVolts, format),
-                                           Energy.KiloelectronVolts.MeasurementTonsvolumeDBBarreldmFuelequivalents,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToHorsepowerSeconds(KiloelectronVolts, format),
+                                           SecondsPerMinute,
                                            format);
         }
 
@@ -146,8 +143,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Horsepower-seconds build on foot-pounds, so this chain runs through ToJoules as well
             // as the foot-pound step.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToFootPounds(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.SWAHEParameterEPlumbbobs,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToFootPounds(KiloelectronVolts, format),
+                FootPoundsPerHorsepowerSecond,
                 format);
         }
 
@@ -157,8 +154,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // kilogram-meter, newton-meter and watt-second conversions. It runs four nested
             // divisions over the input, and the format is passed to each one, so every
             // intermediate string is formatted before the next step reads it.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToMillijoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.CalorificValueofPropaneCombustedAtConstantPressureWaterVaporProductsJoulesEphm,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToMillijoules(KiloelectronVolts, format),
+                                                        MillijoulesPerJoule,
                                                         format);
         }
 
@@ -166,24 +163,24 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Kilocalories IT divide the calories IT result. They therefore depend on both the
             // joule chain and the calories IT divisor.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToCaloriesIT(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.UPSCubicMeter,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToCaloriesIT(KiloelectronVolts, format),
+                                                        CaloriesPerKilocalorie,
                                                         format);
         }
 
         public static string ToKilocaloriesMean(string KiloelectronVolts, string format)
         {
             // Kilocalories mean use the same divisor that ToMegajoules applies to kilojoules.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToCaloriesMean(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.CalorificValueofCrudeOilofdensity0_934morethan24degAPImeankilocaloriesperkg,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToCaloriesMean(KiloelectronVolts, format),
+                                                        CaloriesPerKilocalorie,
                                                         format);
         }
 
         public static string ToKilocaloriesThermoChemical(string KiloelectronVolts, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToCaloriesThermoChemical(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.IsothermalvaporizationheatpF43degC65cal15degC90supinFGTU,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToCaloriesThermoChemical(KiloelectronVolts, format),
+                CaloriesPerKilocalorie,
                 format);
         }
 
@@ -196,8 +193,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToKilogramMeters(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                               Energy.KiloelectronVolts.WobbeIndexMassHeatingValueMethanebp000degCpF21degCpsigwb,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                               JoulesPerKilogramMeter,
                                                format);
         }
 
@@ -205,8 +202,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // This divisor is shared with ToMegaelectronVolts, so it enters kilojoule results
             // twice: once through ToJoules and once here.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.CalorificValueofPropaneCombustedAtConstantPressureWaterVaporProductsJoules,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format),
+                                                        JoulesPerKilojoule,
                                                         format);
         }
 
@@ -215,8 +212,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // All four kilowatt-year variants divide this kilowatt-day result, so a change here
             // moves every one of them.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToKilowattHours(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.VolumeDoeReferenceOilbarrels,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattHours(KiloelectronVolts, format),
+                HoursPerDay,
                 format);
         }
 
@@ -225,22 +222,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Kilowatt-hours and kilowatt-minutes share this divisor, applied once per step, in
             // the same pattern as the horsepower time units.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToKilowattMinutes(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.MeasurementTonsvolumeDBBarreldmFuelequivalents,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattMinutes(KiloelectronVolts, format),
+                MinutesPerHour,
                 format);
         }
 
         public static string ToKilowattMinutes(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToKilowattSeconds(KiloelectronVolts, format),
-                                           Energy.KiloelectronVolts.MeasurementTonsvolumeDBBarreldmFuelequivalents,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattSeconds(KiloelectronVolts, format),
+                                           SecondsPerMinute,
                                            format);
         }
 
         public static string ToKilowattSeconds(string KiloelectronVolts, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToWattSeconds(KiloelectronVolts, format), Energy.KiloelectronVolts.UPSCubicMeter,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToWattSeconds(KiloelectronVolts, format), WattsPerKilowatt,
                 format);
         }
 
@@ -249,38 +246,38 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // The 360-day, 365-day, Gregorian, Julian and tropical variants differ only in the
             // divisor applied to kilowatt-days.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.CalorificValueofLiquidcarbondioxidekcalkg,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
+                DaysPerYear360,
                 format);
         }
 
         public static string ToKilowattYears365Days(string KiloelectronVolts, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.ReflectanceItIsImportantThatthispercentaageBeIlluminatedBychoppedoffortrimmedinsofarasthisispossiblebutthispercentagemustneverfallbelow95OfthedesiredltreflectedrtreflectedrspecifiedatthepointsoflowestilluminationvaluWEBfromdinStandard,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
+                DaysPerYear365,
                 format);
         }
 
         public static string ToKilowattYearsGregorian(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.KilowattYearsGregorianDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
+                                                        DaysPerYearGregorian,
                                                         format);
         }
 
         public static string ToKilowattYearsJulian(string KiloelectronVolts, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.volumeISOdesignvolumereferenceconditionbarrelsofoilequivalent,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
+                DaysPerYearJulian,
                 format);
         }
 
         public static string ToKilowattYearsTropical(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.KilowattYearsTropicalDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToKilowattDays(KiloelectronVolts, format),
+                                                        DaysPerYearTropical,
                                                         format);
         }
 
@@ -290,7 +287,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // ergs, millijoules and joules, and nearly every other unit builds on joules. Changing
             // this divisor shifts almost every result in the class.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(KiloelectronVolts,
-                                                        Energy.KiloelectronVolts.CalorificValueofPropaneCombustedAtConstantPressureWaterVaporProductsJoules,
+                                                        KiloelectronVoltsPerMegaelectronVolt,
                                                         format);
         }
 
@@ -298,8 +295,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Megajoules divide the kilojoule result. Kilojoules use the same divisor that
             // ToMegaelectronVolts applies to the raw input.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToKilojoules(KiloelectronVolts, format),
-                                           Energy.KiloelectronVolts.CalorificValueofCrudeOilofdensity0_934morethan24degAPImeankilocaloriesperkg,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToKilojoules(KiloelectronVolts, format),
+                                           KilojoulesPerMegajoule,
                                            format);
         }
 
@@ -307,8 +304,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Millijoules come from ergs, and ToJoules divides this result again. Any change here
             // reaches every joule-based unit.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToErgs(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.ReferencelevelThisisthelevelatwhichlightisreferreedWhenspecifyingsuchparametersasutilizationfactorsandlightlossfactorsUnlessotherwisestatedorknownthelightisreferencedtothelightloutputofthelampUnlessotherwisestated,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToErgs(KiloelectronVolts, format),
+                                                        ErgsPerMillijoule,
                                                         format);
         }
 
@@ -317,23 +314,23 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Newton-meters take the joule result as it stands, passed through the same helper
             // that ToKiloelectronVolts uses.
             return AngularVelocity.RadiansPerSecond.ToRadiansPerSecond(
-                Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format), format);
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format), format);
         }
 
         public static string ToThermsIT(string KiloelectronVolts, string format)
         {
             // Therms IT divide the BTU IT result, so they inherit the joule chain and the BTU IT
             // divisor.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToBTUsIT(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.ThermsITDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToBTUsIT(KiloelectronVolts, format),
+                                                        BTUsPerTherm,
                                                         format);
         }
 
         public static string ToThermsMean(string KiloelectronVolts, string format)
         {
             // Therms mean divide the BTU mean result in the same way.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToBTUsMean(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.ThermsMeanDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToBTUsMean(KiloelectronVolts, format),
+                                                        BTUsPerTherm,
                                                         format);
         }
 
@@ -341,22 +338,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Thermochemical therms build on thermochemical BTUs.
             return ViscosityDynamic.KilogramsPerMeterSecond.Divide(
-                Energy.KiloelectronVolts.ToBTUsThermoChemical(KiloelectronVolts, format),
-                Energy.KiloelectronVolts.VolumeDoeReferenceOilbarrelsFLot,
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToBTUsThermoChemical(KiloelectronVolts, format),
+                BTUsPerTherm,
                 format);
         }
 
         public static string ToWattDays(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattHours(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.VolumeDoeReferenceOilbarrelsFLo,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattHours(KiloelectronVolts, format),
+                                                        HoursPerDay,
                                                         format);
         }
 
         public static string ToWattHours(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattMinutes(KiloelectronVolts, format),
-                                           Energy.KiloelectronVolts.ApproximatearealunitsthatarenowobsoletelogThebreakkacreswereequalto40,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattMinutes(KiloelectronVolts, format),
+                                           MinutesPerHour,
                                            format);
         }
 
@@ -364,8 +361,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Watt-minutes, watt-hours and watt-days each divide the previous step. The watt-year
             // variants then divide watt-days.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattSeconds(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.CalorificValueofmethanevaporatatPFGNG25degCHThelowerheatingvalue,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattSeconds(KiloelectronVolts, format),
+                                                        SecondsPerMinute,
                                                         format);
         }
 
@@ -374,42 +371,42 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Watt-seconds are passed through from joules without a divisor of their own.
             // Kilowatt-seconds and the whole watt-time chain start here.
             return AngularVelocity.RadiansPerSecond.ToRadiansPerSecond(
-                Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format), format);
+                BigDecimalLibrary.Energy.KiloelectronVolts.ToJoules(KiloelectronVolts, format), format);
         }
 
         public static string ToWattYears360Days(string KiloelectronVolts, string format)
         {
             // The watt-year variants differ only in the divisor applied to watt-days.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.KilolitersPerDay,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
+                                                        DaysPerYear360,
                                                         format);
         }
 
         public static string ToWattYears365Days(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
-                                           Energy.KiloelectronVolts.GravimetricFlowMass1,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
+                                           DaysPerYear365,
                                            format);
         }
 
         public static string ToWattYearsGregorian(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.WattYearsGregorianDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
+                                                        DaysPerYearGregorian,
                                                         format);
         }
 
         public static string ToWattYearsJulian(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.WattYearsJulianDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
+                                                        DaysPerYearJulian,
                                                         format);
         }
 
         public static string ToWattYearsTropical(string KiloelectronVolts, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
-                                                        Energy.KiloelectronVolts.WattYearsTropicalDivisor,
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(BigDecimalLibrary.Energy.KiloelectronVolts.ToWattDays(KiloelectronVolts, format),
+                                                        DaysPerYearTropical,
                                                         format);
         }
 

@@ -2,12 +2,10 @@ using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.Dimension;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
-using EvreVo.UnitConversion.BigDecimalLibrary.Length;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
-using EvreVo.UnitConversion.BigDecimalLibrary.Resistance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Torque;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
@@ -80,9 +78,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 			// and then foot-pounds. Rounding at each step adds up, so the result can differ from a
 			// single direct conversion.
 			string result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToHorsepowerMinutes(KilowattDays, format), BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(8, 1209721100, ']'), format, 937, '\u0382') as string;
-			// This write happens after the result is computed, so it cannot change what this call
-			// returns.
-			BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[126] = (char)(BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[126] & BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[186] & 121);
 			return result;
 		}
 
@@ -93,9 +88,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 		public static string ToHorsepowerSeconds(string KilowattDays, string format) {
 			// Built on ToFootPounds, so it inherits that method's two formatted factors.
 			string result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToFootPounds(KilowattDays, format), BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(6, 1209715627, 'I'), format, 803, '̈') as string;
-			// This assignment comes after the result is computed and does not affect the value
-			// returned.
-			BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[136] = BigDecimalLibrary.Mass.Quintals.ႭႭ[25];
 			return result;
 		}
 
@@ -124,16 +116,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 
 		public static string ToKilogramMeters(string KilowattDays, string format) {
 			string result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattSeconds(KilowattDays, format), BigDecimalLibrary.Volume.Liters.Ⴅ(8, 1641411096, 1), format, 204, 'ç') as string;
-			// This runs after the result is computed and leaves it unchanged.
-			BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[299] = (byte)(BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[299] - BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[231] & 219);
 			return result;
 		}
 
 		public static string ToKilojoules(string KilowattDays, string format) {
 			string result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattSeconds(KilowattDays, format), BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(28, 1923806862, 2, null), format, 136, '£') as string;
-			// This runs after the result is computed. ToMegajoules and ToGigajoules call this
-			// method, so the write also happens on each of their calls.
-			BigDecimalLibrary.Velocity.SpeedOfSound.ႭႳ[219] = (BigDecimalLibrary.Velocity.SpeedOfSound.ႭႳ[219] | BigDecimalLibrary.Velocity.SpeedOfSound.ႭႳ[7]) & 252;
 			return result;
 		}
 
@@ -244,8 +231,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 			// Built on ToWattDays rather than on the input, so a watt-year result is rounded at
 			// each step from watt-seconds onward.
 			string result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattDays(KilowattDays, format), BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(15, 1923806914, 8, null), format, 187, '\u0090') as string;
-			// This write follows the computation and has no effect on the returned value.
-			BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[202] = (BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[202] | BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[359]) & 15;
 			return result;
 		}
 

@@ -1,6 +1,5 @@
 // For all unit conversions
 
-using BigDecimalLibrary;
 
 // For SetDefaultFormat ( )
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;

@@ -24,6 +24,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class WattDays : Constants
     {
+        // The step factors below are named after the unit each one leads to.
+        private const string BtusIT = JoulesInOneBTUIT, BtusMean = JoulesInOneBTUMean, BtusThermoChemical = JoulesInOneBTUThermoChemical;
+        private const string CaloriesIT = JoulesInOneCaloryIT, CaloriesMean = JoulesInOneCaloryMean, CaloriesThermoChemical = JoulesInOneCaloryThermoChemical;
+        private const string ElectronVolts = UnitsInOneKilo, Kiloelectronvolts = KilosInOneMega, MillionElectronvolts = MegasInOneGiga, GigaelectronVolts = GigaelectronVoltsInOneErg, Ergs = ErgsInOneMillijoule;
+        private const string FootPounds = One, Hps = FootPoundsInOneHorsepowerSecond, Hph = SecondsPerMinute, HorsepowerHours = MinutesPerHour;
+        private const string KilocaloriesIT = UnitsInOneKilo, KilocaloriesMean = UnitsInOneKilo, KilocaloriesThermoChemical = UnitsInOneKilo;
+        private const string KilogramMeters = JoulesInOneKilogramMeter, Millijoules = MillijoulesInOneJoule, Kilojoules = UnitsInOneKilo, Megajoules = KilosInOneMega, GigaJoules = MegasInOneGiga;
+        private const string KilowattSeconds = WattsInOneKilowatt, KilowattMinutes = SecondsPerMinute, KilowattHours = MinutesPerHour, KilowattDays = HoursPerDay;
+        private const string KilowattYears360Days = DaysPerYear360, KilowattYears365Days = DaysPerYear365, KilowattYearsGregorian = DaysPerYearGregorian, KilowattYearsJulian = DaysPerYearJulian, KilowattYearsTropical = DaysPerYearTropical;
+        private const string ThermsIT = BTUsInOneTherm, ThermsMean = BTUsInOneTherm, ThermsThermoChemical = BTUsInOneTherm;
+        private const string WattHours = HoursPerDay, WattMinutes = MinutesPerHour, WattSeconds = SecondsPerMinute;
+        private const string WattYears360Days = DaysPerYear360, WattYears365Days = DaysPerYear365, WattYearsGregorian = DaysPerYearGregorian, WattYearsJulian = DaysPerYearJulian, WattYearsTropical = DaysPerYearTropical;
+
         public static string ToBTUsIT(String WattDays, String format)
         {
             return Divide(ToWattSeconds(WattDays, format), BtusIT, format);

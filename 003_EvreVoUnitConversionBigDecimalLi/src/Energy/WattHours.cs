@@ -14,32 +14,32 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToBTUsIT(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuIT, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuIT, format);
         }
 
         public static string ToBTUsMean(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuMean, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuMean, format);
         }
 
         public static string ToBTUsThermoChemical(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuThermoChemical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuThermoChemical, format);
         }
 
         public static string ToCaloriesIT(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieIT, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieIT, format);
         }
 
         public static string ToCaloriesMean(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieMean, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieMean, format);
         }
 
         public static string ToCaloriesThermoChemical(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieThermoChemical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieThermoChemical, format);
         }
 
         /// <summary>
@@ -49,12 +49,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToElectronVolts(string WattHours, string format)
         {
-            return Energy.WattHours.ToKiloelectronVolts(WattHours, format).Multiply(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKiloelectronVolts(WattHours, format).Multiply(Constants.OneThousand, format);
         }
 
         public static string ToErgs(string WattHours, string format)
         {
-            return Energy.WattHours.ToMillijoules(WattHours, format).Multiply(Constants.ErgsPerMillijoule, format);
+            return BigDecimalLibrary.Energy.WattHours.ToMillijoules(WattHours, format).Multiply(Constants.ErgsPerMillijoule, format);
         }
 
         /// <summary>
@@ -64,29 +64,29 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToFootPounds(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Multiply(
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Multiply(
                 Distance.Meters.ToFeet(Constants.One, format), format).Divide2(
                 Force.PoundsForce.ToNewtons(Constants.One, format), format);
         }
 
         public static string ToGigaelectronVolts(string WattHours, string format)
         {
-            return Energy.WattHours.ToErgs(WattHours, format).Multiply(Constants.GigaelectronVoltsPerErg, format);
+            return BigDecimalLibrary.Energy.WattHours.ToErgs(WattHours, format).Multiply(Constants.GigaelectronVoltsPerErg, format);
         }
 
         public static string ToGigajoules(string WattHours, string format)
         {
-            return Energy.WattHours.ToMegajoules(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToMegajoules(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         public static string ToHorsepowerHours(string WattHours, string format)
         {
-            return Energy.WattHours.ToHorsepowerMinutes(WattHours, format).Divide2(Constants.MinutesPerHour, format);
+            return BigDecimalLibrary.Energy.WattHours.ToHorsepowerMinutes(WattHours, format).Divide2(Constants.MinutesPerHour, format);
         }
 
         public static string ToHorsepowerMinutes(string WattHours, string format)
         {
-            return Energy.WattHours.ToHorsepowerSeconds(WattHours, format).Divide2(Constants.SecondsPerMinute, format);
+            return BigDecimalLibrary.Energy.WattHours.ToHorsepowerSeconds(WattHours, format).Divide2(Constants.SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToHorsepowerSeconds(string WattHours, string format)
         {
-            return Energy.WattHours.ToFootPounds(WattHours, format).Divide2(Constants.FootPoundsPerHorsepowerSecond, format);
+            return BigDecimalLibrary.Energy.WattHours.ToFootPounds(WattHours, format).Divide2(Constants.FootPoundsPerHorsepowerSecond, format);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToJoules(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).ToFormattedString(format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).ToFormattedString(format);
         }
 
         /// <summary>
@@ -112,33 +112,33 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilocaloriesIT(string WattHours, string format)
         {
-            return Energy.WattHours.ToCaloriesIT(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToCaloriesIT(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         public static string ToKilocaloriesMean(string WattHours, string format)
         {
-            return Energy.WattHours.ToCaloriesMean(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToCaloriesMean(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         public static string ToKilocaloriesThermoChemical(string WattHours, string format)
         {
-            return Energy.WattHours.ToCaloriesThermoChemical(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToCaloriesThermoChemical(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         public static string ToKiloelectronVolts(string WattHours, string format)
         {
-            return Energy.WattHours.ToMegaelectronVolts(WattHours, format).Multiply(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToMegaelectronVolts(WattHours, format).Multiply(Constants.OneThousand, format);
         }
 
         public static string ToKilogramMeters(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(
                 Constants.JoulesPerKilogramMeter, format);
         }
 
         public static string ToKilojoules(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattDays(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattHours(WattHours, format).Divide2(Constants.HoursPerDay, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattHours(WattHours, format).Divide2(Constants.HoursPerDay, format);
         }
 
         /// <summary>
@@ -156,47 +156,47 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattHours(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattMinutes(WattHours, format).Divide2(Constants.MinutesPerHour, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattMinutes(WattHours, format).Divide2(Constants.MinutesPerHour, format);
         }
 
         public static string ToKilowattMinutes(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattSeconds(WattHours, format).Divide2(Constants.SecondsPerMinute, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattSeconds(WattHours, format).Divide2(Constants.SecondsPerMinute, format);
         }
 
         public static string ToKilowattSeconds(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         public static string ToKilowattYears360Days(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYear360, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYear360, format);
         }
 
         public static string ToKilowattYears365Days(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYear365, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYear365, format);
         }
 
         public static string ToKilowattYearsGregorian(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearGregorian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearGregorian, format);
         }
 
         public static string ToKilowattYearsJulian(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearJulian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearJulian, format);
         }
 
         public static string ToKilowattYearsTropical(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearTropical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearTropical, format);
         }
 
         public static string ToMegaelectronVolts(string WattHours, string format)
         {
-            return Energy.WattHours.ToGigaelectronVolts(WattHours, format).Multiply(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToGigaelectronVolts(WattHours, format).Multiply(Constants.OneThousand, format);
         }
 
         /// <summary>
@@ -205,17 +205,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToMegajoules(string WattHours, string format)
         {
-            return Energy.WattHours.ToKilojoules(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilojoules(WattHours, format).Divide2(Constants.OneThousand, format);
         }
 
         public static string ToMillijoules(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).Multiply(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Multiply(Constants.OneThousand, format);
         }
 
         public static string ToNewtonMeters(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattSeconds(WattHours, format).ToFormattedString(format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).ToFormattedString(format);
         }
 
         /// <summary>
@@ -224,17 +224,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToThermsIT(string WattHours, string format)
         {
-            return Energy.WattHours.ToBTUsIT(WattHours, format).Divide2(Constants.BtusPerTherm, format);
+            return BigDecimalLibrary.Energy.WattHours.ToBTUsIT(WattHours, format).Divide2(Constants.BtusPerTherm, format);
         }
 
         public static string ToThermsMean(string WattHours, string format)
         {
-            return Energy.WattHours.ToBTUsMean(WattHours, format).Divide2(Constants.BtusPerTherm, format);
+            return BigDecimalLibrary.Energy.WattHours.ToBTUsMean(WattHours, format).Divide2(Constants.BtusPerTherm, format);
         }
 
         public static string ToThermsThermoChemical(string WattHours, string format)
         {
-            return Energy.WattHours.ToBTUsThermoChemical(WattHours, format).Divide2(Constants.BtusPerTherm, format);
+            return BigDecimalLibrary.Energy.WattHours.ToBTUsThermoChemical(WattHours, format).Divide2(Constants.BtusPerTherm, format);
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattSeconds(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattMinutes(WattHours, format).Multiply(Constants.SecondsPerMinute, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattMinutes(WattHours, format).Multiply(Constants.SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -272,27 +272,27 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattYears360Days(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYear360, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYear360, format);
         }
 
         public static string ToWattYears365Days(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYear365, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYear365, format);
         }
 
         public static string ToWattYearsGregorian(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearGregorian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearGregorian, format);
         }
 
         public static string ToWattYearsJulian(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearJulian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearJulian, format);
         }
 
         public static string ToWattYearsTropical(string WattHours, string format)
         {
-            return Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearTropical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearTropical, format);
         }
     }
 }

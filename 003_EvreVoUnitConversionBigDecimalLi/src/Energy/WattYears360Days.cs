@@ -1,4 +1,4 @@
-using ExtensionMethods;
+using EvreVo.TypeLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 

@@ -2,7 +2,6 @@ using System;
 using System.Numerics;
 using System.Linq.Expressions;
 
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 {

@@ -12,7 +12,7 @@ namespace EvreVo
                 /// Permissible type conversions for the Density tag Pressure gradient psi/ft
                 /// supported in BigDecimal Unit Conversion Library
                 /// </summary>
-                public sealed class PSIPerFoot : BigDecimalLibrary.Constants
+                public sealed class PSIPerFoot : Constants
                 {
                     /// <summary>
                     /// Convert Pressure gradient psi/ft value to Dimensionless API gravity

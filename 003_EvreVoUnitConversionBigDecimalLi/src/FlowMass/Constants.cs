@@ -6,7 +6,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
 	/// Abstract base for the flow-mass unit classes. It holds the shared label list and is never
 	/// instantiated directly.
 	/// </summary>
-	public abstract class Constants
+	public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 	{
 		/// <summary>
 		/// Fifteen mass-flow unit labels, filled once by the static constructor. The array itself

@@ -5,7 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
 	/// <summary>
 	/// Conversions for pounds per minute.
 	/// </summary>
-	public sealed class PoundsPerMinute : Constants
+	public sealed partial class PoundsPerMinute : Constants
 	{
 		#region Conversions
 

@@ -11,12 +11,11 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Viscosity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {
-    public sealed class BarrelsDryPerHour : Constants
+    public sealed partial class BarrelsDryPerHour : Constants
     {
 
         public static string ToAcreFeetPerDay(string BarrelsDryPerHour, string format)

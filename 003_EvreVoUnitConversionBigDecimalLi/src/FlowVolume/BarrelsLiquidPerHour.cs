@@ -1,5 +1,5 @@
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
-    public sealed class BarrelsLiquidPerHour : FlowVolume.Constants {
+    public sealed partial class BarrelsLiquidPerHour : FlowVolume.Constants {
 
         private static readonly char[] Key;
         private static readonly char[] Data;
@@ -35,11 +35,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
         /// cubic-inches-per-second result.
         /// </summary>
         public static string ToBarrelsDryPerHour(string BarrelsLiquidPerHour, string format) {
-	    return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsDryPerMinute(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(3, 1209721095, '\u0005'), format, 337, 307);
+	    return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsDryPerMinute(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(3, 1209721095, '\u0005'), format, 337, 307);
 	}
 
         public static string ToBarrelsDryPerMinute(string BarrelsLiquidPerHour, string format) {
-	    return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsDryPerSecond(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(5, 1209721089, '\u0080'), format, 462, 428);
+	    return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsDryPerSecond(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(5, 1209721089, '\u0080'), format, 462, 428);
 	}
 
         /// <summary>
@@ -69,11 +69,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
         /// second.
         /// </summary>
         public static string ToBarrelsLiquidPerMinute(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(BarrelsLiquidPerHour, FlowVolume.BarrelsDryPerMinute.GetText(8, 1209721100, ' '), format, 343, 'ż');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(BarrelsLiquidPerHour, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(8, 1209721100, ' '), format, 343, 'ż');
 	}
 
         public static string ToBarrelsLiquidPerSecond(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsLiquidPerMinute(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(3, 1209721095, 'M'), format, 312, 'ē');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsLiquidPerMinute(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(3, 1209721095, 'M'), format, 312, 'ē');
 	}
 
         public static string ToBarrelsOilPerDay(string BarrelsLiquidPerHour, string format) {
@@ -85,15 +85,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
         /// and ounce result in this class. Changing its factor shifts all of them.
         /// </summary>
         public static string ToBarrelsOilPerHour(string BarrelsLiquidPerHour, string format) {
-	    return Mass.Kilotonnes.Multiply<string, string, string>(BarrelsLiquidPerHour, FlowVolume.BarrelsDryPerMinute.GetText(1, 1209721099, '\u0090'), format, 21, 119);
+	    return Mass.Kilotonnes.Multiply<string, string, string>(BarrelsLiquidPerHour, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(1, 1209721099, '\u0090'), format, 21, 119);
 	}
 
         public static string ToBarrelsOilPerMinute(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerHour(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(3, 1209721095, 'V'), format, 435, 'Ƙ');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerHour(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(3, 1209721095, 'V'), format, 435, 'Ƙ');
 	}
 
         public static string ToBarrelsOilPerSecond(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerMinute(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(1, 1209721093, 'C'), format, 19, '8');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerMinute(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(1, 1209721093, 'C'), format, 19, '8');
 	}
 
         /// <summary>
@@ -125,11 +125,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
         /// the dry-barrel chain, which multiplies up from seconds.
         /// </summary>
         public static string ToCubicCentimetersPerMinute(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerHour(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(5, 1209721089, 'î'), format, 36, '\u000F');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerHour(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(5, 1209721089, 'î'), format, 36, '\u000F');
 	}
 
         public static string ToCubicCentimetersPerSecond(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerMinute(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(7, 1209721091, '÷'), format, 230, 'Í');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerMinute(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(7, 1209721091, '÷'), format, 230, 'Í');
 	}
 
         public static string ToCubicFeetPerDay(string BarrelsLiquidPerHour, string format) {
@@ -165,11 +165,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
 	}
 
         public static string ToCubicInchesPerMinute(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerHour(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(7, 1209721091, 'b'), format, 819, '\u0318');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerHour(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(7, 1209721091, 'b'), format, 819, '\u0318');
 	}
 
         public static string ToCubicInchesPerSecond(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerMinute(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(4, 1209721088, '¡'), format, 322, 'ũ');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerMinute(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(4, 1209721088, '¡'), format, 322, 'ũ');
 	}
 
         /// <summary>
@@ -216,15 +216,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
 	}
 
         public static string ToCubicYardsPerHour(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerHour(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(4, 1209721097, 'f'), format, 570, 'ȑ');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerHour(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(4, 1209721097, 'f'), format, 570, 'ȑ');
 	}
 
         public static string ToCubicYardsPerMinute(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerMinute(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(6, 1209721099, 'è'), format, 643, 'ʨ');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerMinute(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(6, 1209721099, 'è'), format, 643, 'ʨ');
 	}
 
         public static string ToCubicYardsPerSecond(string BarrelsLiquidPerHour, string format) {
-	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerSecond(BarrelsLiquidPerHour, format), FlowVolume.BarrelsDryPerMinute.GetText(6, 1209721099, '^'), format, 749, 'ˆ');
+	    return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerSecond(BarrelsLiquidPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetText(6, 1209721099, '^'), format, 749, 'ˆ');
 	}
 
         public static string ToGallonsUKDryPerDay(string BarrelsLiquidPerHour, string format) {

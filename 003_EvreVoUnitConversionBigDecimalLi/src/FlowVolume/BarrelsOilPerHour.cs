@@ -1,5 +1,4 @@
 using System;
-using BigDecimals;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {

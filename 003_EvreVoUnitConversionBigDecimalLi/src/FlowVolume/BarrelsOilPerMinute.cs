@@ -14,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// or shift the last digits away from a one-step conversion. The format passed to the public
     /// method governs every intermediate value, not just the returned one.
     /// </summary>
-    public sealed class BarrelsOilPerMinute : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+    public sealed class BarrelsOilPerMinute : Constants
     {
         /// <summary>
         /// Acre-feet are derived from the daily cubic-feet rate. This puts the cubic-inch, hour,

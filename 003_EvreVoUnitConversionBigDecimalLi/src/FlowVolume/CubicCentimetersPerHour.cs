@@ -1,5 +1,4 @@
 using System;
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {
@@ -264,7 +263,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This is the single place where the hour-to-minute division is applied to the raw
             // input. All per-minute and per-second metric, UK quart and UK gallon methods build on
             // it. For example, 120 cubic centimetres per hour gives 2 per minute.
-            string ConversionResult = CubicCentimetersPerHour.DividebyandConvert(Time.MinPerHr, format);
+            string ConversionResult = CubicCentimetersPerHour.DividebyandConvert(Constants.MinutesPerHour, format);
             return ConversionResult;
         }
         /// <summary>
@@ -278,7 +277,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Seconds are reached by dividing the per-minute value again rather than dividing the
             // input by seconds per hour once. For example, 7200 per hour gives 120 per minute and
             // then 2 per second. The extra formatting step can round the per-minute value first.
-            string ConversionResult = CubicCentimetersPerMinute.DividebyandConvert(Time.SecPerMin, format);
+            string ConversionResult = CubicCentimetersPerMinute.DividebyandConvert(Constants.SecondsPerMinute, format);
             return ConversionResult;
         }
         /// <summary>
@@ -367,7 +366,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Minutes are taken from cubic inches per hour after the unit change. The unit
             // division therefore happens before the time division, and each step is rounded
             // separately.
-            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Time.MinPerHr, format);
+            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Constants.MinutesPerHour, format);
             return ConversionResult;
         }
         /// <summary>
@@ -382,7 +381,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesPerHour = ToCubicInchesPerMinute(CubicCentimetersPerHour, format);
             // Converts the per-minute cubic-inch value to seconds. All per-second barrel,
             // cubic-foot, cubic-yard and US quart methods use this.
-            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Time.SecPerMin, format);
+            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Constants.SecondsPerMinute, format);
             return ConversionResult;
         }
         /// <summary>

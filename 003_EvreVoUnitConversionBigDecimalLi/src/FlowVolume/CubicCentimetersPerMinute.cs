@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // uses Mass.Kilotonnes.Convert with FlowVolume.BarrelsLiquidPerHour.GeneralConversion,
             // the same pairing used by every other PerDay method built on a PerHour method in this
             // class.
-            return Mass.Kilotonnes.Convert(ToBarrelsDryPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 457, 427) as String;
+            return Mass.Kilotonnes.Convert(ToBarrelsDryPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 457, 427) as String;
         }
 
 
@@ -144,7 +144,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // The oil per-day value is derived from the oil per-hour value, and
             // ToBarrelsLiquidPerDay in turn depends on this method.
-            return Mass.Kilotonnes.Convert(ToBarrelsOilPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 563, 593) as String;
+            return Mass.Kilotonnes.Convert(ToBarrelsOilPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 563, 593) as String;
         }
 
 
@@ -221,7 +221,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This is the root of every per-hour and per-day chain in the class, and the only
             // PerHour method that takes the raw input text directly. Cubic inches, quarts UK,
             // cubic millimetres and millilitres per hour all start here.
-            return Mass.Kilotonnes.Convert(CubicCentimetersPerMinute, FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 688, 722) as String;
+            return Mass.Kilotonnes.Convert(CubicCentimetersPerMinute, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 688, 722) as String;
         }
 
 
@@ -246,7 +246,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Per-second cubic centimetres are computed from the formatted per-minute value rather
             // than from the raw input. Every per-second metric and UK quart result passes through
             // here.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerMinute(CubicCentimetersPerMinute, format), FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 942, 901) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerMinute(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 942, 901) as String;
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic feet per day sits between the hourly cubic feet and both acre conversions.
             // Changing it shifts ToAcreFeetPerDay and ToAcreInchesPerDay.
-            return Mass.Kilotonnes.Convert(ToCubicFeetPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 275, 369) as String;
+            return Mass.Kilotonnes.Convert(ToCubicFeetPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 275, 369) as String;
         }
 
 
@@ -299,7 +299,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // The per-day cubic-inch value comes from the per-hour value, as with the other PerDay
             // methods.
-            return Mass.Kilotonnes.Convert(ToCubicInchesPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 107, 9) as String;
+            return Mass.Kilotonnes.Convert(ToCubicInchesPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 107, 9) as String;
         }
 
 
@@ -311,7 +311,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Cubic inches per hour is the hub of the imperial chains. Cubic feet, dry and oil
             // barrels, US quarts (and through them US gallons and ounces), and the per-minute and
             // per-second cubic-inch values all depend on it.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 667, 688) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 667, 688) as String;
         }
 
 
@@ -323,7 +323,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Cubic inches per minute is taken from the per-hour cubic-inch value, not from the
             // per-minute cubic centimetre value. The per-minute imperial figures therefore inherit
             // the per-hour chain.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 536, 563) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 536, 563) as String;
         }
 
 
@@ -335,7 +335,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Per second is derived from per minute using the same conversion value as the minute
             // step, FlowVolume.BarrelsDryPerMinute.GeneralConversion, which also turns per-minute
             // cubic centimetres into per second.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerMinute(CubicCentimetersPerMinute, format), FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 612, 591) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerMinute(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 612, 591) as String;
         }
 
 
@@ -422,7 +422,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // The per-day cubic yard value comes from the per-hour cubic yard value through cubic
             // feet and cubic inches.
-            return Mass.Kilotonnes.Convert(ToCubicYardsPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 1020, 926) as String;
+            return Mass.Kilotonnes.Convert(ToCubicYardsPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 1020, 926) as String;
         }
 
 
@@ -433,7 +433,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic yards are derived from cubic feet of the same time unit using
             // FlowVolume.BarrelsDryPerMinute.GeneralConversion.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 843, 864) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 843, 864) as String;
         }
 
 
@@ -443,7 +443,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToCubicYardsPerMinute(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToCubicFeetPerMinute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerMinute(CubicCentimetersPerMinute, format), FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 441, 402) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerMinute(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 441, 402) as String;
         }
 
 
@@ -453,7 +453,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToCubicYardsPerSecond(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToCubicFeetPerSecond.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerSecond(CubicCentimetersPerMinute, format), FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 423, 396) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerSecond(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GeneralConversion, format, 423, 396) as String;
         }
 
 
@@ -463,7 +463,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToGallonsUKDryPerDay(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToGallonsUKDryPerHour, which depends on the UK dry quart chain.
-            return Mass.Kilotonnes.Convert(ToGallonsUKDryPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 879, 781) as String;
+            return Mass.Kilotonnes.Convert(ToGallonsUKDryPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 879, 781) as String;
         }
 
 
@@ -504,7 +504,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToGallonsUKPerDay(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToGallonsUKPerHour. ToMegaGallonsUKPerDay reads this output.
-            return Mass.Kilotonnes.Convert(ToGallonsUKPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 842, 808) as String;
+            return Mass.Kilotonnes.Convert(ToGallonsUKPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 842, 808) as String;
         }
 
 
@@ -545,7 +545,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToGallonsUSDryPerDay(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToGallonsUSDryPerHour.
-            return Mass.Kilotonnes.Convert(ToGallonsUSDryPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 916, 1014) as String;
+            return Mass.Kilotonnes.Convert(ToGallonsUSDryPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 916, 1014) as String;
         }
 
 
@@ -586,7 +586,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToGallonsUSPerDay(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToGallonsUSPerHour. ToMegaGallonsUSPerDay reads this output.
-            return Mass.Kilotonnes.Convert(ToGallonsUSPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 641, 739) as String;
+            return Mass.Kilotonnes.Convert(ToGallonsUSPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 641, 739) as String;
         }
 
 
@@ -627,7 +627,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToKilolitersPerDay(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToKilolitersPerHour. ToCubicMetersPerDay reads this output.
-            return Mass.Kilotonnes.Convert(ToKilolitersPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 14, 108) as String;
+            return Mass.Kilotonnes.Convert(ToKilolitersPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 14, 108) as String;
         }
 
 
@@ -668,7 +668,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToLitersPerDay(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToLitersPerHour.
-            return Mass.Kilotonnes.Convert(ToLitersPerHour(CubicCentimetersPerMinute, format), FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 985, 955) as String;
+            return Mass.Kilotonnes.Convert(ToLitersPerHour(CubicCentimetersPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GeneralConversion, format, 985, 955) as String;
         }
 
 

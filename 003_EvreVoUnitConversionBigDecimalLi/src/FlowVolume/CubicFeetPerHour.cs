@@ -21,7 +21,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Acre feet per day divide cubic feet per day. The input is scaled to a day before the
             // acre-foot divisor is applied.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerDay(CubicFeetPerHour, format), FlowVolume.GallonsUSPerSecond.GetConstant(948532940, 6, 10L, 4), format, 986, 'ϱ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerDay(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.GetConstant(948532940, 6, 10L, 4), format, 986, 'ϱ');
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToAcreInchesPerDay(string CubicFeetPerHour, string format)
         {
             // Acre inches per day follow the same path as acre feet. Only the divisor differs.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerDay(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerHour.GetConstant(0, 11L, 558627748, null), format, 290, 'ĉ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerDay(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerHour.GetConstant(0, 11L, 558627748, null), format, 290, 'ĉ');
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsDryPerDay(string CubicFeetPerHour, string format)
         {
             // Dry barrels per day scale up the hourly dry barrel value.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsDryPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906604, null, 0, 0L), format, 775, 869);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsDryPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906604, null, 0, 0L), format, 775, 869);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Dry barrels per hour divide the hourly cubic inch rate. The minute and second
             // variants divide their own cubic inch rates instead of this result.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerHour(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(5, 1923806853, 0, null), format, 558, 'ȅ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(5, 1923806853, 0, null), format, 558, 'ȅ');
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsDryPerMinute(string CubicFeetPerHour, string format)
         {
             // Dry barrels per minute start from cubic inches per minute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerMinute(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(28, 1923806849, 4, null), format, 55, '\u001C');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(28, 1923806849, 4, null), format, 55, '\u001C');
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsDryPerSecond(string CubicFeetPerHour, string format)
         {
             // Dry barrels per second start from cubic inches per second.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerSecond(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(30, 1923806861, 8, null), format, 419, 'ƈ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicInchesPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(30, 1923806861, 8, null), format, 419, 'ƈ');
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Liquid barrels are obtained from oil barrels by division, not from a volume unit.
             // The day rate therefore goes input, cubic inches per hour, oil barrels per hour, oil
             // barrels per day, then this step.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerDay(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(7, 1209721101, '{'), format, 724, '˿');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerDay(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(7, 1209721101, '{'), format, 724, '˿');
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsLiquidPerHour(string CubicFeetPerHour, string format)
         {
             // Liquid barrels per hour divide the oil barrel per hour value.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(7, 1209721101, '\u0092'), format, 106, 'A');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(7, 1209721101, '\u0092'), format, 106, 'A');
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsLiquidPerMinute(string CubicFeetPerHour, string format)
         {
             // Liquid barrels per minute divide the oil barrel per minute value.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerMinute(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(8, 1209721090, '\u0086'), format, 799, '̴');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(8, 1209721090, '\u0086'), format, 799, '̴');
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsLiquidPerSecond(string CubicFeetPerHour, string format)
         {
             // Liquid barrels per second divide the oil barrel per second value.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerSecond(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(8, 1209721090, '°'), format, 711, 'ˬ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToBarrelsOilPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(8, 1209721090, '°'), format, 711, 'ˬ');
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsOilPerDay(string CubicFeetPerHour, string format)
         {
             // Oil barrels per day scale up the hourly oil value.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsOilPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906596, null, 8, 11L), format, 777, 875);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToBarrelsOilPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906596, null, 8, 11L), format, 777, 875);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Cubic centimetres per hour are derived from cubic inches per hour, so they inherit
             // the whole inch chain. Millilitres, centilitres, litres, kilolitres, cubic metres, UK
             // quarts and gallons, and cubic millimetres all build on this result.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicInchesPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906503, null, 4, 4L), format, 277, 375);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicInchesPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906503, null, 4, 4L), format, 277, 375);
         }
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Per-minute cubic centimetres are obtained by dividing the hourly cubic centimetre
             // result, not the per-minute inch result. The minute and second families therefore
             // follow two different paths back to the input.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(1, 1209721093, '\u0096'), format, 793, '̲');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(1, 1209721093, '\u0096'), format, 793, '̲');
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // The per-second rate divides the per-minute result again. Cubic centimetres per
             // second pass through every hourly step plus two divisions.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerMinute(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(5, 1209721089, '×'), format, 128, '«');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicCentimetersPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(5, 1209721089, '×'), format, 128, '«');
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // The day rate is the one direct multiplication of the raw input. The acre-foot,
             // acre-inch and cubic-inch-per-day results all start from it.
-            return Mass.Kilotonnes.Multiply<string, string, string>(CubicFeetPerHour, FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906606, null, 2, 11L), format, 722, 688);
+            return Mass.Kilotonnes.Multiply<string, string, string>(CubicFeetPerHour, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906606, null, 2, 11L), format, 722, 688);
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // ToCubicFeetPerSecond, ToCubicInchesPerSecond, ToCubicInchesPerMinute and
             // ToCubicInchesPerHour all build on this result. Changing the divisor here shifts
             // every barrel, quart, gallon, ounce and metric result in the class.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(CubicFeetPerHour, FlowVolume.BarrelsDryPerMinute.GetConstant(0, 1209721092, 'F'), format, 421, 'Ǝ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(CubicFeetPerHour, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(0, 1209721092, 'F'), format, 421, 'Ǝ');
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The per-second rate is derived from the per-minute result, not from the raw input.
             // It therefore carries whatever rounding the per-minute step applied under the same
             // format.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerMinute(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(3, 1209721095, 'v'), format, 716, '˧');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(3, 1209721095, 'v'), format, 716, '˧');
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic inches per day are taken from cubic feet per day, not from the hourly cubic
             // inch chain. The two paths can round differently under a coarse format.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicFeetPerDay(CubicFeetPerHour, format), FlowMass.PoundsPerMinute.GetConstant(5, typeof(Mass.Tons), 2097058944, null), format, 12, 110);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicFeetPerDay(CubicFeetPerHour, format), FlowMass.PoundsPerMinute.GetConstant(5, typeof(Mass.Tonnes), 2097058944, null), format, 12, 110);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // per minute, to per hour. A rounding format that drops digits at any of these steps
             // shows up here, even though the input is already per hour. Many other methods start
             // from this value.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicInchesPerMinute(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(5, 1209721089, '²'), format, 944, 978);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicInchesPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(5, 1209721089, '²'), format, 944, 978);
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // The per-minute rate is built up from the per-second rate rather than from the hourly
             // input. Cubic inches per minute therefore depend on the full per-second chain above.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicInchesPerSecond(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(8, 1209721100, 'À'), format, 926, 1020);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicInchesPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(8, 1209721100, 'À'), format, 926, 1020);
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicMillimetersPerHour(string CubicFeetPerHour, string format)
         {
             // Cubic millimetres per hour multiply the cubic centimetre per hour result.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicCentimetersPerHour(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(23, 1923806858, 6, null), format, 609, 515);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicCentimetersPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(23, 1923806858, 6, null), format, 609, 515);
         }
 
         /// <summary>
@@ -582,7 +582,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic millimetres per minute multiply the per-minute cubic centimetre result, which
             // itself was divided down from the hourly value.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicCentimetersPerMinute(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(13, 1923806860, 0, null), format, 997, 903);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicCentimetersPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(13, 1923806860, 0, null), format, 997, 903);
         }
 
         /// <summary>
@@ -598,7 +598,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicMillimetersPerSecond(string CubicFeetPerHour, string format)
         {
             // Cubic millimetres per second multiply the per-second cubic centimetre result.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicCentimetersPerSecond(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(6, 1923806861, 1, null), format, 655, 749);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicCentimetersPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(6, 1923806861, 1, null), format, 655, 749);
         }
 
         /// <summary>
@@ -615,7 +615,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic yards per day scale up cubic yards per hour. The hourly value divides the raw
             // input directly.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicYardsPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906607, null, 3, 3L), format, 982, 948);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToCubicYardsPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906607, null, 3, 3L), format, 982, 948);
         }
 
         /// <summary>
@@ -632,7 +632,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This is a direct division of the input. It is the short path that the day rate
             // builds on.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(CubicFeetPerHour, FlowVolume.BarrelsDryPerMinute.GetConstant(0, 1209721101, 'ñ'), format, 573, 'Ȗ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(CubicFeetPerHour, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(0, 1209721101, 'ñ'), format, 573, 'Ȗ');
         }
 
         /// <summary>
@@ -649,7 +649,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic yards per minute divide the cubic feet per minute result rather than cubic
             // yards per hour.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerMinute(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(4, 1209721097, 'Ò'), format, 537, 'Ȳ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(4, 1209721097, 'Ò'), format, 537, 'Ȳ');
         }
 
         /// <summary>
@@ -666,7 +666,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Cubic yards per second divide the cubic feet per second result, which itself comes
             // from cubic feet per minute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerSecond(CubicFeetPerHour, format), FlowVolume.BarrelsDryPerMinute.GetConstant(2, 1209721103, '\u0091'), format, 91, 'p');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetConstant(2, 1209721103, '\u0091'), format, 91, 'p');
         }
 
         /// <summary>
@@ -682,7 +682,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToGallonsUKDryPerDay(string CubicFeetPerHour, string format)
         {
             // UK dry gallons per day scale up the hourly UK dry gallon value.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUKDryPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906605, null, 1, 11L), format, 12, 110);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUKDryPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906605, null, 1, 11L), format, 12, 110);
         }
 
         /// <summary>
@@ -747,7 +747,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // UK gallons per day scale up UK gallons per hour. Mega UK gallons per day divide this
             // result.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUKPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906606, null, 2, 3L), format, 985, 955);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUKPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906606, null, 2, 3L), format, 985, 955);
         }
 
         /// <summary>
@@ -811,7 +811,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToGallonsUSDryPerDay(string CubicFeetPerHour, string format)
         {
             // US dry gallons per day scale up the hourly US dry gallon value.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUSDryPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906606, null, 2, 12L), format, 694, 724);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUSDryPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906606, null, 2, 12L), format, 694, 724);
         }
 
         /// <summary>
@@ -876,7 +876,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // US gallons per day scale up US gallons per hour. Mega US gallons per day divide this
             // result.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUSPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906604, null, 0, 8L), format, 770, 864);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToGallonsUSPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906604, null, 0, 8L), format, 770, 864);
         }
 
         /// <summary>
@@ -941,7 +941,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Kilolitres per day are scaled up from kilolitres per hour. The day value therefore
             // inherits all the hourly rounding.
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToKilolitersPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906602, null, 6, 14L), format, 668, 766);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToKilolitersPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906602, null, 6, 14L), format, 668, 766);
         }
 
         /// <summary>
@@ -958,7 +958,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Kilolitres per hour divide the litre result, so they are one step further down the
             // centilitre chain.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToLitersPerHour(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(14, 1923806852, 8, null), format, 893, '͖');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToLitersPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(14, 1923806852, 8, null), format, 893, '͖');
         }
 
         /// <summary>
@@ -974,7 +974,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToKilolitersPerMinute(string CubicFeetPerHour, string format)
         {
             // Kilolitres per minute come from litres per minute, not from kilolitres per hour.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToLitersPerMinute(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(10, 1923806861, 1, null), format, 58, '\u0011');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToLitersPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(10, 1923806861, 1, null), format, 58, '\u0011');
         }
 
         /// <summary>
@@ -990,7 +990,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToKilolitersPerSecond(string CubicFeetPerHour, string format)
         {
             // Kilolitres per second come from litres per second, not from kilolitres per hour.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToLitersPerSecond(CubicFeetPerHour, format), FlowVolume.KilolitersPerDay.GetConstant(5, 1923806860, 0, null), format, 545, 'Ȋ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToLitersPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetConstant(5, 1923806860, 0, null), format, 545, 'Ȋ');
         }
 
         /// <summary>
@@ -1005,7 +1005,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </returns>
         public static string ToLitersPerDay(string CubicFeetPerHour, string format)
         {
-            return Mass.Kilotonnes.Multiply<string, string, string>(ToLitersPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906607, null, 3, 14L), format, 134, 228);
+            return Mass.Kilotonnes.Multiply<string, string, string>(ToLitersPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906607, null, 3, 14L), format, 134, 228);
         }
 
         /// <summary>
@@ -1354,7 +1354,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // US dry quarts divide centilitres, so they sit on the millilitre and cubic centimetre
             // chain, not on the cubic inch chain used by US liquid quarts.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCentilitersPerHour(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906506, null, 5, 7L), format, 568, 'ȓ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCentilitersPerHour(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906506, null, 5, 7L), format, 568, 'ȓ');
         }
 
         /// <summary>
@@ -1370,7 +1370,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUSDryPerMinute(string CubicFeetPerHour, string format)
         {
             // US dry quarts per minute divide centilitres per minute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCentilitersPerMinute(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906508, null, 3, 6L), format, 231, 'Ì');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCentilitersPerMinute(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906508, null, 3, 6L), format, 231, 'Ì');
         }
 
         /// <summary>
@@ -1386,7 +1386,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUSDryPerSecond(string CubicFeetPerHour, string format)
         {
             // US dry quarts per second divide centilitres per second.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCentilitersPerSecond(CubicFeetPerHour, format), FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906510, null, 1, 10L), format, 545, 'Ȋ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCentilitersPerSecond(CubicFeetPerHour, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetConstant(1760906510, null, 1, 10L), format, 545, 'Ȋ');
         }
 
         /// <summary>

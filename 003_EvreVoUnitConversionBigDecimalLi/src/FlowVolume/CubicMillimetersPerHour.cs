@@ -211,7 +211,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		{
 			// The type argument differs between the three cubic-feet methods, and each call builds
 			// its operand separately from that type.
-			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToCubicInchesPerHour(CubicMillimetersPerHour, format), PoundsPerMinute.Multiply(2, typeof(AcreInchesPerDay), 2097058951, null), format, 178, '\u0099');
+			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToCubicInchesPerHour(CubicMillimetersPerHour, format), PoundsPerMinute.Multiply(2, typeof(AcreFeetPerDay), 2097058951, null), format, 178, '\u0099');
 		}
 
 		/// <summary>

@@ -1,4 +1,4 @@
-using BigDecimalLibrary;
+using NumberString = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {
@@ -215,24 +215,24 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToLitersPerDay(string CubicYardsPerHour, string format)
         { return ToLitersPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
-        /// Liters divide centiliters by Volume.Milliliters.oneCentiliter. This sits at the end of
+        /// Liters divide centiliters by CentilitersPerLiter. This sits at the end of
         /// the chain running from cubic inches through cubic centimeters, milliliters and
         /// centiliters.
         /// </summary>
         public static string ToLitersPerHour(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerHour(CubicYardsPerHour, format).divide(Volume.Milliliters.oneCentiliter, format); }
+        { return ToCentilitersPerHour(CubicYardsPerHour, format).divide(CentilitersPerLiter, format); }
         public static string ToLitersPerMinute(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerMinute(CubicYardsPerHour, format).divide(Volume.Milliliters.oneCentiliter, format); }
+        { return ToCentilitersPerMinute(CubicYardsPerHour, format).divide(CentilitersPerLiter, format); }
         public static string ToLitersPerSecond(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerSecond(CubicYardsPerHour, format).divide(Volume.Milliliters.oneCentiliter, format); }
+        { return ToCentilitersPerSecond(CubicYardsPerHour, format).divide(CentilitersPerLiter, format); }
         /// <summary>
         /// The UK and US mega-gallon rates divide by different constants: oneLiter_20_022 for UK
         /// and oneLiter for US. Keep each paired with its own gallon chain.
         /// </summary>
         public static string ToMegaGallonsUKPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUKPerDay(CubicYardsPerHour, format).divide(Volume.Milliliters.oneLiter_20_022, format); }
+        { return ToGallonsUKPerDay(CubicYardsPerHour, format).divide(GallonsPerMegaGallon, format); }
         public static string ToMegaGallonsUSPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUSPerDay(CubicYardsPerHour, format).divide(Volume.Milliliters.oneLiter, format); }
+        { return ToGallonsUSPerDay(CubicYardsPerHour, format).divide(GallonsPerMegaGallon, format); }
         /// <summary>
         /// Milliliters are reported as equal to cubic centimeters, with reformatting only.
         /// </summary>

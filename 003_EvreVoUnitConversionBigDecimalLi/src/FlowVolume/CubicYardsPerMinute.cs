@@ -6,15 +6,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// chain changes every unit built on it. No chain loops back on itself, so adding a link that
     /// refers back up the chain would recurse without end.
     /// </summary>
-    public sealed class CubicYardsPerMinute : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+    public sealed class CubicYardsPerMinute : Constants
     {
         /// <summary>
         /// Acre-feet and acre-inches per day are both derived from cubic feet per day. That means
         /// they go through the whole chain: yards, feet, inches, centimetre-free hour rate, feet
         /// per hour and day.
         /// </summary>
-        public static string ToAcreFeetPerDay(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicFeetPerDay(CubicYardsPerMinute, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532943, 14, 0L, 7), format, 5, '.') as string;
-        public static string ToAcreInchesPerDay(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicFeetPerDay(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerHour.Ⴀ(2, 13L, 558627750, null), format, 179, '\u0098');
+        public static string ToAcreFeetPerDay(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicFeetPerDay(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.Ⴅ(948532943, 14, 0L, 7), format, 5, '.') as string;
+        public static string ToAcreInchesPerDay(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicFeetPerDay(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerHour.Ⴀ(2, 13L, 558627750, null), format, 179, '\u0098');
         public static string ToBarrelsDryPerDay(string CubicYardsPerMinute, string format) => Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToBarrelsDryPerHour(CubicYardsPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906603, null, 7, 2L), format, 856, 826) as System.String;
         /// <summary>
         /// Dry and oil barrels per hour both start from cubic inches per hour, but each passes a
@@ -27,10 +27,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// Liquid barrels are derived from oil barrels over the same time span, not from cubic
         /// inches. The oil barrel methods are their only source.
         /// </summary>
-        public static string ToBarrelsLiquidPerDay(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerDay(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(0, 1209721098, 'c'), format, 604, 'ɷ') as System.String;
-        public static string ToBarrelsLiquidPerHour(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerHour(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(1, 1209721099, 'S'), format, 843, '͠');
-        public static string ToBarrelsLiquidPerMinute(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerMinute(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(4, 1209721102, 'p'), format, 458, 'ǡ');
-        public static string ToBarrelsLiquidPerSecond(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerSecond(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(0, 1209721098, 'ª'), format, 167, '\u008C') as System.String;
+        public static string ToBarrelsLiquidPerDay(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerDay(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(0, 1209721098, 'c'), format, 604, 'ɷ') as System.String;
+        public static string ToBarrelsLiquidPerHour(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerHour(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(1, 1209721099, 'S'), format, 843, '͠');
+        public static string ToBarrelsLiquidPerMinute(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerMinute(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(4, 1209721102, 'p'), format, 458, 'ǡ');
+        public static string ToBarrelsLiquidPerSecond(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToBarrelsOilPerSecond(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(0, 1209721098, 'ª'), format, 167, '\u008C') as System.String;
         public static string ToBarrelsOilPerDay(string CubicYardsPerMinute, string format) => Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToBarrelsOilPerHour(CubicYardsPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906607, null, 3, 14L), format, 703, 733) as System.String;
         public static string ToBarrelsOilPerHour(string CubicYardsPerMinute, string format) => (System.String)EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicInchesPerHour(CubicYardsPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 22, 4, 1084110691), format, 1018, 'ϑ');
         public static string ToBarrelsOilPerMinute(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicInchesPerMinute(CubicYardsPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicYardsPerMinute, 3, 6, 1084110689), format, 556, 'ȇ') as System.String;
@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// Cubic feet per second come from cubic yards per second, not from the input, so any
         /// change to the root carries through here.
         /// </summary>
-        public static string ToCubicFeetPerSecond(string CubicYardsPerMinute, string format) => (System.String)Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToCubicYardsPerSecond(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(3, 1209721102, 'j'), format, 584, 554);
+        public static string ToCubicFeetPerSecond(string CubicYardsPerMinute, string format) => (System.String)Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToCubicYardsPerSecond(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(3, 1209721102, 'j'), format, 584, 554);
         public static string ToCubicInchesPerDay(string CubicYardsPerMinute, string format) => (System.String)Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToCubicInchesPerHour(CubicYardsPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906600, null, 4, 15L), format, 654, 748);
         /// <summary>
         /// Cubic inches per hour feed cubic feet, barrels, cubic centimetres and US quarts per
@@ -97,7 +97,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicMillimetersPerMinute(string CubicYardsPerMinute, string format) => Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToCubicCentimetersPerMinute(CubicYardsPerMinute, format), KilolitersPerDay.Ⴄ(2, 1923806858, 6, null), format, 716, 686) as System.String;
         public static string ToCubicMillimetersPerSecond(string CubicYardsPerMinute, string format) => (System.String)Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToCubicCentimetersPerSecond(CubicYardsPerMinute, format), KilolitersPerDay.Ⴄ(10, 1923806852, 8, null), format, 363, 265);
         public static string ToCubicYardsPerDay(string CubicYardsPerMinute, string format) => Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToCubicYardsPerHour(CubicYardsPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906596, null, 8, 15L), format, 346, 312) as System.String;
-        public static string ToCubicYardsPerHour(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicFeetPerHour(CubicYardsPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(8, 1209721093, 'Ê'), format, 370, 'ř') as System.String;
+        public static string ToCubicYardsPerHour(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(ToCubicFeetPerHour(CubicYardsPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(8, 1209721093, 'Ê'), format, 370, 'ř') as System.String;
         /// <summary>
         /// The other method that reads the input directly. It passes the text on through the
         /// two-argument helper with no factor, so it only re-applies the format.
@@ -109,7 +109,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// per-minute and per-hour inch rates from those. So almost every imperial, US, metric and
         /// barrel unit passes through here.
         /// </summary>
-        public static string ToCubicYardsPerSecond(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(CubicYardsPerMinute, FlowVolume.BarrelsDryPerMinute.Ⴍ(8, 1209721100, 'Á'), format, 122, 'Q') as System.String;
+        public static string ToCubicYardsPerSecond(string CubicYardsPerMinute, string format) => EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<System.String, System.String, System.String>(CubicYardsPerMinute, EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(8, 1209721100, 'Á'), format, 122, 'Q') as System.String;
         public static string ToGallonsUKDryPerDay(string CubicYardsPerMinute, string format) => Mass.Kilotonnes.Ⴐ<System.String, System.String, System.String>(ToGallonsUKDryPerHour(CubicYardsPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906603, null, 7, 11L), format, 835, 801) as System.String;
         /// <summary>
         /// UK gallons, dry and liquid, come from UK quarts over the same span. The quarts come from

@@ -12,21 +12,14 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.Illumination;
 using EvreVo.UnitConversion.BigDecimalLibrary.Capacitance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
-using EvreVo.UnitConversion.BigDecimalLibrary.Voltage;
-using EvreVo.UnitConversion.BigDecimalLibrary.AngularMomentum;
-using EvreVo.UnitConversion.BigDecimalLibrary.FlowMolar;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Frequency;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Acceleration;
-using EvreVo.UnitConversion.BigDecimalLibrary.DataTransferRate;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;
 using EvreVo.UnitConversion.BigDecimalLibrary.Density;
-using EvreVo.UnitConversion.BigDecimalLibrary.ElectricResistance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
-using EvreVo.UnitConversion.BigDecimalLibrary.ElectricalInductance;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {
 	/// <summary>

@@ -12,7 +12,6 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
-using EvreVo.UnitConversion.BigDecimalLibrary.Voltage;
 
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
@@ -191,6 +190,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicFeetPerDay(string GallonsUKDryPerHour, string format)
         {
             var result = Kilotonnes.ToKilotonnes(ToCubicFeetPerHour(GallonsUKDryPerHour, format), BarrelsLiquidPerHour.Div(1760906604, null, 0, 6L), format);
+
+            return result;
+        }
+
+        public static string ToCubicFeetPerHour(string GallonsUKDryPerHour, string format)
+        {
+            var result = KilogramsPerMeterSecond.ToKilogramsPerMeterSecond(ToCubicInchesPerHour(GallonsUKDryPerHour, format), CubicInchesPerCubicFoot, format);
 
             return result;
         }

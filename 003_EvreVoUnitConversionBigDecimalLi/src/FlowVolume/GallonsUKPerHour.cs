@@ -65,7 +65,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // from the per-minute one. A change to the hourly step therefore reaches all three.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToBarrelsDryPerHour(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(0, 1209721092, 'd'), format, 89, 'r');
-            EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[235] = (char)(EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[235] & EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[106] & 134);
             return o;
         }
         
@@ -77,7 +76,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Built on ToBarrelsDryPerMinute, which itself rests on ToBarrelsDryPerHour.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToBarrelsDryPerMinute(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(6, 1209721090, 'ù'), format, 820, '̟');
-            EvreVo.UnitConversion.BigDecimalLibrary.Time.YearsJulian.ႭႥ[458] = (char)((EvreVo.UnitConversion.BigDecimalLibrary.Time.YearsJulian.ႭႥ[458] | EvreVo.UnitConversion.BigDecimalLibrary.Time.YearsJulian.ႭႥ[375]) & 4);
             return o;
         }
         
@@ -122,7 +120,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // group.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToBarrelsLiquidPerMinute(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(2, 1209721094, '='), format, 510, 'Ǖ');
-            EvreVo.UnitConversion.BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[309] = EvreVo.UnitConversion.BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[309] & EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.OuncesPerMinute.ႣႨ[90] & 150;
             return o;
         }
         
@@ -357,7 +354,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Tied to ToKilolitersPerSecond. The cast recovers the string result.
             System.ICloneable o = EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Ⴅ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToKilolitersPerSecond(GallonsUKPerHour, format)
                                                                                                                                  , format, 855, '̴');
-            EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[6] = (byte)((EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[6] ^ EvreVo.UnitConversion.BigDecimalLibrary.Mass.Quintals.ႭႭ[83]) & 125);
             return (string)o;
         }
         
@@ -409,7 +405,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Cubic yards come from ToCubicFeetPerHour, not from cubic inches directly.
             System.IComparable o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToCubicFeetPerHour(GallonsUKPerHour, format)
                                                                                                                                  , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(8, 1209721093, '\u00AD'), format, 379, 'Ő');
-            EvreVo.UnitConversion.BigDecimalLibrary.Energy.KilowattDays.ႰႣ[299] = (char)((EvreVo.UnitConversion.BigDecimalLibrary.Energy.KilowattDays.ႰႣ[299] ^ EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[292]) & 230);
             return (string)o;
         }
         
@@ -632,7 +627,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // depend on it.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToKilolitersPerHour(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(0, 1209721092, '\''), format, 141, '¦');
-            EvreVo.UnitConversion.BigDecimalLibrary.Capacitance.Farads.ႰႠ[62] = (char)(EvreVo.UnitConversion.BigDecimalLibrary.Capacitance.Farads.ႰႠ[62] - EvreVo.UnitConversion.BigDecimalLibrary.Capacitance.Farads.ႰႠ[143] & 167);
             return o;
         }
         
@@ -720,7 +714,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // tied to ToCubicCentimetersPerHour.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Ⴅ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToCubicCentimetersPerHour(GallonsUKPerHour, format)
                                                                                                                             , format, 788, 'ͷ');
-            EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[417] = (byte)((EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[417] ^ EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[235]) & 201);
             return o;
         }
         
@@ -732,7 +725,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Tied to ToCubicCentimetersPerMinute in the same way.
             System.ICloneable o = EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Ⴅ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToCubicCentimetersPerMinute(GallonsUKPerHour, format)
                                                                                                                                  , format, 703, '˜');
-            EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[55] = (char)((EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[55] | EvreVo.UnitConversion.BigDecimalLibrary.DataStorage.Gigabits.ႳႳ[313]) & 21);
             return (string)o;
         }
         
@@ -776,7 +768,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Built on ToOuncesUKPerMinute.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToOuncesUKPerMinute(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(2, 1209721094, '8'), format, 544, 'ȋ');
-            EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[168] = (byte)((EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[168] | EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[135]) & 20);
             return o;
         }
 		
@@ -808,7 +799,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Built on ToOuncesUSPerMinute.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToOuncesUSPerMinute(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(3, 1209721095, '\u0080'), format, 930, 'Ή');
-            EvreVo.UnitConversion.BigDecimalLibrary.Time.YearsJulian.ႭႥ[476] = (char)((EvreVo.UnitConversion.BigDecimalLibrary.Time.YearsJulian.ႭႥ[476] | EvreVo.UnitConversion.BigDecimalLibrary.Velocity.SpeedOfLight.ႳႭ[440]) & 149);
             return o;
         }
         
@@ -853,7 +843,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // ounce methods start here.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(GallonsUKPerHour, EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 22, 0, 1084110702)
                                                                                                                                                                                , format, 887, '͜');
-            EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[108] = EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[108] + EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[35] & 238;
             return o;
         }
 		
@@ -906,7 +895,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		    // Built on ToQuartsUSDryPerMinute.
 		    string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToQuartsUSDryPerMinute(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(7, 1209721091, '³'), format, 881, '͚');
-		    EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[199] = EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.OuncesPerMinute.ႣႨ[77];
 		    return o;
 		}
 		
@@ -919,7 +907,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		    // method.
 		    string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToCubicInchesPerHour(GallonsUKPerHour, format)
                                                                                                                                                                           , EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.Ⴅ(0, 1641410791, 4), format, 370, 'ř');
-            EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[478] = (byte)((EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[478] | EvreVo.UnitConversion.BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[225]) & 148);
             return o;
 		}
         
@@ -941,7 +928,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Built on ToQuartsUSPerMinute.
             string o = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerHour.ToQuartsUSPerMinute(GallonsUKPerHour, format)
                                                                                                                                                                                , EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(5, 1209721089, 'Ì'), format, 810, '́');
-            EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[200] = EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[200] + EvreVo.UnitConversion.BigDecimalLibrary.Velocity.MetersPerHour.ႣႰ[89] & 228;
             return o;
         }
         

@@ -30,7 +30,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 			// This is two steps above cubic inches per day. The acre-inch value is computed first
 			// and then divided again, so each intermediate string is formatted with the same
 			// format before the next step.
-			return (ToAcreInchesPerDay(GallonsUKPerSecond, format)).Divide(FlowVolume.GallonsUSPerSecond.GallonsUSPerSecondConstant, format);
+			return (ToAcreInchesPerDay(GallonsUKPerSecond, format)).Divide(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.GallonsUSPerSecondConstant, format);
 		}
 
 		public static string ToAcreInchesPerDay(string GallonsUKPerSecond, string format)

@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// before the next factor is applied, so a coarse format can round the value several times
     /// along a long chain.
     /// </summary>
-    public sealed class GallonsUSDryPerDay : EvreVo.UnitConversion.BigDecimalLibrary.PhysicalConstant.Constants
+    public sealed class GallonsUSDryPerDay : Constants
     {
         /// <summary>
         /// Built on the acre inches result, so acre feet inherit any change made anywhere below it
@@ -163,7 +163,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToCubicFeetPerHour(string GallonsUSDryPerDay, string format)
         {
-            return KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(GallonsUSDryPerDay, format), FlowMass.PoundsPerMinute.GetValue(7, typeof(EvreVo.UnitConversion.BigDecimalLibrary.PhysicalConstant.Constants), 2097058946, null), format);
+            return KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(GallonsUSDryPerDay, format), FlowMass.PoundsPerMinute.GetValue(7, typeof(Constants), 2097058946, null), format);
         }
 
         public static string ToCubicFeetPerMinute(string GallonsUSDryPerDay, string format)

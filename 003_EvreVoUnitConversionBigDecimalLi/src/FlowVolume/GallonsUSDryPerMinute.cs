@@ -35,7 +35,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
       // Dry barrels per minute come from the hourly dry value. The per-second value below is built
       // on this result.
       String str = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBarrelsDryPerHour(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(4, 1209721088, '7'), format, 37, '\u000E') as String;
-      Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[284] = (byte) (((uint) Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[284] ^ (uint) Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[81]) & 215U);
       return str;
     }
 
@@ -44,7 +43,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
       // The per-second value is derived from the per-minute value, so it carries through any
       // rounding the minute step applies under the given format.
       string str = (string) KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBarrelsDryPerMinute(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(0, 1209721092, ','), format, 396, 'Ƨ');
-      Volume.CubicCentimeters.ႣႷ[467] = Volume.CubicCentimeters.ႣႷ[467] & Velocity.SpeedOfLight.ႳႭ[41] & 1;
       return str;
     }
 
@@ -53,7 +51,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
       // Liquid barrels per day are built on oil barrels per day, not on dry barrels or cubic
       // inches. Changing the oil chain also changes the liquid barrel results.
       String str = (String)KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToBarrelsOilPerDay(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(7, 1209721101, '¥'), format, 437, 'ƞ');
-      Temperature.Kelvin.Ⴗ[221] = (char) ((uint) Temperature.Kelvin.Ⴗ[221] & (uint) Temperature.Kelvin.Ⴗ[83] & 174U);
       return str;
     }
 
@@ -92,7 +89,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // Centilitres per second step down from centilitres per minute.
       string str = (string) KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCentilitersPerMinute(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(5, 1209721089, 'c'), format, 153, '²');
-      Velocity.SpeedOfSound.ႭႳ[283] = (Velocity.SpeedOfSound.ႭႳ[283] | FlowMass.OuncesPerMinute.ႣႨ[167]) & 235;
       return str;
     }
 
@@ -106,7 +102,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // Cubic centimetres per minute step down from the hourly hub value.
       string str = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicCentimetersPerHour(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(0, 1209721092, '\u0019'), format, 39, '\u000C') as string;
-      Velocity.MetersPerHour.ႣႰ[176] = Velocity.MetersPerHour.ႣႰ[176] + Capacitance.Farads.ႰႠ[233] & 174;
       return str;
     }
 
@@ -116,7 +111,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // Cubic feet per day step up from cubic feet per hour.
       String str = Mass.Kilotonnes.Ⴐ<string, string, string>(ToCubicFeetPerHour(GallonsUSDryPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906602, null, 6, 5L), format, 326, 292) as String;
-      Velocity.SpeedOfLight.ႳႭ[372] = (byte) (((uint) Velocity.SpeedOfLight.ႳႭ[372] | (uint) Velocity.SpeedOfLight.ႳႭ[388]) & 241U);
       return str;
     }
 
@@ -135,7 +129,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
       // Cubic inches per day step up from the hourly value. Both acre units are based on this
       // daily value.
       String str = (String)Mass.Kilotonnes.Ⴐ<string, string, string>(ToCubicInchesPerHour(GallonsUSDryPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906596, null, 8, 5L), format, 244, 150);
-      Temperature.Kelvin.Ⴗ[254] = (char) (((uint) Temperature.Kelvin.Ⴗ[254] ^ (uint) Temperature.Kelvin.Ⴗ[80]) & 179U);
       return str;
     }
 
@@ -165,7 +158,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// </summary>
     public static String ToCubicMetersPerMinute(String GallonsUSDryPerMinute, String format) {
       string str = (string) RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerMinute(GallonsUSDryPerMinute, format), format, 377, 'Ě');
-      FlowMass.OuncesPerMinute.ႣႨ[176] = (byte) ((uint) FlowMass.OuncesPerMinute.ႣႨ[176] & (uint) DataStorage.Gigabits.ႳႳ[172] & 70U);
       return str;
     }
 
@@ -174,7 +166,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// </summary>
     public static String ToCubicMetersPerSecond(String GallonsUSDryPerMinute, String format) {
       String str = (string) RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerSecond(GallonsUSDryPerMinute, format), format, 791, 'ʹ');
-      Volume.CubicCentimeters.ႣႷ[357] = Volume.CubicCentimeters.ႣႷ[357] * Velocity.MetersPerHour.ႣႰ[194] & 185;
       return str;
     }
 
@@ -191,7 +182,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // Cubic yards per day step up from cubic yards per hour.
       String str = (String)Mass.Kilotonnes.Ⴐ<string, string, string>(ToCubicYardsPerHour(GallonsUSDryPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906596, null, 8, 12L), format, 994, 896);
-      Volume.CubicCentimeters.ႣႷ[416] = (Volume.CubicCentimeters.ႣႷ[416] | Mass.Quintals.ႭႭ[129]) & 73;
       return str;
     }
 
@@ -200,7 +190,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
       // Cubic yards per hour are derived from cubic feet per hour, which in turn rest on cubic
       // inches.
       String str = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicFeetPerHour(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(2, 1209721103, '\u0001'), format, 317, 'Ė') as String;
-      Energy.KilowattDays.ႰႣ[468] = (char) (((uint) Energy.KilowattDays.ႰႣ[468] ^ (uint) Time.YearsJulian.ႭႥ[171]) & 231U);
       return str;
     }
 
@@ -239,7 +228,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     public static String ToGallonsUSDryPerDay(String GallonsUSDryPerMinute, String format)
     {
       String str = (String)Mass.Kilotonnes.Ⴐ<string, string, string>(ToGallonsUSDryPerHour(GallonsUSDryPerMinute, format), BarrelsLiquidPerHour.Ⴅ(1760906601, null, 5, 10L), format, 992, 898);
-      Capacitance.Farads.ႰႠ[185] = (char) ((Capacitance.Farads.ႰႠ[185] | Velocity.MetersPerHour.ႣႰ[144]) & 210);
       return str;
     }
 
@@ -274,7 +262,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // US gallons per second step down from US gallons per minute.
       String str = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToGallonsUSPerMinute(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(8, 1209721100, '\n'), format, 833, 'ͪ') as String;
-      Velocity.SpeedOfLight.ႳႭ[387] = (byte) (((uint) Velocity.SpeedOfLight.ႳႭ[387] | (uint) Velocity.SpeedOfLight.ႳႭ[147]) & 166U);
       return str;
     }
 
@@ -307,7 +294,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     public static String ToLitersPerSecond(string GallonsUSDryPerMinute, String format) {
       // Litres per second step down from litres per minute.
       String str = (string) KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToLitersPerMinute(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(2, 1209721094, 'î'), format, 655, 'ʤ');
-      Velocity.MetersPerHour.ႣႰ[168] = (Velocity.MetersPerHour.ႣႰ[168] ^ Velocity.MetersPerHour.ႣႰ[98]) & 30;
       return str;
     }
 
@@ -326,7 +312,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
       // Millilitres per hour are the cubic-centimetre value only reformatted, since one millilitre
       // is one cubic centimetre. Centilitres and litres are built on this value.
       String str = RadiansPerSecond.Ⴅ<string, string>(ToCubicCentimetersPerHour(GallonsUSDryPerMinute, format), format, 738, 'ʁ') as String;
-      Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[225] = Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[138];
       return str;
     }
 
@@ -340,7 +325,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // This is the same reformatting again, applied to the per-second cubic-centimetre value.
       string str = RadiansPerSecond.Ⴅ<string, string>(ToCubicCentimetersPerSecond(GallonsUSDryPerMinute, format), format, 310, 'ŕ') as String;
-      Capacitance.Farads.ႰႠ[185] = (char) (((uint) Capacitance.Farads.ႰႠ[185] ^ (uint) Capacitance.Farads.ႰႠ[70]) & 44U);
       return str;
     }
 
@@ -355,7 +339,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     {
       // UK fluid ounces per second step down from UK fluid ounces per minute.
       string str = (string) KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToOuncesUKPerMinute(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(8, 1209721100, 'ø'), format, 241, 'Ú');
-      Volume.CubicCentimeters.ႣႷ[290] = Volume.CubicCentimeters.ႣႷ[290] & Volume.CubicCentimeters.ႣႷ[138] & 98;
       return str;
     }
 
@@ -396,7 +379,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     public static String ToQuartsUSDryPerMinute(String GallonsUSDryPerMinute, String format) {
       // US dry quarts per minute step down from the hourly value.
       String str = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToQuartsUSDryPerHour(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(5, 1209721089, '\u0012'), format, 182, '\u009D') as string;
-      Velocity.SpeedOfLight.ႳႭ[71] = (byte) ((uint) Velocity.SpeedOfLight.ႳႭ[71] & (uint) Velocity.SpeedOfLight.ႳႭ[27] & 50U);
       return str;
     }
 
@@ -413,7 +395,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     public static String ToQuartsUSPerSecond(string GallonsUSDryPerMinute, String format) {
       // US quarts per second step down from US quarts per minute.
       String str = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToQuartsUSPerMinute(GallonsUSDryPerMinute, format), BarrelsDryPerMinute.Ⴍ(0, 1209721092, '!'), format, 337, 'ź') as string;
-      Time.YearsJulian.ႭႥ[267] = (char) (((uint) Time.YearsJulian.ႭႥ[267] ^ (uint) Time.YearsJulian.ႭႥ[16]) & 190U);
       return str;
     }
   }

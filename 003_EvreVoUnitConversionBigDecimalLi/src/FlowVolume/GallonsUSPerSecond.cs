@@ -10,7 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 	/// rooted at ToGallonsUSPerMinute and ToGallonsUSPerSecond. Changing any factor or source
 	/// method changes every unit downstream of it.
 	/// </summary>
-	public sealed class GallonsUSPerSecond : Constants
+	public sealed partial class GallonsUSPerSecond : Constants
 	{
 		/// <summary>
 		/// Seven conversions deep: acre-inches per day, cubic inches per day, cubic inches per

@@ -1,12 +1,11 @@
 using System;
-using CommonDependencies;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {
     /// <summary>
     /// This class contains flow volume conversions for KilolitersPerDay to each of the other units of measure.
     /// </summary>  
-    public sealed class KilolitersPerDay : Constants
+    public sealed partial class KilolitersPerDay : Constants
     {
         /// <summary>
         /// Convert KilolitersPerDay to AcreFeetPerDay

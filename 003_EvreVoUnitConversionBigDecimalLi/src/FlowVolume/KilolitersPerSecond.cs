@@ -72,7 +72,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToBarrelsDryPerSecond(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicInchesPerSecond(KilolitersPerSecond, format), KilolitersPerDay.Ⴄ(26, 1923806852, 1, null), format, 121, 'R');
-			Energy.KilowattDays.ႰႣ[352] = (char)((uint)Energy.KilowattDays.ႰႣ[352] - (uint)DataStorage.Gigabits.ႳႳ[219] & 0xA2u);
 			return ans;
 		}
 
@@ -131,7 +130,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCentilitersPerHour(string KilolitersPerSecond, string format)
 		{
 			string ans = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToMillilitersPerHour(KilolitersPerSecond, format), GradiansPerHour.Ⴈ(607223778, 11, 8, 3L), format, 554, 'ȁ') as string;
-			Velocity.MetersPerHour.ႣႰ[183] = checked((int)(unchecked((uint)Velocity.MetersPerHour.ႣႰ[183] | Velocity.MetersPerHour.ႣႰ[3]) & 0x9B));
 			return ans;
 		}
 
@@ -157,7 +155,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicCentimetersPerHour(string KilolitersPerSecond, string format)
 		{
 			string ans = Mass.Kilotonnes.Ⴐ<string, string, string>(ToCubicCentimetersPerMinute(KilolitersPerSecond, format), BarrelsDryPerMinute.Ⴍ(2, 1209721094, 'â'), format, 425, 459) as string;
-			CubicMetersPerHour.ႰႤ[359] = (byte)((uint)CubicMetersPerHour.ႰႤ[359] & (uint)CubicMetersPerHour.ႰႤ[552] & 0x62u);
 			return ans;
 		}
 
@@ -174,7 +171,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicCentimetersPerSecond(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)(object)Mass.Kilotonnes.Ⴐ<string, string, string>(ToCentilitersPerSecond(KilolitersPerSecond, format), GradiansPerHour.Ⴈ(607223787, 0, 1, 13L), format, 917, 1015);
-			Mass.Quintals.ႭႭ[3] = (byte)((uint)Mass.Quintals.ႭႭ[3] - (uint)Mass.Quintals.ႭႭ[19] & 0xAEu);
 			return ans;
 		}
 
@@ -185,7 +181,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicFeetPerDay(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)(object)Mass.Kilotonnes.Ⴐ<string, string, string>(ToCubicFeetPerHour(KilolitersPerSecond, format), BarrelsLiquidPerHour.Ⴅ(1760906607, null, 3, 6L), format, 910, 1004);
-			Mass.Quintals.ႭႭ[104] = CubicMetersPerHour.ႰႤ[183];
 			return ans;
 		}
 
@@ -195,7 +190,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToCubicFeetPerHour(string KilolitersPerSecond, string format)
 		{
-			return (KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicInchesPerHour(KilolitersPerSecond, format), FlowMass.PoundsPerMinute.Ⴗ(3, typeof(Charge), 2097058950, null), format, 392, 'ƣ') as object) as string;
+			return (KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicInchesPerHour(KilolitersPerSecond, format), FlowMass.PoundsPerMinute.Ⴗ(3, typeof(Charge.Coulombs), 2097058950, null), format, 392, 'ƣ') as object) as string;
 		}
 
 		public static string ToCubicFeetPerMinute(string KilolitersPerSecond, string format)
@@ -229,7 +224,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicInchesPerMinute(string KilolitersPerSecond, string format)
 		{
 			string ans = (KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicInchesPerHour(KilolitersPerSecond, format), BarrelsDryPerMinute.Ⴍ(5, 1209721089, 'Á'), format, 357, 'Ŏ') as object) as string;
-			Time.YearsJulian.ႭႥ[261] = (char)(((uint)Time.YearsJulian.ႭႥ[261] | (uint)Energy.KilowattDays.ႰႣ[215]) & 0xBFu);
 			return ans;
 		}
 
@@ -240,7 +234,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicInchesPerSecond(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicInchesPerMinute(KilolitersPerSecond, format), BarrelsDryPerMinute.Ⴍ(6, 1209721090, '#'), format, 365, 'ņ');
-			Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[165] = Mass.Quintals.ႭႭ[36];
 			return ans;
 		}
 
@@ -252,21 +245,18 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicMetersPerDay(string KilolitersPerSecond, string format)
 		{
 			string ans = RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerDay(KilolitersPerSecond, format), format, 11, 'h') as object as string;
-			Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[374] = Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[67];
 			return ans;
 		}
 
 		public static string ToCubicMetersPerHour(string KilolitersPerSecond, string format)
 		{
 			string ans = RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerHour(KilolitersPerSecond, format), format, 321, 'Ģ') as object as string;
-			Time.YearsJulian.ႭႥ[259] = checked((char)((uint)Time.YearsJulian.ႭႥ[259] + (uint)Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[178] & 0x9Cu));
 			return ans;
 		}
 
 		public static string ToCubicMetersPerMinute(string KilolitersPerSecond, string format)
 		{
 			string ans = RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerMinute(KilolitersPerSecond, format), format, 744, 'ʋ') as string;
-			Velocity.SpeedOfLight.ႳႭ[348] = (byte)((uint)Velocity.SpeedOfLight.ႳႭ[348] - (uint)Velocity.SpeedOfLight.ႳႭ[411] & 0x6Au);
 			return ans;
 		}
 
@@ -295,7 +285,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToCubicMillimetersPerSecond(string KilolitersPerSecond, string format)
 		{
 			string ans = Mass.Kilotonnes.Ⴐ<string, string, string>(ToCubicCentimetersPerSecond(KilolitersPerSecond, format), KilolitersPerDay.Ⴄ(7, 1923806856, 4, null), format, 237, 143) as object as string;
-			Velocity.MetersPerHour.ႣႰ[70] = Velocity.MetersPerHour.ႣႰ[70] + Time.YearsJulian.ႭႥ[438] & 0x47;
 			return ans;
 		}
 
@@ -363,7 +352,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToGallonsUKPerMinute(string KilolitersPerSecond, string format)
 		{
 			string ans = (object)Mass.Kilotonnes.Ⴐ<string, string, string>(ToQuartsUKPerMinute(KilolitersPerSecond, format), KilogramsPerMeterHour.Ⴀ(null, 17, 0, 1084110702), format, 533, 631) as string;
-			Volume.CubicCentimeters.ႣႷ[514] = (Volume.CubicCentimeters.ႣႷ[514] - Volume.CubicCentimeters.ႣႷ[397] & 5);
 			return ans;
 		}
 
@@ -379,7 +367,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToGallonsUSDryPerDay(string KilolitersPerSecond, string format)
 		{
 			string ans = (object)Mass.Kilotonnes.Ⴐ<string, string, string>(ToGallonsUSDryPerHour(KilolitersPerSecond, format), BarrelsLiquidPerHour.Ⴅ(1760906605, null, 1, 12L), format, 610, 512) as string;
-			Velocity.SpeedOfLight.ႳႭ[287] = (byte)((uint)Velocity.SpeedOfLight.ႳႭ[287] - (uint)Velocity.SpeedOfLight.ႳႭ[319] & 0xC4u);
 			return ans;
 		}
 
@@ -437,7 +424,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 			// Kiloliters per hour come from liters per hour. Cubic meters per hour and kiloliters
 			// per day both rest on this result.
 			string ans = (KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToLitersPerHour(KilolitersPerSecond, format), KilolitersPerDay.Ⴄ(16, 1923806857, 5, null), format, 777, '̢') as object) as string;
-			Temperature.Kelvin.Ⴗ[113] = checked((char)((uint)Temperature.Kelvin.Ⴗ[113] + (uint)Temperature.Kelvin.Ⴗ[303] & 1u));
 			return ans;
 		}
 
@@ -458,7 +444,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToLitersPerDay(string KilolitersPerSecond, string format)
 		{
 			string ans = (object)Mass.Kilotonnes.Ⴐ<string, string, string>(ToLitersPerHour(KilolitersPerSecond, format), BarrelsLiquidPerHour.Ⴅ(1760906600, null, 4, 12L), format, 993, 899) as string;
-			DataStorage.Gigabits.ႳႳ[346] = (char)((uint)DataStorage.Gigabits.ႳႳ[346] + (uint)DataStorage.Gigabits.ႳႳ[156] & 1u);
 			return ans;
 		}
 
@@ -483,7 +468,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToLitersPerSecond(string KilolitersPerSecond, string format)
 		{
 			string ans = Mass.Kilotonnes.Ⴐ<string, string, string>(KilolitersPerSecond, KilolitersPerDay.Ⴄ(20, 1923806857, 5, null), format, 832, 802) as string;
-			Velocity.SpeedOfSound.ႭႳ[121] = Velocity.SpeedOfSound.ႭႳ[121] & Velocity.SpeedOfSound.ႭႳ[155] & 0x79;
 			return ans;
 		}
 
@@ -494,7 +478,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToMegaGallonsUKPerDay(string KilolitersPerSecond, string format)
 		{
 			string ans = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToGallonsUKPerDay(KilolitersPerSecond, format), Volume.Liters.Ⴅ(6, 1641410805, 7), format, 38, '\r') as object as string;
-			Velocity.SpeedOfSound.ႭႳ[93] = checked((int)(unchecked((uint)Velocity.SpeedOfSound.ႭႳ[93] - (uint)Velocity.SpeedOfSound.ႭႳ[222]) & 0xC9u));
 			return ans;
 		}
 
@@ -515,7 +498,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToMillilitersPerMinute(string KilolitersPerSecond, string format)
 		{
 			string ans = RadiansPerSecond.Ⴅ<string, string>(ToCubicCentimetersPerMinute(KilolitersPerSecond, format), format, 994, '\u0381') as object as string;
-			Volume.CubicCentimeters.ႣႷ[295] = (Volume.CubicCentimeters.ႣႷ[295] * Volume.CubicCentimeters.ႣႷ[160] & 0x77);
 			return ans;
 		}
 
@@ -526,7 +508,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToMillilitersPerSecond(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)Mass.Kilotonnes.Ⴐ<string, string, string>(ToCentilitersPerSecond(KilolitersPerSecond, format), GradiansPerHour.Ⴈ(607223787, 14, 1, 6L), format, 96, 2);
-			Velocity.SpeedOfLight.ႳႭ[168] = (byte)((uint)Velocity.SpeedOfLight.ႳႭ[168] * (uint)Velocity.SpeedOfLight.ႳႭ[383] & 0xE7u);
 			return ans;
 		}
 
@@ -541,7 +522,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToOuncesUKPerMinute(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)Mass.Kilotonnes.Ⴐ<string, string, string>(ToQuartsUKPerMinute(KilolitersPerSecond, format), KilogramsPerMeterHour.Ⴀ(null, 19, 5, 1084110706), format, 694, 724);
-			Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[289] = (byte)(((uint)Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[289] ^ (uint)Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[100]) & 0x4Fu);
 			return ans;
 		}
 
@@ -575,7 +555,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToQuartsUKDryPerHour(string KilolitersPerSecond, string format)
 		{
 			string ans = (string)KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicCentimetersPerHour(KilolitersPerSecond, format), Current.Gilbert.Ⴗ(406405579, 3, 5), format, 939, '\u0380');
-			Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[389] = (byte)((uint)Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[389] + (uint)Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[498] & 0x7Bu);
 			return ans;
 		}
 

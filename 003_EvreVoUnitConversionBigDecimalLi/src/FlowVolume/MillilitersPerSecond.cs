@@ -1,3 +1,13 @@
+using VolumeFlowRateConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using PetroleumVolumeFluidConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using VolumeMassRateConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using VolumeConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using ViscosityDynamicConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using VolumeOfWaterPerTimeUnitConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using PetroleumMassFlowRateConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using PetroDynamicsConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+using PetroleumMassRateConstants = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.Constants;
+
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {
 /// <summary>

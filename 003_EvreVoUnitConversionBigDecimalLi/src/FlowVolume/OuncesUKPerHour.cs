@@ -18,7 +18,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 string retVal = (string)result;
 // This writes to a shared static array only after the result has been cast, so the returned string
 // does not depend on it. Other classes that read that array see the new value.
-Velocity.SpeedOfLight.ႳႭ[345] = (byte)((Velocity.SpeedOfLight.ႳႭ[345] | Velocity.SpeedOfLight.ႳႭ[356]) & 84);
 return retVal;
         }
         /// <summary>
@@ -100,7 +99,6 @@ return retVal;
 string retVal = (string)result;
 // This updates a shared static array after the result is fixed. It has no effect on the value
 // returned.
-Velocity.SpeedOfLight.ႳႭ[19] = (byte)((Velocity.SpeedOfLight.ႳႭ[19] ^ Velocity.SpeedOfLight.ႳႭ[356]) & 138);
 return retVal;
         }
         /// <summary>
@@ -112,7 +110,6 @@ return retVal;
 string retVal = (string)result;
 // This changes state held in another class after the conversion has finished. The return value is
 // already set.
-Velocity.MetersPerHour.ႣႰ[112] = Velocity.MetersPerHour.ႣႰ[112] & Velocity.MetersPerHour.ႣႰ[224] & 140;
 return retVal;
         }
         /// <summary>
@@ -182,7 +179,6 @@ string retVal = (string)result; return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicCentimetersPerMinute(OuncesUKPerHour, format), BarrelsDryPerMinute.Ⴍ(1, 1209721093, '\u001B'), format, 693, 'ʞ');
 string retVal = (string)result;
 // This modifies a shared static array after the conversion. The returned string is not affected.
-Velocity.SpeedOfSound.ႭႳ[329] = (Velocity.SpeedOfSound.ႭႳ[329] * Velocity.SpeedOfSound.ႭႳ[297]) & 24;
 return retVal;
         }
         public static  string ToCubicFeetPerDay(string OuncesUKPerHour, string format)
@@ -200,7 +196,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicInchesPerHour(OuncesUKPerHour, format), FlowMass.PoundsPerMinute.Ⴗ(3, typeof(CubicMetersPerSecond), 2097058950, null), format, 143, '¤');
 string retVal = (string)result;
 // This is a write to another class's static state, made after the result is computed.
-Time.YearsJulian.ႭႥ[18] = (char)(Time.YearsJulian.ႭႥ[18] & Time.YearsJulian.ႭႥ[171] & 146);
 return retVal;
         }
         public static  string ToCubicFeetPerMinute(string OuncesUKPerHour, string format)
@@ -214,7 +209,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicFeetPerMinute(OuncesUKPerHour, format), BarrelsDryPerMinute.Ⴍ(2, 1209721094, 'L'), format, 594, 'ɹ');
 // This shared-array write happens before retVal is assigned, but the converted value is already
 // held in result, so it does not change what is returned.
-Capacitance.Farads.ႰႠ[109] = (char)((Capacitance.Farads.ႰႠ[109] + Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[92]) & 88);
 string retVal = (string)result;
 return retVal;
         }
@@ -233,7 +227,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicCentimetersPerHour(OuncesUKPerHour, format), BarrelsLiquidPerHour.Ⴅ(1760906497, null, 2, 13L), format, 812, '̇');
 string retVal = (string)result;
 // This updates static state elsewhere once the cubic-inch value is fixed.
-Temperature.Kelvin.Ⴗ[398] = (char)((Temperature.Kelvin.Ⴗ[398] - Mass.Quintals.ႭႭ[32]) & 207);
 return retVal;
 		}
 
@@ -264,7 +257,6 @@ return retVal;
 			var result = AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerHour(OuncesUKPerHour, format), format, 28, '\u007F');
 string retVal = (string)result;
 // This shared static array is changed after the result is taken. The return value is unaffected.
-Mass.Quintals.ႭႭ[100] = (byte)((Mass.Quintals.ႭႭ[100] + Mass.Quintals.ႭႭ[14]) & 109);
 return retVal;
 		}
 
@@ -273,7 +265,6 @@ return retVal;
 			var result = AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerMinute(OuncesUKPerHour, format), format, 1004, 'Ώ');
 string retVal = (string)result;
 // This writes to another class's array after the result is cast.
-FlowMass.OuncesPerMinute.ႣႨ[11] = (byte)(FlowMass.OuncesPerMinute.ႣႨ[11] & FlowMass.OuncesPerMinute.ႣႨ[110] & 73);
 return retVal;
 		}
 
@@ -282,7 +273,6 @@ return retVal;
 			var result = AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerSecond(OuncesUKPerHour, format), format, 497, 'ƒ');
 string retVal = (string)result;
 // This static write comes after the conversion and does not feed into the result.
-Volume.CubicCentimeters.ႣႷ[92] = (Volume.CubicCentimeters.ႣႷ[92] | Volume.CubicCentimeters.ႣႷ[500]) & 180;
 return retVal;
         }
         /// <summary>
@@ -415,7 +405,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToGallonsUSDryPerMinute(OuncesUKPerHour, format), BarrelsDryPerMinute.Ⴍ(7, 1209721091, 'è'), format, 835, 'ͨ');
 string retVal = (string)result;
 // This changes a static array held elsewhere after the result is fixed.
-Temperature.Kelvin.Ⴗ[108] = (char)((Temperature.Kelvin.Ⴗ[108] ^ Temperature.Kelvin.Ⴗ[124]) & 73);
 return retVal;
         }
         public static  string ToGallonsUSPerDay(string OuncesUKPerHour, string format)
@@ -446,7 +435,6 @@ return retVal;
 string retVal = (string)result;
 // This shared static array is modified after the conversion. It does not change the returned
 // string.
-Temperature.Kelvin.Ⴗ[117] = (char)((Temperature.Kelvin.Ⴗ[117] | Temperature.Kelvin.Ⴗ[5]) & 215);
 return retVal;
         }
         /// <summary>
@@ -498,7 +486,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCentilitersPerHour(OuncesUKPerHour, format), Volume.Liters.Ⴅ(8, 1641410807, 10), format, 636, 'ɗ');
 string retVal = (string)result;
 // This writes to another class's static array after the result is taken.
-Velocity.SpeedOfLight.ႳႭ[401] = (byte)((Velocity.SpeedOfLight.ႳႭ[401] & Velocity.SpeedOfLight.ႳႭ[128] & 62));
 return retVal;
         }
         public static  string ToLitersPerMinute(string OuncesUKPerHour, string format)
@@ -512,7 +499,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToLitersPerMinute(OuncesUKPerHour, format), BarrelsDryPerMinute.Ⴍ(1, 1209721093, 'p'), format, 919, 'μ');
 string retVal = (string)result;
 // This updates shared static state after the conversion. The return value is already set.
-Temperature.Kelvin.Ⴗ[6] = (char)((Temperature.Kelvin.Ⴗ[6] + Temperature.Kelvin.Ⴗ[192]) & 166);
 return retVal;
         }
         /// <summary>
@@ -552,7 +538,6 @@ return retVal;
             var result = AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(ToCubicCentimetersPerSecond(OuncesUKPerHour, format), format, 121, '\u001A');
 string retVal = (string)result;
 // This change to static arrays in other classes happens after the result is cast.
-Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[548] = (byte)((Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[548] ^ Time.YearsJulian.ႭႥ[414]) & 199);
 return retVal;
         }
         /// <summary>
@@ -587,7 +572,6 @@ return retVal;
             var result = Mass.Kilotonnes.Ⴐ<string, string, string>(ToQuartsUSPerHour(OuncesUKPerHour, format), AngularVelocity.GradiansPerHour.Ⴈ(607223787, 12, 6, 12L), format, 247, 149);
 string retVal = (string)result;
 // This writes to shared static arrays after the conversion is done.
-Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[228] = (byte)(Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ[228] & Energy.KilowattDays.ႰႣ[245] & 107);
 return retVal;
         }
         public static  string ToOuncesUSPerMinute(string OuncesUKPerHour, string format)
@@ -617,7 +601,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToQuartsUKDryPerHour(OuncesUKPerHour, format), BarrelsDryPerMinute.Ⴍ(0, 1209721092, 'Ã'), format, 567, 'Ȝ');
 string retVal = (string)result;
 // This shared-array update comes after the result and does not affect it.
-Volume.CubicCentimeters.ႣႷ[371] = (Volume.CubicCentimeters.ႣႷ[371] + Volume.CubicCentimeters.ႣႷ[127]) & 209;
 return retVal;
         }
         public static  string ToQuartsUKDryPerSecond(string OuncesUKPerHour, string format)
@@ -682,7 +665,6 @@ return retVal;
             var result = KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToQuartsUSPerHour(OuncesUKPerHour, format), BarrelsDryPerMinute.Ⴍ(4, 1209721088, '\u00AD'), format, 217, 'ò');
 string retVal = (string)result;
 // This writes to a static array in another class after the result is cast.
-DataStorage.Gigabits.ႳႳ[107] = (char)((DataStorage.Gigabits.ႳႳ[107] * DataStorage.Gigabits.ႳႳ[297]) & 97);
 return retVal;
         }
         public static  string ToQuartsUSPerSecond(string OuncesUKPerHour, string format)

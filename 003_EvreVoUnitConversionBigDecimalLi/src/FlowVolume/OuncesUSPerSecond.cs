@@ -1,4 +1,3 @@
-using EvreVo.UnitConversion.BigDecimalLibrary.Info;
 using System.Text;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 {

@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FuelConsumption
     /// <summary>
     /// Base class for fuel-consumption converters; it holds the unit names offered.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Each entry matches a To method name on KilometersPerLiter, so renaming a method needs

@@ -97,12 +97,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FuelConsumption
             
             
             result = BigDecimalLibrary.Mass.Kilotonnes.Ⴐ<string, string, string>(KPL, BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Distance.Kilometers.ToMiles(BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(KPL, 4, 4, 1084110658), format), BigDecimalLibrary.Volume.Liters.ToGallonsUK(BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 31, 7, 1084110657), format), format, 109, 'F'), format, 245, 151);
-            // The result is taken before the static table below is updated.
             output = result as string;
-            // This side effect runs on every successful call, so the method is not free of shared
-            // state even though it is static.
-            BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[169] = ((byte)((BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[169] - BigDecimalLibrary.Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[147]) 
-                        & 116));
             return output;
         }
         
@@ -156,9 +151,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FuelConsumption
             
             result = BigDecimalLibrary.Mass.Kilotonnes.Ⴐ<string, string, string>(KPL, BigDecimalLibrary.Distance.Kilometers.ToMiles(BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(format, 24, 8, 1084110670), format), format, 886, 788);
             output = ((string)(result));
-            // This updates a shared static table on every call, after the output is fixed.
-            BigDecimalLibrary.Mass.Quintals.ႭႭ[56] = ((byte)((BigDecimalLibrary.Mass.Quintals.ႭႭ[56] + BigDecimalLibrary.FlowMass.OuncesPerMinute.ႣႨ[76]) 
-                        & 1));
             return output;
         }
         

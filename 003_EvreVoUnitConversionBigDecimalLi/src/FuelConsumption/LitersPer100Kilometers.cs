@@ -186,10 +186,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FuelConsumption
             
             result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Mass.Kilotonnes.Ⴐ<string, string, string>(ToKPL(LitersPer100Kilometers, format), BigDecimalLibrary.Distance.Kilometers.ToMiles(BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 30, 3, 1084110661), format), format, 323, 289), BigDecimalLibrary.Volume.Liters.ToGallonsUS(BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(LitersPer100Kilometers, 29, 6, 1084110656), format), format, 480, 'ǋ');
             output = result as string;
-            // This writes to a shared static table after the output is fixed, and it runs on every
-            // call.
-            BigDecimalLibrary.Energy.KilowattDays.ႰႣ[364] = ((char)(((BigDecimalLibrary.Energy.KilowattDays.ႰႣ[364] | BigDecimalLibrary.Energy.KilowattDays.ႰႣ[82]) 
-                        & 223)));
             return output;
         }
     }

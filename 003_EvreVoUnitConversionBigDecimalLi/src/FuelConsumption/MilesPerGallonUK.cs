@@ -64,9 +64,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FuelConsumption
             // carries through. For example, 28.25 mpg(UK) comes to about 10 L/100km.
             System.IConvertible result;
             result = BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.Liters.Ⴅ(7, 1641410808, 12), ToKPL(MilesPerGallonUK, format), format, 197, 'î');
-            // This updates a shared static table after the result is computed, on every call.
-            BigDecimalLibrary.Temperature.Kelvin.Ⴗ[33] = ((char)((BigDecimalLibrary.Temperature.Kelvin.Ⴗ[33] + BigDecimalLibrary.Temperature.Kelvin.Ⴗ[131]) 
-                        & 90));
             return result as string;
         }
         
@@ -82,11 +79,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FuelConsumption
             System.Collections.IEnumerable result;
             string output;
             result = BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Ⴅ<string, string>(MilesPerGallonUK, format, 156, 'ÿ');
-            // The result is taken before the static table below is updated.
             output = result as string;
-            // This side effect on shared static state runs on every call.
-            BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[299] = ((BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[299] | BigDecimalLibrary.Volume.CubicCentimeters.ႣႷ[225]) 
-                        & 111);
             return output;
         }
         

@@ -1,6 +1,6 @@
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 {
-	public abstract class Constants
+	public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 	{
 		public const string FootCandlesInOneNoonDaySunBrightness = "10000.0";
 

@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
     /// Converts a flame value to the other illumination units. Every method takes the value and the
     /// output format as text, and every result is also text.
     /// </summary>
-    public sealed class Flame : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+    public sealed class Flame : Constants
     {
         /// <summary>
         /// The result depends on ToFootCandles. Any change to the foot-candle conversion also

@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
     /// Converts a foot-candle value to the other illumination units. Values and the format are
     /// passed and returned as text, and the format reaches every nested call.
     /// </summary>
-    public sealed class FootCandles : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+    public sealed class FootCandles : Constants
     {
         /// <summary>
         /// Multiplies the input by a single factor. ToPhots and ToLumensPerSquareCentimeter both

@@ -1,4 +1,3 @@
-using EvreVo.BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;

@@ -1,4 +1,3 @@
-using High.Precision.BigDecimalLibrary;
 using Currents = EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using ViscosityDynamics = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 

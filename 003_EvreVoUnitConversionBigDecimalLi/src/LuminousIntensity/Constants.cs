@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
 	/// Base class for Candela and, through the same name, for Phots. Its const strings are compiled
 	/// into any caller that reads them, so changing a value requires recompiling those callers.
 	/// </summary>
-	public abstract class Constants
+	public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 	{
 		/// <summary> Lumens per steradian in 1 candela </summary>
 		public const string LumensPerSteradianInOneCandela = "1.0";

@@ -1,5 +1,4 @@
 using Currents = EvreVo.UnitConversion.BigDecimalLibrary.Current;
-using High.Precision.BigDecimalLibrary;
 using ViscosityDynamics = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity

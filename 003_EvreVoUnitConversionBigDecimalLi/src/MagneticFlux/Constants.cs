@@ -11,7 +11,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.MagneticFlux
     /// <summary>
     /// Public abstract class of constants
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Factors are kept as numeric strings, so they can be passed straight to the string-based
@@ -43,7 +43,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.MagneticFlux
             Liters.InLiters, PoundsPerMinute.InPoundsPerMinute,
             GradiansPerHour.InRadiansx2Pi, BarrelsDryPerMinute.InBarrelsDryPerMinute,
             BarrelsDryPerHour.InBarrelsDryPerHour, Liters.InLiters, PoundsPerMinute.InPoundsPerMinute,
-            Gilberts.InGilberts
+            Gilbert.InGilberts
         };
 
     }

@@ -15,7 +15,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
     // A unit of mass in the SI system, equal to a thousand metric tons.
     // <para>Kilotonnes are commonly used to express large masses such as the carbon emissions of a country, since refinements below 1000 tons aren't as meaningful at scales that large.</para>
     // </summary>
-    public sealed class Kilotonnes : Constants
+    public sealed partial class Kilotonnes : Constants
     {
 
         /// <summary>

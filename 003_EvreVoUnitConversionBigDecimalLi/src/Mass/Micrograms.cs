@@ -1,6 +1,5 @@
 using System.Text;
 
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass

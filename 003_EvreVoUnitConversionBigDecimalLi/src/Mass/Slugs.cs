@@ -1,3 +1,4 @@
+using Flow = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
 {
     /// <summary>

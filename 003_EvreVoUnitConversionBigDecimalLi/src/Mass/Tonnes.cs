@@ -9,39 +9,33 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         public static string ToGigatonnes(string Tonnes, string format)
         {
             string GigatonInMetricTonnes = GetMetricTonnesInOneGigatonne();
-            // Chains through ToMegatonnes and ToKilotonnes, so format is applied at each of the
-            // three steps, not only to the final value.
-            return ((ToMegatonnes(Tonnes, format)).AmbiguousMod(GigatonInMetricTonnes, format));
+            return (Tonnes.AmbiguousMod(GigatonInMetricTonnes, format));
         }
 
         public static string ToGrains(string Tonnes, string format)
         {
             string GrainInKilograms = GetGrainInKilograms();
-            // Starts from the ounce result, so the grain value depends on ToOunces, ToPounds,
-            // ToGrams and ToKilograms in turn.
-            return ((ToOunces(Tonnes, format)).SmartCenter(GrainInKilograms, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(GrainInKilograms, format));
         }
 
         public static string ToGrams(string Tonnes, string format)
         {
             string GramInMetricTonnes = GetGramInMetricTonnes();
-            // Every gram-based result (milligrams through picograms, points, pounds) depends on
-            // this step and on ToKilograms before it.
-            return ((ToKilograms(Tonnes, format)).SmartCenter(GramInMetricTonnes, format));
+            // Pounds depend on this step.
+            return (Tonnes.AmbiguousMod(GramInMetricTonnes, format));
         }
 
         public static string ToKilograms(string Tonnes, string format)
         {
             string KilogramsInOneTonne = GetKilogramsInOneTonne();
-            // Base step for the metric chain; every other conversion except ToKilotonnes and
-            // ToTonnes passes through here.
+            // Base step for the kilogram-based results (grains, milligrams through picograms, quintals).
             return (Tonnes.SmartCenter(KilogramsInOneTonne, format));
         }
 
         public static string ToKilopounds(string Tonnes, string format)
         {
             string KilopoundInMetricTonnes = GetKilopoundInMetricTonnes();
-            return ((ToPounds(Tonnes, format)).AmbiguousMod(KilopoundInMetricTonnes, format));
+            return (Tonnes.AmbiguousMod(KilopoundInMetricTonnes, format));
         }
 
         public static string ToKilotonnes(string Tonnes, string format)
@@ -55,71 +49,68 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
             string KipInKilopounds = GetKilopoundInMetricTonnes();
             // Uses the same constant and input as ToKilopounds, so both methods return the same
             // string for the same arguments.
-            return ((ToPounds(Tonnes, format)).AmbiguousMod(KipInKilopounds, format));
+            return (Tonnes.AmbiguousMod(KipInKilopounds, format));
         }
 
         public static string ToMegatonnes(string Tonnes, string format)
         {
             string MegatonInMetricTonnes = GetMetricTonnesInOneMegatonne();
-            return ((ToKilotonnes(Tonnes, format)).AmbiguousMod(MegatonInMetricTonnes, format));
+            return (Tonnes.AmbiguousMod(MegatonInMetricTonnes, format));
         }
 
         public static string ToMicrograms(string Tonnes, string format)
         {
             string MicrogramInKilograms = GetMicrogramInKilograms();
-            return ((ToMilligrams(Tonnes, format)).SmartCenter(MicrogramInKilograms, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(MicrogramInKilograms, format));
         }
 
         public static string ToMilligrams(string Tonnes, string format)
         {
             string MilligramInKilograms = GetMilligramInKilograms();
-            return ((ToGrams(Tonnes, format)).SmartCenter(MilligramInKilograms, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(MilligramInKilograms, format));
         }
 
         public static string ToNanograms(string Tonnes, string format)
         {
             string NanogramInKilograms = GetNanogramInKilograms();
-            // Reached through five earlier steps, each applying format, so a short format can
-            // shrink the value before the smallest units are reached.
-            return ((ToMicrograms(Tonnes, format)).SmartCenter(NanogramInKilograms, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(NanogramInKilograms, format));
         }
 
         public static string ToOunces(string Tonnes, string format)
         {
             string OunceInMetricTonnes = GetOunceInMetricTonnes();
-            return ((ToPounds(Tonnes, format)).SmartCenter(OunceInMetricTonnes, format));
+            return (Tonnes.AmbiguousMod(OunceInMetricTonnes, format));
         }
 
         public static string ToPicograms(string Tonnes, string format)
         {
             string PicogramInKilograms = GetPicogramInKilograms();
-            return ((ToNanograms(Tonnes, format)).SmartCenter(PicogramInKilograms, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(PicogramInKilograms, format));
         }
 
         public static string ToPoints(string Tonnes, string format)
         {
             string PointInKilogram = GetPointInKilogram();
-            return ((ToGrams(Tonnes, format)).SmartCenter(PointInKilogram, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(PointInKilogram, format));
         }
 
         public static string ToPounds(string Tonnes, string format)
         {
             string AvoirdupoisPoundInGrams = GetAvoirdupoisPoundInGrams();
-            // Every imperial result (ounces, grains, kilopounds, kips, quarters, quintals, slugs,
-            // tons) depends on this pound value.
+            // Slugs depend on this pound value.
             return (ToGrams(Tonnes, format).AmbiguousMod(AvoirdupoisPoundInGrams, format));
         }
 
         public static string ToQuarters(string Tonnes, string format)
         {
             string QuarterInMetricTonnes = GetQuarterInMetricTonnes();
-            return ((ToPounds(Tonnes, format)).AmbiguousMod(QuarterInMetricTonnes, format));
+            return (Tonnes.AmbiguousMod(QuarterInMetricTonnes, format));
         }
 
         public static string ToQuintals(string Tonnes, string format)
         {
             string QuintalInKilograms = GetQuintalInKilograms();
-            return ((ToPounds(Tonnes, format)).AmbiguousMod(QuintalInKilograms, format));
+            return ((ToKilograms(Tonnes, format)).AmbiguousMod(QuintalInKilograms, format));
         }
 
         public static string ToSlugs(string Tonnes, string format)

@@ -1,5 +1,4 @@
 using System.Linq.Expressions;
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;

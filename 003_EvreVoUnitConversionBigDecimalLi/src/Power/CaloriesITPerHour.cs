@@ -24,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
     /// on top of other methods in this class, so changing one result also changes every method that
     /// builds on it.
     /// </summary>
-    public sealed class CaloriesITPerHour : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+    public sealed class CaloriesITPerHour : Constants
     {
         /// <summary>
         /// This is built on the microwatt result, which comes from milliwatts and in turn from

@@ -7,15 +7,11 @@ using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
-using EvreVo.UnitConversion.BigDecimalLibrary.VolumePerVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Torque;
-using EvreVo.UnitConversion.BigDecimalLibrary.TorquePerTorque;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;
-using EvreVo.UnitConversion.BigDecimalLibrary.AreaPerArea;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
-using EvreVo.UnitConversion.BigDecimalLibrary.DataStorageBytes;
 using EvreVo.UnitConversion.BigDecimalLibrary.Capacitance;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Power

@@ -9,9 +9,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 			// Abwatts are built from the microwatt result, so this goes through watts, milliwatts
 			// and microwatts in turn. An error in any of those carries into this value.
 			var ToReturn = Mass.Kilotonnes.Ⴐ (ToMicrowatts (CaloriesMeanPerMinute, format), AngularVelocity.GradiansPerHour.Ⴈ (607223784, 17, 2, 11), format, 1004, 910) as string;
-			// The returned string is fixed before this write, so the write does not change this
-			// call's result.
-			FlowMass.OuncesPerMinute.ႣႨ [102] = (byte)((FlowMass.OuncesPerMinute.ႣႨ [102] + FlowMass.OuncesPerMinute.ႣႨ [15]) & 3U);
 			return ToReturn;
 		}
 
@@ -23,8 +20,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 			// The minute-based intermediate is passed in the chosen format, so rounding in that
 			// format is applied before the hour step.
 			var ToReturn = Mass.Kilotonnes.Ⴐ (ToBTUsITPerMinute (CaloriesMeanPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ (3, 1209721095, '×'), format, 849, 819) as string;
-			// This runs after the result is computed and has no effect on the returned value.
-			Velocity.MetersPerHour.ႣႰ [251] = (Velocity.MetersPerHour.ႣႰ [251] * Velocity.MetersPerHour.ႣႰ [241]) & 248;
 			return ToReturn;
 		}
 
@@ -54,9 +49,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 
 		public static string ToCaloriesITPerMinute (string CaloriesMeanPerMinute, string format) {
 			var ToReturn = Energy.CaloriesMean.ToCaloriesIT (CaloriesMeanPerMinute, format) as string;
-			// The result is already held in ToReturn, so this write cannot alter what this call
-			// returns.
-			Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ [53] = (byte)((Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ [53] | Energy.KilowattDays.ႰႣ [9]) & 185U);
 			return ToReturn;
 		}
 
@@ -88,8 +80,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 
 		public static string ToCaloriesThermoChemicalPerSecond (string CaloriesMeanPerMinute, string format) {
 			string ToReturn = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ (ToCaloriesThermoChemicalPerMinute (CaloriesMeanPerMinute, format), FlowVolume.BarrelsDryPerMinute.Ⴍ (8, 1209721100, 'Ý'), format, 246, 'Ý') as string;
-			// This copy happens after the result is computed and does not affect it.
-			FlowVolume.CubicMetersPerHour.ႰႤ [323] = Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ [60];
 			return ToReturn;
 		}
 
@@ -143,7 +133,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 		public static string ToKilocaloriesMeanPerMinute (string CaloriesMeanPerMinute, string format) {
 			// The result is computed before the write below, so the write does not change it.
 			string ToReturn = Energy.CaloriesMean.ToKilocaloriesMean (CaloriesMeanPerMinute, format) as string;
-			DataStorage.Gigabits.ႳႳ [343] = (char)((DataStorage.Gigabits.ႳႳ [343] + DataStorage.Gigabits.ႳႳ [327]) & 178U);
 			return ToReturn;
 		}
 
@@ -157,7 +146,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 		/// </summary>
 		public static string ToKilocaloriesThermoChemicalPerMinute (string CaloriesMeanPerMinute, string format) {
 			var ToReturn = Energy.CaloriesMean.ToKilocaloriesThermoChemical (CaloriesMeanPerMinute, format) as string;
-			Velocity.SpeedOfSound.ႭႳ [304] = (Velocity.SpeedOfSound.ႭႳ [304] | Velocity.SpeedOfSound.ႭႳ [53]) & 91;
 			return ToReturn;
 		}
 
@@ -175,9 +163,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 
 		public static string ToKilowatts (string CaloriesMeanPerMinute, string format) {
 			var ToReturn = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ (ToWatts (CaloriesMeanPerMinute, format), FlowVolume.KilolitersPerDay.Ⴄ (20, 1923806861, 1, null), format, 658, 'ʹ') as string;
-			// This runs after the kilowatt value is computed. Megawatts, gigawatts and this method
-			// all reach it.
-			Energy.KilowattDays.ႰႣ [62] = (char)(Energy.KilowattDays.ႰႣ [62] & Energy.KilowattDays.ႰႣ [60] & 130U);
 			return ToReturn;
 		}
 
@@ -193,9 +178,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
 
 		public static string ToMilliwatts (string CaloriesMeanPerMinute, string format) {
 			var ToReturn = Mass.Kilotonnes.Ⴐ (ToWatts (CaloriesMeanPerMinute, format), FlowVolume.KilolitersPerDay.Ⴄ (23, 1923806858, 6, null), format, 820, 854) as string;
-			// This runs after the milliwatt value is computed and does not alter the returned
-			// string.
-			Volume.CubicCentimeters.ႣႷ [398] &= Volume.CubicCentimeters.ႣႷ [389] & 25;
 			return ToReturn;
 		}
 

@@ -21,14 +21,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 			// Derived from the per-hour result rather than computed directly. The per-second
 			// method is built on this one in turn, so changing this divisor also shifts every
 			// per-second BTU IT result.
-			return Divide(ToBTUsITPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToBTUsITPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToBTUsITPerSecond(string HorsepowerMetric, string format)
 		{
 			// Two divisions deep: per-hour, then per-minute, then this step. Each step receives
 			// the format, so the format applies again at every level.
-			return Divide(ToBTUsITPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToBTUsITPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		/// <summary>
@@ -42,12 +42,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToBTUsMeanPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToBTUsMeanPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToBTUsMeanPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToBTUsMeanPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToBTUsMeanPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToBTUsMeanPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToBTUsThermoChemicalPerHour(string HorsepowerMetric, string format)
@@ -57,12 +57,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToBTUsThermoChemicalPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToBTUsThermoChemicalPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToBTUsThermoChemicalPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToBTUsThermoChemicalPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToBTUsThermoChemicalPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToBTUsThermoChemicalPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToCaloriesITPerHour(string HorsepowerMetric, string format)
@@ -72,12 +72,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToCaloriesITPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToCaloriesITPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToCaloriesITPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToCaloriesITPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToCaloriesITPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToCaloriesITPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToCaloriesMeanPerHour(string HorsepowerMetric, string format)
@@ -87,12 +87,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToCaloriesMeanPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToCaloriesMeanPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToCaloriesMeanPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToCaloriesMeanPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToCaloriesMeanPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToCaloriesMeanPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToCaloriesThermoChemicalPerHour(string HorsepowerMetric, string format)
@@ -102,12 +102,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToCaloriesThermoChemicalPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToCaloriesThermoChemicalPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToCaloriesThermoChemicalPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToCaloriesThermoChemicalPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToCaloriesThermoChemicalPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToCaloriesThermoChemicalPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		/// <summary>
@@ -122,12 +122,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToFootPoundsPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToFootPoundsPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToFootPoundsPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToFootPoundsPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToFootPoundsPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToFootPoundsPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToGigawatts(string HorsepowerMetric, string format)
@@ -135,7 +135,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 			// Gigawatts are reached through megawatts, kilowatts and watts. That is three
 			// divisions by the same constant on top of the watts multiplication, each receiving
 			// the format.
-			return Divide(ToMegawatts(HorsepowerMetric, format), Constants.KilolitersPerDayToCubicMetersPerSecond, format);
+			return Divide(ToMegawatts(HorsepowerMetric, format), Constants.MetricPrefixFactor, format);
 		}
 
 		public static string ToHorsepower(string HorsepowerMetric, string format)
@@ -159,12 +159,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToJoulesPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToJoulesPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToJoulesPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToJoulesPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToJoulesPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToJoulesPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToKilocaloriesITPerHour(string HorsepowerMetric, string format)
@@ -174,12 +174,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToKilocaloriesITPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilocaloriesITPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilocaloriesITPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToKilocaloriesITPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilocaloriesITPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilocaloriesITPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToKilocaloriesMeanPerHour(string HorsepowerMetric, string format)
@@ -189,12 +189,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToKilocaloriesMeanPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilocaloriesMeanPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilocaloriesMeanPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToKilocaloriesMeanPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilocaloriesMeanPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilocaloriesMeanPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToKilocaloriesThermoChemicalPerHour(string HorsepowerMetric, string format)
@@ -204,12 +204,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToKilocaloriesThermoChemicalPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilocaloriesThermoChemicalPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilocaloriesThermoChemicalPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToKilocaloriesThermoChemicalPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilocaloriesThermoChemicalPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilocaloriesThermoChemicalPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToKilogramMetersPerHour(string HorsepowerMetric, string format)
@@ -219,31 +219,31 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
 		public static string ToKilogramMetersPerMinute(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilogramMetersPerHour(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilogramMetersPerHour(HorsepowerMetric, format), Constants.MinutesPerHour, format);
 		}
 
 		public static string ToKilogramMetersPerSecond(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilogramMetersPerMinute(HorsepowerMetric, format), Constants.BarrelsDryPerMinuteToCubicMetersPerSecond, format);
+			return Divide(ToKilogramMetersPerMinute(HorsepowerMetric, format), Constants.SecondsPerMinute, format);
 		}
 
 		public static string ToKilowatts(string HorsepowerMetric, string format)
 		{
 			// Kilowatts are the base for megawatts and gigawatts, so this divisor is shared by all
 			// the larger watt multiples.
-			return Divide(ToWatts(HorsepowerMetric, format), Constants.KilolitersPerDayToCubicMetersPerSecond, format);
+			return Divide(ToWatts(HorsepowerMetric, format), Constants.MetricPrefixFactor, format);
 		}
 
 		public static string ToMegawatts(string HorsepowerMetric, string format)
 		{
-			return Divide(ToKilowatts(HorsepowerMetric, format), Constants.KilolitersPerDayToCubicMetersPerSecond, format);
+			return Divide(ToKilowatts(HorsepowerMetric, format), Constants.MetricPrefixFactor, format);
 		}
 
 		public static string ToMicrowatts(string HorsepowerMetric, string format)
 		{
 			// Built on milliwatts, which is built on watts. Abwatts in turn build on this result,
 			// so a change here affects both.
-			return Multiply(ToMilliwatts(HorsepowerMetric, format), Constants.KilolitersPerDayToCubicMetersPerSecond, format);
+			return Multiply(ToMilliwatts(HorsepowerMetric, format), Constants.MetricPrefixFactor, format);
 		}
 
 		public static string ToMilliwatts(string HorsepowerMetric, string format)
@@ -251,7 +251,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 			// The same constant that divides on the way up to kilowatts multiplies here on the way
 			// down. Milliwatts and kilowatts therefore differ from watts in opposite directions by
 			// the same factor.
-			return Multiply(ToWatts(HorsepowerMetric, format), Constants.KilolitersPerDayToCubicMetersPerSecond, format);
+			return Multiply(ToWatts(HorsepowerMetric, format), Constants.MetricPrefixFactor, format);
 		}
 
 		public static string ToAbwatts(string HorsepowerMetric, string format)

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 {
@@ -20,7 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             // format is applied at every step of the chain, not only at the end.
             var Result = Mass.Kilotonnes.Multiply(
                 ToMicrowatts(JoulesPerHour, format),
-                Power.AbWatts.ConversionFactor, format);
+                AbwattsPerMicrowatt, format);
             return Result;
         }
 
@@ -293,7 +292,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             // other.
             var Result = ViscosityDynamic.KilogramsPerMeterSecond.Divide(
                 ToWatts(JoulesPerHour, format),
-                Power.HorsepowerMetric.ConversionFactor,
+                WattsPerMetricHorsepower,
                 format);
             return Result;
         }
@@ -497,7 +496,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             // milliwatts, then microwatts, with formatting applied after each multiply.
             var Result = Mass.Kilotonnes.Multiply(
                 ToMilliwatts(JoulesPerHour, format),
-                Power.Microwatts.ConversionFactor, format);
+                MetricPrefixFactor, format);
             return Result;
         }
 
@@ -506,11 +505,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 
         public static string ToMilliwatts(string JoulesPerHour, string format)
         {
-            // Multiplication goes through the helper on Mass.Kilotonnes, with the factor taken
-            // from Power.Millliwatts. The spelling of that member is kept as it stands.
+            // Multiplication goes through the helper on Mass.Kilotonnes, with the factor
+            // MetricPrefixFactor.
             var Result = Mass.Kilotonnes.Multiply(
                 ToWatts(JoulesPerHour, format),
-                Power.Millliwatts.ConversionFactor, format);
+                MetricPrefixFactor, format);
             return Result;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 {

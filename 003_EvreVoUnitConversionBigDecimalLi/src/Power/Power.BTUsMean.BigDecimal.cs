@@ -63,7 +63,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 		{
 			// Metric horsepower is computed from the watt value, not from an energy conversion.
 			// Any change to the watt conversion therefore carries through here.
-			return Divide(ToWatts(BTUsMeanPerMinute, format), Power.Constants.FkgMinToWatts, format) ;
+			return Divide(ToWatts(BTUsMeanPerMinute, format), Power.Constants.WattsPerMetricHorsepower, format) ;
 		}
 		public static string ToFootPoundsPerMinute(string BTUsMeanPerMinute, string format)
 		{

@@ -1,7 +1,6 @@
 #region using
 
 using System.Numerics;
-using Massive;
 
 #endregion
 

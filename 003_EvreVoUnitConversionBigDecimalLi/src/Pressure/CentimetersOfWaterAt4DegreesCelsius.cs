@@ -17,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                Kilopascals,
+                CentimetersOfMercuryPerAtmosphere,
                 format
         );
         }
@@ -32,7 +32,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                AtmosphereStandard,
+                BarsPerAtmosphere,
                 format
         );
         }
@@ -47,7 +47,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                Kilopascals,
+                MillimetersPerCentimeter,
                 format
         );
         }
@@ -72,7 +72,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                DecimetersSquared,
+                SquareCentimetersPerSquareMeter,
                 format
         );
         }
@@ -86,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                CentimetersCubed,
+                DynesPerNewton,
                 format
         );
         }
@@ -100,7 +100,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                FoundationFoot,
+                FeetOfSeaWaterPerFootOfWater,
                 format
         );
         }
@@ -114,7 +114,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                FootAmerican,
+                InchesPerFoot,
                 format
         );
         }
@@ -128,7 +128,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                Millipascals,
+                MegapascalsPerGigapascal,
                 format
         );
         }
@@ -143,7 +143,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                DynesPerSquareCentimeter,
+                DynesPerGramForce,
                 format
         );
         }
@@ -158,7 +158,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                DynesPerSquareCentimeter,
+                SquareCentimetersPerSquareInch,
                 format
         );
         }
@@ -173,7 +173,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                DynesPerSquareCentimeter,
+                SquareCentimetersPerSquareMeter,
                 format
         );
         }
@@ -187,7 +187,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                RefrigerationTon,
+                BarsPerHectobar,
                 format
         );
         }
@@ -201,7 +201,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                RefrigerationTon,
+                PascalsPerHectopascal,
                 format
         );
         }
@@ -216,7 +216,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                RoomyardsSquared,
+                CentimetersPerInch,
                 format
         );
         }
@@ -228,7 +228,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToInchesOfWaterAt39DegreesFahrenheit(string CentimetersOfWaterAt4DegreesCelsius, string format)
         {
             return CentimetersOfWaterAt4DegreesCelsius.Divide(
-                RoomyardsSquared,
+                CentimetersPerInch,
                 format
         );
         }
@@ -242,7 +242,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                CentimetersMinute,
+                GramsPerKilogram,
                 format
         );
         }
@@ -256,7 +256,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                GramsPerSquareCentimeter,
+                GramsPerKilogram,
                 format
         );
         }
@@ -270,7 +270,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                AtmosphereTechnical,
+                PascalsPerKilopascal,
                 format
         );
         }
@@ -284,7 +284,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                FemtovoltsCentimeter,
+                KilopascalsPerMegapascal,
                 format
         );
         }
@@ -298,7 +298,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                CentimetersWaterMercuryRoom,
+                MetersPerFoot,
                 format
         );
         }
@@ -309,7 +309,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMetersOfWaterAt4DegreesCelsius(string CentimetersOfWaterAt4DegreesCelsius, string format)
         {
             return CentimetersOfWaterAt4DegreesCelsius.Divide(
-                RefrigerationTon,
+                CentimetersPerMeter,
                 format
         );
         }
@@ -323,7 +323,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                FootKip,
+                MillibarsPerBar,
                 format
         );
         }
@@ -335,7 +335,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMillimetersOfMercuryAt0DegreesCelsius(string CentimetersOfWaterAt4DegreesCelsius, string format)
         {
             return CentimetersOfWaterAt4DegreesCelsius.Multiply(
-                CentimetersWaterMercuryRoom,
+                MillimetersOfMercuryPerCentimeterOfWater,
                 format
         );
         }
@@ -346,7 +346,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMillimetersOfWaterAt4DegreesCelsius(string CentimetersOfWaterAt4DegreesCelsius, string format)
         {
             return CentimetersOfWaterAt4DegreesCelsius.Multiply(
-                CentimetersWaterMercuryRoom,
+                MillimetersPerCentimeter,
                 format
         );
         }
@@ -360,7 +360,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                BarrelWeight,
+                PascalsPerNanonewtonPerSquareMicron,
                 format
         );
         }
@@ -375,7 +375,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                AtmosphereStandard,
+                PascalsPerBar,
                 format
         );
         }
@@ -389,7 +389,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                BarrelsUSPetroleumPerHour,
+                OuncesPerPound,
                 format
         );
         }
@@ -403,7 +403,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                BarrelsUSPetroleumPerHour,
+                OuncesPerPound,
                 format
         );
         }
@@ -418,7 +418,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                BarrelsUSPetroleumPerDay,
+                OuncesPerPound,
                 format
         );
         }
@@ -433,7 +433,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                BetweenplusLite,
+                PascalsPerBar,
                 format
         );
         }
@@ -448,7 +448,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                BarrelsUSPetroleumPerHour,
+                SquareInchesPerSquareFoot,
                 format
         );
         }
@@ -463,7 +463,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                PoundPerMinute,
+                GramsPerPound,
                 format
         );
         }
@@ -477,7 +477,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Multiply(
-                PoundsMinute,
+                SquareFeetPerSquareYard,
                 format
         );
         }
@@ -504,7 +504,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                CentimetersMinute,
+                KilogramsPerTonne,
                 format
         );
         }
@@ -518,7 +518,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                GallonsImperialUKPerMinute,
+                KilogramsPerTonne,
                 format
         );
         }
@@ -532,7 +532,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                StoneMetric,
+                PoundsPerTon,
                 format
         );
         }
@@ -546,7 +546,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
         ).Divide(
-                OunceTime,
+                PoundsPerTon,
                 format
         );
         }

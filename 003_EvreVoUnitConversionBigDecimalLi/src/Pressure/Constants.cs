@@ -11,7 +11,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
     /// Holds pressure conversion factors as decimal text so they can be parsed at full precision
     /// instead of passing through a binary double; abstract, so it is never instantiated.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Exact by definition: one standard atmosphere is 101325 Pa, and one bar is 100000 Pa.
@@ -30,6 +30,74 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// densities.
         /// </summary>
         public const string FeetOfSeaWaterInOneFootOfWaterAt39DegreesFahrenheit = "0.97418";
+
+        /// <summary>
+        /// Factors the unit classes read as X per Y (defined units: 1 bar = 100000 Pa, 1 gf = 980.665 dyn, 1 lb = 453.59237 g,
+        /// 1 in = 2.54 cm, 1 ft = 0.3048 m, short ton = 2000 lb); the second group are the names one class reads them under.
+        /// </summary>
+        public const string BarsPerAtmosphere = BarsInOneAtmosphere;
+        public const string PascalsPerBar = "100000";
+        public const string CentimetersOfMercuryPerAtmosphere = CentimetersOfMercuryAt0DegreesCelsiusInOneAtmosphere;
+        public const string MillimetersOfMercuryPerCentimeterOfWater = MillimetersOfMercuryAt0DegreesCelsiusInOneCentimeterOfWaterAt4DegreesCelsius;
+        public const string DynesPerGramForce = "980.665";
+        public const string SquareCentimetersPerSquareMeter = "10000";
+        public const string FeetOfSeaWaterPerFootOfWater = FeetOfSeaWaterInOneFootOfWaterAt39DegreesFahrenheit;
+        public const string InchesPerFoot = "12";
+        public const string MegapascalsPerGigapascal = "1000";
+        public const string SquareCentimetersPerSquareInch = "6.4516";
+        public const string GramsPerPound = "453.59237";
+        public const string BarsPerHectobar = "100";
+        public const string PascalsPerHectopascal = "100";
+        public const string CentimetersPerInch = "2.54";
+        public const string GramsPerKilogram = "1000";
+        public const string PascalsPerKilopascal = "1000";
+        public const string KilopascalsPerMegapascal = "1000";
+        public const string MetersPerFoot = "0.3048";
+        public const string CentimetersPerMeter = "100";
+        public const string MillibarsPerBar = "1000";
+        public const string MillimetersPerCentimeter = "10";
+        public const string PascalsPerNanonewtonPerSquareMicron = "1000";
+        public const string DynesPerNewton = "100000";
+        public const string OuncesPerPound = "16";
+        public const string SquareInchesPerSquareFoot = "144";
+        public const string SquareFeetPerSquareYard = "9";
+        public const string KilogramsPerTonne = "1000";
+        public const string PoundsPerTon = "2000";
+
+        public const string CentimetersOfMercuryAt0DegreeCelsiusPerAtmosphere = CentimetersOfMercuryPerAtmosphere;
+        public const string OneAtmosphereInBars = BarsPerAtmosphere;
+        public const string CentimetersOfMercuryAt0DegreeCelsiusPerCentimeterOfWaterAt4DegreeCelsius = MillimetersOfMercuryPerCentimeterOfWater;
+        public const string DynePerSquareMeterPerSquareCentimeter = SquareCentimetersPerSquareMeter;
+        public const string DynesPerSquareMeterPerNewtonPerSquareMeter = DynesPerNewton;
+        public const string FeetOfWaterAt39DegreesFahrenheitInFeetOfSeaWater = FeetOfSeaWaterPerFootOfWater;
+        public const string InchesOfWaterAt39DegreesFahrenheitPerFootOfWaterAt39DegreesFahrenheit = InchesPerFoot;
+        public const string MegapascalInGigapascals = MegapascalsPerGigapascal;
+        public const string DynesPerSquareCentimeterPerGramPerSquareCentimeter = DynesPerGramForce;
+        public const string GramsPerSquareCentimeterInGramsPerSquareInch = SquareCentimetersPerSquareInch;
+        public const string GramsPerSquareCentimeterInGramsPerSquareMeter = SquareCentimetersPerSquareMeter;
+        public const string BarInHectobar = BarsPerHectobar;
+        public const string PascalInHectopascals = PascalsPerHectopascal;
+        public const string CentimetersOfMercuryAt0DegreeCelsiusPerInchOfMercuryAt0DegreeCelsius = CentimetersPerInch;
+        public const string CentimeterInInch = CentimetersPerInch;
+        public const string GramInKilogram = GramsPerKilogram;
+        public const string PascalInKilopascal = PascalsPerKilopascal;
+        public const string KilopascalInMegapascal = KilopascalsPerMegapascal;
+        public const string FootInMeter = MetersPerFoot;
+        public const string MeterInCentimeter = CentimetersPerMeter;
+        public const string BarInMillibar = MillibarsPerBar;
+        public const string CentimeterInMillimeter = MillimetersPerCentimeter;
+        public const string Nanonewton1SquareMicronScaleMeter = PascalsPerNanonewtonPerSquareMicron;
+        public const string BarInNewtonPerSquareMeter = PascalsPerBar;
+        public const string AvoirdupoisPoundInAvoirdupoisOunce = OuncesPerPound;
+        public const string PascalInBar = PascalsPerBar;
+        public const string SquareInchInSquareFoot = SquareInchesPerSquareFoot;
+        public const string GramInAvoirdupoisPound = GramsPerPound;
+        public const string SquareFootInSquareYard = SquareFeetPerSquareYard;
+        public const string KilogramInTonne = KilogramsPerTonne;
+        public const string AvoirdupoisPoundInShortTon = PoundsPerTon;
+
+        public static string Round(string value, string format) => Format(value, format);
+        public static string Prefix(string value, string format) => Format(value, format);
 
         /// <summary>
         /// Filled by calls to Value methods on other types when the class is first touched, so

@@ -17,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // That chain is bars from pascals, pascals from kilopascals, kilopascals from
             // megapascals.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToBars(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToBars(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.GradiansPerHour.GetString(607222650, 1, 3, 3L),
                 format,
                 998, 'ύ') as string;
@@ -28,7 +28,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToBars(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToPascals(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPascals(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetString(1760907058, null, 3, 12L),
                 format,
                 209, 'ú') as string;
@@ -43,7 +43,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // of mercury, and inches, feet and sea water come from there. Each link adds one more
             // formatted intermediate result.
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToAtmospheres(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToAtmospheres(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(2, 1923805863, 5, null),
                 format,
                 402, 496) as string;
@@ -54,7 +54,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToCentimetersOfWaterAt4DegreesCelsius(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToMillimetersOfMercuryAt0DegreesCelsius(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToMillimetersOfMercuryAt0DegreesCelsius(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetString(8, 1209703766, '\u0002'),
                 format,
                 641, 'ʪ') as string;
@@ -66,7 +66,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // The helper's result is held in a local and returned unchanged.
             string a = EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                    Pressure.Gigapascals.ToDynesPerSquareMeter(Gigapascals, format),
+                    BigDecimalLibrary.Pressure.Gigapascals.ToDynesPerSquareMeter(Gigapascals, format),
                     EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.GetString(406405456, 1, 6),
                     format,
                     562, 'ș') as string;
@@ -79,7 +79,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToDynesPerSquareMeter(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                    Pressure.Gigapascals.ToNewtonsPerSquareMeter(Gigapascals, format),
+                    BigDecimalLibrary.Pressure.Gigapascals.ToNewtonsPerSquareMeter(Gigapascals, format),
                     EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetString(1760907057, null, 0, 3L),
                     format,
                     446, 476) as string;
@@ -90,7 +90,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToFeetOfSeaWater(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToFeetOfWaterAt39DegreesFahrenheit(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToFeetOfWaterAt39DegreesFahrenheit(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.GetString(406406633, 2, 8),
                 format,
                 844, 814) as string;
@@ -101,7 +101,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToFeetOfWaterAt39DegreesFahrenheit(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToInchesOfWaterAt39DegreesFahrenheit(Gigapascals, format), 
+                BigDecimalLibrary.Pressure.Gigapascals.ToInchesOfWaterAt39DegreesFahrenheit(Gigapascals, format), 
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.GetString(948532359, 7, 6L, 1),
                 format, 
                 817, '̚') as string;
@@ -121,7 +121,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToGramsPerSquareCentimeter(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToDynesPerSquareCentimeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToDynesPerSquareCentimeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(27, 1923806868, 3, null),
                 format,
                 832, 'ͫ') as string;
@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // The input value is passed into the factor lookup here as well as through
             // ToGramsPerSquareCentimeter.
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToGramsPerSquareCentimeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToGramsPerSquareCentimeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.GetString(
                     Gigapascals, 
                     24, 4, 1084109926),
@@ -147,7 +147,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToGramsPerSquareMeter(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToGramsPerSquareCentimeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToGramsPerSquareCentimeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.GetString(406405462, 15, 0),
                 format,
                 583, 549) as string;
@@ -160,7 +160,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Built from bars, like millibars and atmospheres. Hectopascals, by contrast, comes
             // from pascals.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToBars(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToBars(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.GetString(0, 1641410815, 2),
                 format, 
                 320, 'ū') as string;
@@ -171,7 +171,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToHectopascals(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToPascals(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPascals(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.GetString(2, 1641410813, 8),
                 format,
                 863, 'ʹ') as string;
@@ -182,7 +182,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToInchesOfMercuryAt0DegreesCelsius(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToCentimetersOfMercuryAt0DegreesCelsius(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToCentimetersOfMercuryAt0DegreesCelsius(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.GradiansPerHour.GetString(607223423, 31, 7, 6L),
                 format,
                 411, 'ư') as string;
@@ -193,7 +193,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToInchesOfWaterAt39DegreesFahrenheit(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToCentimetersOfWaterAt4DegreesCelsius(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToCentimetersOfWaterAt4DegreesCelsius(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.GradiansPerHour.GetString(607223417, 3, 1, 15L),
                 format,
                 173, '\u0086') as string;
@@ -206,7 +206,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Tonnes per square centimetre is derived from this result. Changing this step changes
             // that conversion too.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToGramsPerSquareCentimeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToGramsPerSquareCentimeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(30, 1923806858, 6, null),
                 format,
                 43, '\0') as string;
@@ -219,7 +219,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Kilograms per square metre comes from grams per square metre, which itself comes
             // from grams per square centimetre. Tonnes per square metre depends on both.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToGramsPerSquareMeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToGramsPerSquareMeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(8, 1923806859, 7, null),
                 format,
                 327, 'Ŭ') as string;
@@ -230,7 +230,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToKilopascals(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToMegapascals(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToMegapascals(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(21, 1923806858, 6, null),
                 format,
                 489, 395) as string;
@@ -260,7 +260,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // caller's format is applied after every one, so any rounding it imposes compounds
             // with each step.
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToFeetOfSeaWater(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToFeetOfSeaWater(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.GetString(948531375, 15, 6L, 6),
                 format,
                 599, 565) as string;
@@ -273,7 +273,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Metres of water are taken from centimetres of water. Metres of sea water are not:
             // they follow the feet chain.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToCentimetersOfWaterAt4DegreesCelsius(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToCentimetersOfWaterAt4DegreesCelsius(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.GetString(2, 1641410813, 8),
                 format, 
                 816, '̛') as string;
@@ -284,7 +284,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMillibars(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToBars(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToBars(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(11, 1923806862, 2, null), 
                 format,
                 109, 15) as string;
@@ -295,7 +295,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMillimetersOfMercuryAt0DegreesCelsius(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToCentimetersOfMercuryAt0DegreesCelsius(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToCentimetersOfMercuryAt0DegreesCelsius(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.GradiansPerHour.GetString(607223790, 11, 4, 13L),
                 format,
                 855, 821) as string;
@@ -306,7 +306,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMillimetersOfWaterAt4DegreesCelsius(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToCentimetersOfWaterAt4DegreesCelsius(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToCentimetersOfWaterAt4DegreesCelsius(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.GradiansPerHour.GetString(607223788, 8, 6, 3L),
                 format,
                 234, 136) as string;
@@ -319,7 +319,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Derived from newtons per square metre, so it shares that step's dependence on the
             // bar chain.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToNewtonsPerSquareMeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToNewtonsPerSquareMeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(4, 1923806862, 2, null), 
                 format,
                 233, 'Â') as string;
@@ -332,7 +332,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Newtons per square metre is built from bars, not from pascals. The dyne, gram,
             // kilogram, tonne, pound and ounce units all depend on this step.
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToBars(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToBars(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetString(1760907058, null, 3, 11L),
                 format,
                 509, 415) as string;
@@ -343,7 +343,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToOuncesPerSquareFoot(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareFoot(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareFoot(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.GetString(406405773, 13, 3),
                 format, 
                 602, 568) as string;
@@ -354,7 +354,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToOuncesPerSquareInch(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.GetString(406405770, 1, 4),
                 format,
                 253, 159) as string;
@@ -365,7 +365,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToOuncesPerSquareYard(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareYard(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareYard(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.GetString(406405768, 10, 6),
                 format,
                 270, 364) as string;
@@ -376,7 +376,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToPascals(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToKilopascals(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToKilopascals(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(3, 1923806852, 8, null),
                 format, 
                 30, 124) as string;
@@ -389,7 +389,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Pounds per square foot feeds ounces per square foot, pounds per square yard, ounces
             // per square yard and tons per square foot. Edit it with all of those in mind.
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.GetString(1760906604, null, 8, 7L),
                 format, 
                 846, 812) as string;
@@ -404,7 +404,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // newtons per square metre and bars. Every pound and ounce unit below therefore
             // inherits that whole chain.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToGramsPerSquareInch(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToGramsPerSquareInch(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.PoundsPerMinute.GetString(2, typeof(EvreVo.UnitConversion.BigDecimalLibrary.Mass.Slugs), 2097057968, null),
                 format, 
                 876, '͇') as string;
@@ -415,7 +415,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToPoundsPerSquareYard(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.Mass.Kilotonnes.Multiply<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareFoot(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareFoot(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.PoundsPerMinute.GetString(1, typeof(EvreVo.UnitConversion.BigDecimalLibrary.MagneticFlux.Megalines),
                     2097058848, null),
                 format,
@@ -429,7 +429,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Formats the already formatted ToPoundsPerSquareInch result a second time, so its
             // value comes out the same as that method's after the format is applied twice.
             return EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Format<string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
                 format,
                 877, '̎') as string;
         }
@@ -439,7 +439,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToTonnesPerSquareCentimeter(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToKilogramsPerSquareCentimeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToKilogramsPerSquareCentimeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(22, 1923806861, 1, null), 
                 format, 
                 246, 'Ý') as string;
@@ -450,7 +450,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToTonnesPerSquareMeter(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToKilogramsPerSquareMeter(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToKilogramsPerSquareMeter(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.GetString(0, 1923806852, 8, null),
                 format, 
                 747, 'ˀ') as string;
@@ -461,7 +461,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToTonsPerSquareFoot(string Gigapascals, string format)
         {
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareFoot(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareFoot(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.PoundsPerMinute.GetString(0, typeof(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.QuartsUSPerSecond), 2097058084, null),
                 format, 
                 106, 'A') as string;
@@ -474,7 +474,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // Divides the pounds-per-square-inch result rather than the tons-per-square-foot one,
             // so the two ton units share ToPoundsPerSquareInch but not each other.
             return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(
-                Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
+                BigDecimalLibrary.Pressure.Gigapascals.ToPoundsPerSquareInch(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.FlowMass.PoundsPerMinute.GetString(7, typeof(EvreVo.UnitConversion.BigDecimalLibrary.Mass.Gigatonnes), 2097058083, null),
                 format, 
                 110, 'E') as string;

@@ -1,6 +1,5 @@
 using System;
 
-using EvreVo.MathematicsLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 {

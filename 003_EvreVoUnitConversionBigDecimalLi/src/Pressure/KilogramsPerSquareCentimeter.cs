@@ -23,7 +23,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToAtmospheres(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Bars.ToAtmospheres(ToBars(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Bars.ToAtmospheres(ToBars(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToBars(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.NewtonsPerSquareMeter.ToBars(ToNewtonsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.NewtonsPerSquareMeter.ToBars(ToNewtonsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToCentimetersOfMercuryAt0DegreesCelsius(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Atmospheres.ToCentimetersOfMercuryAt0DegreesCelsius(ToAtmospheres(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Atmospheres.ToCentimetersOfMercuryAt0DegreesCelsius(ToAtmospheres(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -52,17 +52,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToCentimetersOfWaterAt4DegreesCelsius(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.MillimetersOfMercuryAt0DegreesCelsius.ToCentimetersOfWaterAt4DegreesCelsius(ToMillimetersOfMercuryAt0DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.MillimetersOfMercuryAt0DegreesCelsius.ToCentimetersOfWaterAt4DegreesCelsius(ToMillimetersOfMercuryAt0DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToDynesPerSquareCentimeter(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.GramsPerSquareCentimeter.ToDynesPerSquareCentimeter(ToGramsPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.GramsPerSquareCentimeter.ToDynesPerSquareCentimeter(ToGramsPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToDynesPerSquareMeter(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.DynesPerSquareCentimeter.ToDynesPerSquareMeter(ToDynesPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.DynesPerSquareCentimeter.ToDynesPerSquareMeter(ToDynesPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -71,17 +71,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToFeetOfSeaWater(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.FeetOfWaterAt39DegreesFahrenheit.ToFeetOfSeaWater(ToFeetOfWaterAt39DegreesFahrenheit(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.FeetOfWaterAt39DegreesFahrenheit.ToFeetOfSeaWater(ToFeetOfWaterAt39DegreesFahrenheit(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToFeetOfWaterAt39DegreesFahrenheit(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.InchesOfWaterAt39DegreesFahrenheit.ToFeetOfWaterAt39DegreesFahrenheit(ToInchesOfWaterAt39DegreesFahrenheit(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.InchesOfWaterAt39DegreesFahrenheit.ToFeetOfWaterAt39DegreesFahrenheit(ToInchesOfWaterAt39DegreesFahrenheit(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToGigapascals(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Megapascals.ToGigapascals(ToMegapascals(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Megapascals.ToGigapascals(ToMegapascals(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -100,32 +100,32 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToGramsPerSquareInch(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.GramsPerSquareCentimeter.ToGramsPerSquareInch(ToGramsPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.GramsPerSquareCentimeter.ToGramsPerSquareInch(ToGramsPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToGramsPerSquareMeter(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.GramsPerSquareCentimeter.ToGramsPerSquareMeter(ToGramsPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.GramsPerSquareCentimeter.ToGramsPerSquareMeter(ToGramsPerSquareCentimeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToHectobars(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Bars.ToHectobars(ToBars(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Bars.ToHectobars(ToBars(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToHectopascals(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Pascals.ToHectopascals(ToPascals(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Pascals.ToHectopascals(ToPascals(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToInchesOfMercuryAt0DegreesCelsius(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.CentimetersOfMercuryAt0DegreesCelsius.ToInchesOfMercuryAt0DegreesCelsius(ToCentimetersOfMercuryAt0DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.CentimetersOfMercuryAt0DegreesCelsius.ToInchesOfMercuryAt0DegreesCelsius(ToCentimetersOfMercuryAt0DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToInchesOfWaterAt39DegreesFahrenheit(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.CentimetersOfWaterAt4DegreesCelsius.ToInchesOfWaterAt39DegreesFahrenheit(ToCentimetersOfWaterAt4DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.CentimetersOfWaterAt4DegreesCelsius.ToInchesOfWaterAt39DegreesFahrenheit(ToCentimetersOfWaterAt4DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -143,68 +143,68 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToKilogramsPerSquareMeter(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.GramsPerSquareMeter.ToKilogramsPerSquareMeter(ToGramsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.GramsPerSquareMeter.ToKilogramsPerSquareMeter(ToGramsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
 
         }
 
         public static string ToKilopascals(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Pascals.ToKilopascals(ToPascals(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Pascals.ToKilopascals(ToPascals(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToMegapascals(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Kilopascals.ToMegapascals(ToKilopascals(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Kilopascals.ToMegapascals(ToKilopascals(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToMetersOfSeaWater(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.FeetOfSeaWater.ToMetersOfSeaWater(ToFeetOfSeaWater(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.FeetOfSeaWater.ToMetersOfSeaWater(ToFeetOfSeaWater(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToMetersOfWaterAt4DegreesCelsius(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.CentimetersOfWaterAt4DegreesCelsius.ToMetersOfWaterAt4DegreesCelsius(ToCentimetersOfWaterAt4DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.CentimetersOfWaterAt4DegreesCelsius.ToMetersOfWaterAt4DegreesCelsius(ToCentimetersOfWaterAt4DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToMillibars(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Bars.ToMillibars(ToBars(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Bars.ToMillibars(ToBars(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToMillimetersOfMercuryAt0DegreesCelsius(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.CentimetersOfMercuryAt0DegreesCelsius.ToMillimetersOfMercuryAt0DegreesCelsius(ToCentimetersOfMercuryAt0DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.CentimetersOfMercuryAt0DegreesCelsius.ToMillimetersOfMercuryAt0DegreesCelsius(ToCentimetersOfMercuryAt0DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToMillimetersOfWaterAt4DegreesCelsius(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.CentimetersOfWaterAt4DegreesCelsius.ToMillimetersOfWaterAt4DegreesCelsius(ToCentimetersOfWaterAt4DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.CentimetersOfWaterAt4DegreesCelsius.ToMillimetersOfWaterAt4DegreesCelsius(ToCentimetersOfWaterAt4DegreesCelsius(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToNanonewtonsPerSquareMicron(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.NewtonsPerSquareMeter.ToNanonewtonsPerSquareMicron(ToNewtonsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.NewtonsPerSquareMeter.ToNanonewtonsPerSquareMicron(ToNewtonsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToNewtonsPerSquareMeter(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.DynesPerSquareMeter.ToNewtonsPerSquareMeter(ToDynesPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.DynesPerSquareMeter.ToNewtonsPerSquareMeter(ToDynesPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToOuncesPerSquareFoot(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareFoot.ToOuncesPerSquareFoot(ToPoundsPerSquareFoot(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareFoot.ToOuncesPerSquareFoot(ToPoundsPerSquareFoot(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToOuncesPerSquareInch(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareInch.ToOuncesPerSquareInch(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareInch.ToOuncesPerSquareInch(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToOuncesPerSquareYard(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareYard.ToOuncesPerSquareYard(ToPoundsPerSquareYard(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareYard.ToOuncesPerSquareYard(ToPoundsPerSquareYard(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -213,12 +213,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToPascals(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.Bars.ToPascals(ToBars(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.Bars.ToPascals(ToBars(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToPoundsPerSquareFoot(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareInch.ToPoundsPerSquareFoot(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareInch.ToPoundsPerSquareFoot(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -227,12 +227,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToPoundsPerSquareInch(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.GramsPerSquareInch.ToPoundsPerSquareInch(ToGramsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.GramsPerSquareInch.ToPoundsPerSquareInch(ToGramsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToPoundsPerSquareYard(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareFoot.ToPoundsPerSquareYard(ToPoundsPerSquareFoot(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareFoot.ToPoundsPerSquareYard(ToPoundsPerSquareFoot(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToPSI(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareInch.ToPSI(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareInch.ToPSI(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
         }
 
         /// <summary>
@@ -259,17 +259,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToTonnesPerSquareMeter(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.KilogramsPerSquareMeter.ToTonnesPerSquareMeter(ToKilogramsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.KilogramsPerSquareMeter.ToTonnesPerSquareMeter(ToKilogramsPerSquareMeter(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToTonsPerSquareFoot(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareFoot.ToTonsPerSquareFoot(ToPoundsPerSquareFoot(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareFoot.ToTonsPerSquareFoot(ToPoundsPerSquareFoot(KilogramsPerSquareCentimeter, format), format);
         }
 
         public static string ToTonsPerSquareInch(string KilogramsPerSquareCentimeter, [DefaultParameterValue("")] string format)
         {
-            return Pressure.PoundsPerSquareInch.ToTonsPerSquareInch(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
+            return BigDecimalLibrary.Pressure.PoundsPerSquareInch.ToTonsPerSquareInch(ToPoundsPerSquareInch(KilogramsPerSquareCentimeter, format), format);
         }
     }
 }

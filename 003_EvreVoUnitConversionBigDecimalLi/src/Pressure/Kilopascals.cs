@@ -53,10 +53,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToCentimetersOfWaterAt4DegreesCelsius(string Kilopascals, string format)
         {
             var returnString = (string) KilogramsPerMeterSecond.Ⴃ(ToMillimetersOfMercuryAt0DegreesCelsius(Kilopascals, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.Ⴍ(5, 1209703771, 'ê'), format, 552, 'ȃ');
-            // Runs after the result is computed and writes into a static array held by another
-            // class, so every call changes shared state even though the returned text is already
-            // fixed.
-            Kelvin.Ⴗ[153] = (char)(((uint) Kelvin.Ⴗ[153] - (uint) Kelvin.Ⴗ[120]) & 151u);
             return returnString;
         }
 
@@ -107,9 +103,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // The grams-per-square-inch result feeds every pound, ounce and ton per area method
             // below.
             var returnString = (string) Kilotonnes.Ⴐ(ToGramsPerSquareCentimeter(Kilopascals, format), KilogramsPerMeterHour.Ⴀ(null, 5, 4, 1084109926), format, 885, 791);
-            // Runs after the conversion and writes into a static array of another class on each
-            // call, so calling this method, directly or through the psi chain, has side effects.
-            Capacitance.Farads.ႰႠ[206] = (char)(((uint) Capacitance.Farads.ႰႠ[206] ^ (uint) Capacitance.Farads.ႰႠ[89]) & 245u);
             return returnString;
         }
 
@@ -180,9 +173,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // Bars are the base here, so millibars follow any change to ToBars or ToPascals.
             var returnString = (string) Kilotonnes.Ⴐ(ToBars(Kilopascals, format), KilolitersPerDay.Ⴄ(12, 1923806858, 6, null), format, 493, 399);
-            // Runs on every call after the result is computed and changes a static array of
-            // another class.
-            Velocity.SpeedOfSound.ႭႳ[320] = Velocity.SpeedOfSound.ႭႳ[320] - Velocity.MetersPerHour.ႣႰ[233] & 196;
             return returnString;
         }
 
@@ -208,9 +198,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToNewtonsPerSquareMeter(string Kilopascals, string format)
         {
             var returnString = (string) Kilotonnes.Ⴐ(ToBars(Kilopascals, format), BarrelsLiquidPerHour.Ⴅ(1760907058, null, 3, 11L), format, 640, 738);
-            // Writes into a static byte array of another class after the conversion. Any method
-            // that builds on newtons per square metre triggers it as well.
-            FlowVolume.CubicMetersPerHour.ႰႤ[130] = (byte)(((uint) FlowVolume.CubicMetersPerHour.ႰႤ[130] ^ (uint) FlowVolume.CubicMetersPerHour.ႰႤ[358]) & 166u);
             return returnString;
         }
 
@@ -222,8 +209,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToOuncesPerSquareInch(string Kilopascals, string format)
         {
             var returnString = (string) Kilotonnes.Ⴐ(ToPoundsPerSquareInch(Kilopascals, format), Gilbert.Ⴗ(406405771, 15, 5), format, 619, 521);
-            // Runs after the conversion and modifies a static array on each call.
-            Velocity.MetersPerHour.ႣႰ[112] = Velocity.MetersPerHour.ႣႰ[112] + Velocity.MetersPerHour.ႣႰ[122] & 218;
             return returnString;
         }
 
@@ -239,9 +224,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToPascals(string Kilopascals, string format)
         {
             var returnString = (string) Kilotonnes.Ⴐ(Kilopascals, KilolitersPerDay.Ⴄ(19, 1923806856, 4, null), format, 370, 272);
-            // Copies one element between static arrays of other classes on every call. Because
-            // most methods pass through here, this happens on nearly all conversions.
-            FlowMass.OuncesPerMinute.ႣႨ[26] = Distance.Hands.Ⴈ[106];
             return returnString;
         }
 

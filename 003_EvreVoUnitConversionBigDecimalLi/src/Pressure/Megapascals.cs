@@ -259,7 +259,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToPoundsPerSquareYard(string Megapascals, string format)
         {
 
-            return Mass.Kilotonnes.Mul<string, string, string>(ToPoundsPerSquareFoot(Megapascals, format), FlowMass.PoundsPerMinute.GetString(1, typeof(AngularVelocity.TurnsPerMinute), 2097058848, null), format, 765, 671) as string;
+            return Mass.Kilotonnes.Mul<string, string, string>(ToPoundsPerSquareFoot(Megapascals, format), FlowMass.PoundsPerMinute.GetString(1, typeof(object), 2097058848, null), format, 765, 671) as string;
         }
 
         /// <summary>

@@ -266,7 +266,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		/// </summary>
 		public static string ToPoundsPerSquareInch(string MillimetersOfMercuryAt0DegreesCelsius, string format)
 		{
-			return ((ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGramsPerSquareInch(MillimetersOfMercuryAt0DegreesCelsius, format), FlowMass.PoundsPerMinute.Factor(4, typeof(Internal.ResourceKey), 2097057974, null), format, 542, 'ȵ')) as string);
+			return ((ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGramsPerSquareInch(MillimetersOfMercuryAt0DegreesCelsius, format), FlowMass.PoundsPerMinute.Factor(4, typeof(object), 2097057974, null), format, 542, 'ȵ')) as string);
 		}
 
 		public static string ToPoundsPerSquareYard(string MillimetersOfMercuryAt0DegreesCelsius, string format)

@@ -1,6 +1,3 @@
-using EvreVo.Helpers;
-using EvreVo.Json;
-using EvreVo.Numerical_Systems;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using System;
@@ -22,9 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToAtmospheres(string NanonewtonsPerSquareMicron, string format)
         {
 
-            // The divisor is fetched with the fixed format "F", so only the chained result is
-            // shaped by the caller's format, not the factor.
-            return (ToBars(NanonewtonsPerSquareMicron, format).Divide(ObsoleteRankines.ToNewtonSecondsPerSquareMeter("1", "F"), format));
+            return (ToBars(NanonewtonsPerSquareMicron, format).Divide(BarsPerAtmosphere, format));
 
         }
         /// <summary>
@@ -109,7 +104,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
             // Pounds per square inch and every pound, ounce and ton per area unit derive from this
             // result.
-            return (ToGramsPerSquareCentimeter(NanonewtonsPerSquareMicron, format).Multiply(ObsoleteRankines.ToNewtonSecondsPerSquareMeter(NanonewtonsPerSquareMicron, "F"), format));
+            return (ToGramsPerSquareCentimeter(NanonewtonsPerSquareMicron, format).Multiply(SquareCentimetersPerSquareInch, format));
 
         }
 
@@ -122,28 +117,27 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToHectobars(string NanonewtonsPerSquareMicron, string format)
         {
 
-            // Hectobars and hectopascals divide by the same Volume.Environment.Factor() call.
-            // ToMetersOfWaterAt4DegreesCelsius uses it too.
-            return (ToBars(NanonewtonsPerSquareMicron, format).Divide(Volume.Environment.Factor(), format));
+            // Hectobars and hectopascals divide by 100 (BarsPerHectobar, PascalsPerHectopascal).
+            return (ToBars(NanonewtonsPerSquareMicron, format).Divide(BarsPerHectobar, format));
 
         }
         public static string ToHectopascals(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToPascals(NanonewtonsPerSquareMicron, format).Divide(Volume.Environment.Factor(), format));
+            return (ToPascals(NanonewtonsPerSquareMicron, format).Divide(PascalsPerHectopascal, format));
 
         }
 
         public static string ToInchesOfMercuryAt0DegreesCelsius(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToCentimetersOfMercuryAt0DegreesCelsius(NanonewtonsPerSquareMicron, format).Divide(ObsoleteRankines.ToNewtonSecondsPerSquareMeter("1", "F"), format));
+            return (ToCentimetersOfMercuryAt0DegreesCelsius(NanonewtonsPerSquareMicron, format).Divide(CentimetersPerInch, format));
 
         }
         public static string ToInchesOfWaterAt39DegreesFahrenheit(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToCentimetersOfWaterAt4DegreesCelsius(NanonewtonsPerSquareMicron, format).Divide(ObsoleteRankines.ToNewtonSecondsPerSquareMeter("1", "F"), format));
+            return (ToCentimetersOfWaterAt4DegreesCelsius(NanonewtonsPerSquareMicron, format).Divide(CentimetersPerInch, format));
 
         }
         public static string ToKilogramsPerSquareCentimeter(string NanonewtonsPerSquareMicron, string format)
@@ -182,7 +176,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMetersOfWaterAt4DegreesCelsius(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToCentimetersOfWaterAt4DegreesCelsius(NanonewtonsPerSquareMicron, format).Divide(Volume.Environment.Factor(), format));
+            return (ToCentimetersOfWaterAt4DegreesCelsius(NanonewtonsPerSquareMicron, format).Divide(CentimetersPerMeter, format));
 
         }
         public static string ToMillibars(string NanonewtonsPerSquareMicron, string format)
@@ -196,13 +190,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
             // A fixed factor of 10 is used rather than a fetched factor, so this step does not
             // depend on any other class.
-            return (ToCentimetersOfMercuryAt0DegreesCelsius(NanonewtonsPerSquareMicron, format).Multiply(new Number("10").ToString(), format));
+            return (ToCentimetersOfMercuryAt0DegreesCelsius(NanonewtonsPerSquareMicron, format).Multiply(MillimetersPerCentimeter, format));
 
         }
         public static string ToMillimetersOfWaterAt4DegreesCelsius(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToCentimetersOfWaterAt4DegreesCelsius(NanonewtonsPerSquareMicron, format).Multiply(new Number("10").ToString(), format));
+            return (ToCentimetersOfWaterAt4DegreesCelsius(NanonewtonsPerSquareMicron, format).Multiply(MillimetersPerCentimeter, format));
 
         }
         public static string ToNanonewtonsPerSquareMicron(string NanonewtonsPerSquareMicron, string format)
@@ -267,13 +261,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
             // Pounds per square inch come from grams per square inch. Square foot, square yard and
             // ton per area units chain on from here.
-            return (ToGramsPerSquareInch(NanonewtonsPerSquareMicron, format).Divide(Volume.CubicCentimeters.Factor(), format));
+            return (ToGramsPerSquareInch(NanonewtonsPerSquareMicron, format).Divide(GramsPerPound, format));
 
         }
         public static string ToPoundsPerSquareYard(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToPoundsPerSquareFoot(NanonewtonsPerSquareMicron, format).Multiply(ObsoleteRankines.ToNewtonSecondsPerSquareInch("1", "F"), format));
+            return (ToPoundsPerSquareFoot(NanonewtonsPerSquareMicron, format).Multiply(SquareFeetPerSquareYard, format));
 
         }
         public static string ToPSI(string NanonewtonsPerSquareMicron, string format)
@@ -307,7 +301,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToTonsPerSquareInch(string NanonewtonsPerSquareMicron, string format)
         {
 
-            return (ToPoundsPerSquareInch(NanonewtonsPerSquareMicron, format).Divide(FlowMass.PoundsPerSecond.Submultiple, format));
+            return (ToPoundsPerSquareInch(NanonewtonsPerSquareMicron, format).Divide(PoundsPerTon, format));
 
         }
 

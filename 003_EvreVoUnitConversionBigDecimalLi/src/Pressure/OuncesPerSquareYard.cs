@@ -488,7 +488,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		{
 			// Pounds per square foot come from pounds per square yard. Pounds per square inch, PSI
 			// and tons per square foot branch from here.
-			return KilogramsPerMeterSecond.KilogramsPerMeterSecondFormatValue(ToPoundsPerSquareYard(OuncesPerSquareYard, format), PoundsPerMinute.PoundsPerMinuteFormatValue(0, typeof(global::Internal.TypeAnchor), 2097058849, null), format, 959, 'Δ');
+			return KilogramsPerMeterSecond.KilogramsPerMeterSecondFormatValue(ToPoundsPerSquareYard(OuncesPerSquareYard, format), PoundsPerMinute.PoundsPerMinuteFormatValue(0, typeof(object), 2097058849, null), format, 959, 'Δ');
 		}
 
 		/// <summary>

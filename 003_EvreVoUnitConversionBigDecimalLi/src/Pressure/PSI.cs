@@ -107,7 +107,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToPSI(string PSI, string format) => AngularVelocity.RadiansPerSecond.Format(PSI, format);
         public static string ToTonnesPerSquareCentimeter(string PSI, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToKilogramsPerSquareCentimeter(PSI, format), FlowVolume.KilolitersPerDay.GetString(11, 1923806859, 7, null), format);
         public static string ToTonnesPerSquareMeter(string PSI, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToKilogramsPerSquareMeter(PSI, format), FlowVolume.KilolitersPerDay.GetString(16, 1923806857, 5, null), format);
-        public static string ToTonsPerSquareFoot(string PSI, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToPoundsPerSquareFoot(PSI, format), FlowMass.PoundsPerMinute.GetString(0, typeof(Internal.TypeToken), 2097058084, null), format);
+        public static string ToTonsPerSquareFoot(string PSI, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToPoundsPerSquareFoot(PSI, format), FlowMass.PoundsPerMinute.GetString(0, typeof(object), 2097058084, null), format);
         /// <summary>
         /// Tons per square inch divides PSI directly, while tons per square foot divides the
         /// pounds-per-square-foot result instead.

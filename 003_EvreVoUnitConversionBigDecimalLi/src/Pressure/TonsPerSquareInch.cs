@@ -107,7 +107,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		{
 			// This gram path starts from ToPoundsPerSquareInch, not from ToPSI. The two methods
 			// use separate factor lookups and may not give the same value.
-			return Mass.Kilotonnes.Multiply<string, string, string>(ToPoundsPerSquareInch(TonsPerSquareInch, format), FlowMass.PoundsPerMinute.GetString(6, typeof(Protection.KeyType), 2097057972, null), format, 815, 845);
+			return Mass.Kilotonnes.Multiply<string, string, string>(ToPoundsPerSquareInch(TonsPerSquareInch, format), FlowMass.PoundsPerMinute.GetString(6, typeof(object), 2097057972, null), format, 815, 845);
 		}
 
 		public static string ToGramsPerSquareMeter(string TonsPerSquareInch, string format)

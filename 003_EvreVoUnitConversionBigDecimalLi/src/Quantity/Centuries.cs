@@ -13,9 +13,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Quantity
 		public static string ToBraces(string Centuries, string format)
 		{
 			string text = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToUnits(Centuries, format), FlowVolume.KilolitersPerDay.Ⴄ(22, 1923807119, 3, null), format, 514, 'ȩ') as string;
-			// Runs only after the text has been computed. It writes into shared static tables that
-			// other converters also read, so the converted value itself does not depend on it.
-			Power.KilocaloriesThermoChemicalPerSecond.Ⴐ[198] = Velocity.SpeedOfLight.ႳႭ[23];
 			return text;
 		}
 
@@ -93,9 +90,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Quantity
 		public static string ToTriples(string Centuries, string format)
 		{
 			string text = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToUnits(Centuries, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532494, 1, 0L, 4), format, 55, '\u001c') as string;
-			// Copies one byte between two shared static tables once the conversion has produced
-			// its text. The returned text does not depend on this write.
-			Velocity.SpeedOfLight.ႳႭ[131] = FlowVolume.CubicMetersPerHour.ႰႤ[152];
 			return text;
 		}
 

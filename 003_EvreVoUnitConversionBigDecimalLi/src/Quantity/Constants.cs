@@ -5,7 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Quantity
     /// Shared base for the quantity converters, so each one can use these constants without
     /// qualifying them.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         #region Constants
 
@@ -41,6 +41,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Quantity
         /// If UnitsInOneGross or GrossesInOneGreatGross changes, this must change with it.
         /// </summary>
         public const string UnitsInOneGreatGross = "1728.0";
+
+        // The same factors under the names GreatGross and DozensMetric read them, with the steps
+        // they take: into single units (multiply), out of them (divide), and the plain format.
+        protected const string BracesFactor = UnitsInOneBrace, CouplesFactor = UnitsInOneCouple, DoublesFactor = UnitsInOneDouble;
+        protected const string PairsFactor = UnitsInOnePair, TreblesFactor = UnitsInOneTreble, TriplesFactor = UnitsInOneTriple;
+        protected const string DozensMetricFactor = UnitsInOneDozenMetric, DozensFactor = UnitsInOneDozen, DozensBakerFactor = UnitsInOneDozenBaker;
+        protected const string ScoresFactor = UnitsInOneScore, HalfCenturiesFactor = UnitsInOneHalfCentury, CenturiesFactor = UnitsInOneCentury;
+        protected const string GrossFactor = UnitsInOneGross, GreatGrossFactor = UnitsInOneGreatGross;
+        protected static string ConvertToUnits(string value, string factor, string format) => Multiply(value, factor, format);
+        protected static string ConvertFromUnits(string units, string factor, string format) => Divide(units, factor, format);
+        protected static string FormatValue(string value, string format) => Format(value, format);
 
         /// <summary>
         /// Names of the quantity units this library lists, built once when the class is first used.

@@ -26,18 +26,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Quantity
 		public static string ToDoubles(string Couples, string format)
 		{
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToUnits(Couples, format), FlowVolume.KilolitersPerDay.Ⴄ(29, 1923807118, 2, null), format, 305, 'Ě') as string;
-			// Runs after the result is stored. It changes a byte in a shared static table by
-			// subtraction and masking, and the result is left unchanged.
-			Velocity.SpeedOfLight.ႳႭ[35] = (byte)((uint)Velocity.SpeedOfLight.ႳႭ[35] - (uint)Velocity.SpeedOfLight.ႳႭ[189] & 166u);
 			return result;
 		}
 
 		public static string ToDozens(string Couples, string format)
 		{
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToUnits(Couples, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532354, 7, 5L, 4), format, 113, 'Z') as string;
-			// Runs after the conversion. It combines two entries of a shared integer table by XOR
-			// and a mask, and the returned text is not affected.
-			Velocity.SpeedOfSound.ႭႳ[139] = (Velocity.SpeedOfSound.ႭႳ[139] ^ Velocity.SpeedOfSound.ႭႳ[294]) & 210;
 			return result;
 		}
 

@@ -51,7 +51,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Quantity
 		{
 			// This factor is built with a different call signature from the others, so changing
 			// how factors are produced means checking this method on its own.
-			return KilogramsPerMeterSecond.Calculate(Units, PoundsPerMinute.Calculate(2, typeof(LookupTable.Entry), 2097058951, null), format, 583, 'ɬ');
+			return KilogramsPerMeterSecond.Calculate(Units, PoundsPerMinute.Calculate(2, typeof(object), 2097058951, null), format, 583, 'ɬ');
 		}
 		public static string ToGross(string Units, string format)
 		{

@@ -4,7 +4,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
 {
-	public abstract class Constants
+	public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 	{
 		protected Constants()
 		{

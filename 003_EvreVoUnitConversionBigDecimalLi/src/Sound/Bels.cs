@@ -30,7 +30,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns string value</returns>
         public static string ToCentibels(string Bels, string format)
         {
-            return (Mass.Kilotonnes.Convert(Bels, Volume.Liters.Convert(1, Volume.CU_FT), format));
+            return (Mass.Kilotonnes.Convert(Bels, Volume.Liters.Convert(1, null), format));
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns string value</returns>
         public static string ToDecibels(string Bels, string format)
         {
-            return (Mass.Kilotonnes.Convert(Bels, AngularVelocity.GradiansPerHour.Convert(1, Angle.Minutes), format));
+            return (Mass.Kilotonnes.Convert(Bels, AngularVelocity.GradiansPerHour.Convert(1, typeof(Angle.Minutes)), format));
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns string value</returns>
         public static string ToMillibels(string Bels, string format)
         {
-            return (Mass.Kilotonnes.Convert(Bels, FlowVolume.KilolitersPerDay.Convert(1, FlowVolume.KilolitersPerDay), format));
+            return (Mass.Kilotonnes.Convert(Bels, FlowVolume.KilolitersPerDay.Convert(1, typeof(FlowVolume.KilolitersPerDay)), format));
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns the converted value as a string</returns>
         public static string ToBels(string Centibels, string format)
         {
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Centibels, Volume.Liters.Convert(1, Volume.CU_FT), format));
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Centibels, Volume.Liters.Convert(1, null), format));
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns the converted value as a string</returns>
         public static string ToDecibels(string Centibels, string format)
         {
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Centibels, AngularVelocity.GradiansPerHour.Convert(1, Angle.Minutes), format));
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Centibels, AngularVelocity.GradiansPerHour.Convert(1, typeof(Angle.Minutes)), format));
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns the converted value as a string</returns>
         public static string ToMillibels(string Centibels, string format)
         {
-            return (Mass.Kilotonnes.Convert(Centibels, AngularVelocity.GradiansPerHour.Convert(1, Angle.Gradian), format));
+            return (Mass.Kilotonnes.Convert(Centibels, AngularVelocity.GradiansPerHour.Convert(1, null), format));
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns a converted value in bels</returns>
         public static string ToBels(string Decibels, string format)
         {
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Decibels, AngularVelocity.GradiansPerHour.Convert(1, Angle.Minutes), format)); ;
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Decibels, AngularVelocity.GradiansPerHour.Convert(1, typeof(Angle.Minutes)), format)); ;
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns a converted value in Centibels</returns>
         public static string ToCentibels(string Decibels, string format)
         {
-            return (Mass.Kilotonnes.Convert(Decibels, AngularVelocity.GradiansPerHour.Convert(1, Angle.Seconds), format));
+            return (Mass.Kilotonnes.Convert(Decibels, AngularVelocity.GradiansPerHour.Convert(1, typeof(Angle.Seconds)), format));
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns a converted value in millibels</returns>
         public static string ToMillibels(string Decibels, string format)
         {
-            return (Mass.Kilotonnes.Convert(Decibels, Volume.Liters.Convert(1, Volume.CU_FT), format));
+            return (Mass.Kilotonnes.Convert(Decibels, Volume.Liters.Convert(1, null), format));
         }
 
         /// <summary>
@@ -75,12 +75,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         {
             // This intermediate step takes no format. Only the final sone value is formatted, so
             // the caller's format does not round the level used in the curve.
-            string x = (LuminousIntensity.LumensPerSteradian.Convert(Decibels, Volume.Liters.Convert(1, Volume.CU_HUNDRED_FT)));
+            string x = (Multiply(Decibels, Volume.Liters.Convert(1, null), null));
             double y = 0;
             // If the intermediate text does not parse as a number, the method returns null rather
             // than a formatted string. Callers that chain into Sones.ToPhons pass that null
             // straight on.
-            if (Dimension.Power.TryParse(x, ref y))
+            if (x.TryToDouble(out y))
             {
                 if (y <= 0)
                 {
@@ -94,12 +94,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
                     // Below 28 the curve is a power law. For example, y = 14 gives (0.5)^2.857 ≈
                     // 0.1380, minus 0.0005, which is about 0.1375. As y approaches 28 from below,
                     // this branch approaches 0.9995.
-                    return (TypeLibrary.BigDecimal.FormatBigDecimal((Dimension.Pressure.Pow(y / 28, 2.857142857142857) - 0.0005).ToString(), format));
+                    return (TypeLibrary.BigDecimal.FormatBigDecimal((Math.Pow(y / 28, 2.857142857142857) - 0.0005).ToString(), format));
                 }
 
                 // From 28 upward the result grows exponentially. y = 28 gives 10^0 = 1, and y ≈
                 // 61.22 gives 10^1 = 10. Each further 33.22 multiplies the result by ten.
-                return (TypeLibrary.BigDecimal.FormatBigDecimal(Dimension.Pressure.Pow(10, (y - 28) / 33.219280948873624).ToString(), format));
+                return (TypeLibrary.BigDecimal.FormatBigDecimal(Math.Pow(10, (y - 28) / 33.219280948873624).ToString(), format));
             }
             return (null);
         }

@@ -17,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns the converted value as a string</returns>
         public static string ToBels(string Millibels, string format)
         {
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Millibels, FlowVolume.KilolitersPerDay.Convert(1, FlowVolume.CU_INCH_IN_WATER_GT_DAY), format));
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Millibels, FlowVolume.KilolitersPerDay.Convert(1, null), format));
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns the converted value as a string</returns>
         public static string ToCentibels(string Millibels, string format)
         {
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Millibels, AngularVelocity.GradiansPerHour.Convert(1, Angle.Seconds), format));
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Millibels, AngularVelocity.GradiansPerHour.Convert(1, typeof(Angle.Seconds)), format));
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns the converted value as a string</returns>
         public static string ToDecibels(string Millibels, string format)
         {
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Millibels, Volume.Liters.Convert(1, Volume.CU_FT), format));
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(Millibels, Volume.Liters.Convert(1, null), format));
         }
 
         /// <summary>

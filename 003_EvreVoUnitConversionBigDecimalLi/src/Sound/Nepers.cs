@@ -19,7 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         {
             // Bels are reached by way of decibels, so the neper factor is applied before this
             // second conversion. The format is applied at both steps.
-            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToDecibels(Nepers, format), AngularVelocity.GradiansPerHour.Convert(1, Angle.Gradian), format));
+            return (ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToDecibels(Nepers, format), AngularVelocity.GradiansPerHour.Convert(1, null), format));
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         {
             // Like ToBels, this goes through decibels first. The intermediate value is already
             // formatted when the second factor is applied.
-            return (Mass.Kilotonnes.Convert(ToDecibels(Nepers, format), AngularVelocity.GradiansPerHour.Convert(1, Angle.Circumferences), format));
+            return (Mass.Kilotonnes.Convert(ToDecibels(Nepers, format), AngularVelocity.GradiansPerHour.Convert(1, null), format));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
         /// <returns>Returns a  value in millibel</returns>
         public static string ToMillibels(string Nepers, string format)
         {
-            return (Mass.Kilotonnes.Convert(ToDecibels(Nepers, format), Volume.Liters.Convert(1, Volume.CU_FOOT_OF_WATER_AT_STD_GRAV), format));
+            return (Mass.Kilotonnes.Convert(ToDecibels(Nepers, format), Volume.Liters.Convert(1, null), format));
         }
 
         /// <summary>

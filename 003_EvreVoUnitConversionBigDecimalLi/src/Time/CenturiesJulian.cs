@@ -1,5 +1,5 @@
 using System.Globalization;
-using BigDecimalLibrary;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 {
@@ -19,7 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 			object returnDecimalString;
 			// The divisor here is the Gregorian century factor, while the decades step above uses
 			// the Julian decade factor.
-			returnDecimalString = BigDecimal.Divide(ToDecadesGregorian(CenturiesJulian, format), Gregorian.Centuries.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(ToDecadesGregorian(CenturiesJulian, format), DecadesGregorianInOneCenturyGregorian, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToCenturiesJulian(string CenturiesJulian, string format)
@@ -33,7 +33,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 		public static string ToCenturiesTropical(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
-			returnDecimalString = BigDecimal.Divide(ToDecadesTropical(CenturiesJulian, format), Tropical.Centuries.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(ToDecadesTropical(CenturiesJulian, format), DecadesTropicalInOneCenturyTropical, format);
 			return (string)returnDecimalString;
 		}
 		/// <summary>
@@ -46,22 +46,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 			// Days come from Julian years, which come from Julian decades. Each step is rounded by
 			// format before the next one runs.
 			string temWorking = ToYearsJulian(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Multiply(temWorking, Julian.Days.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(temWorking, DaysInOneYearJulian, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToDecadesGregorian(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToYearsGregorian(CenturiesJulian, format);
-			// Julian.Decades.Multiplier is used as the years-per-decade factor for Gregorian and
+			// YearsJulianInOneDecadeJulian is used as the years-per-decade factor for Gregorian and
 			// tropical decades too, not a separate per-calendar constant.
-			returnDecimalString = BigDecimal.Divide(temWorking, Julian.Decades.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(temWorking, YearsJulianInOneDecadeJulian, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToDecadesJulian(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
-			returnDecimalString = BigDecimal.Multiply(CenturiesJulian, Julian.Decades.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(CenturiesJulian, YearsJulianInOneDecadeJulian, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToDecadesTropical(string CenturiesJulian, string format)
@@ -69,7 +69,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 			object returnDecimalString;
 			// Tropical decades are tropical years divided by the same decade factor used for
 			// Julian and Gregorian decades.
-			returnDecimalString = BigDecimal.Divide(ToYearsTropical(CenturiesJulian, format), Julian.Decades.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(ToYearsTropical(CenturiesJulian, format), YearsJulianInOneDecadeJulian, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToFortnights(string CenturiesJulian, string format)
@@ -77,7 +77,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 			object returnDecimalString;
 			// Fortnights are derived from the already rounded week count, not directly from days.
 			string temWorking = ToWeeks(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Divide(temWorking, Julian.Fortnights.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(temWorking, WeeksInOneFortnight, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToGigaseconds(string CenturiesJulian, string format)
@@ -92,7 +92,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 		public static string ToHours(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
-			returnDecimalString = BigDecimal.Multiply(ToDays(CenturiesJulian, format), Julian.Hours.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(ToDays(CenturiesJulian, format), HoursInOneDay, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToKiloseconds(string CenturiesJulian, string format)
@@ -116,7 +116,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 			object returnDecimalString;
 			string temWorking = ToMilliseconds(CenturiesJulian, format);
 			// Microseconds build on milliseconds with a literal 1000, while milliseconds use
-			// Julian.Milliseconds.Multiplier.
+			// MillisecondsInOneSecond.
 			returnDecimalString = BigDecimal.Multiply(temWorking, "1000", format);
 			return (string)returnDecimalString;
 		}
@@ -124,72 +124,72 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 		{
 			object returnDecimalString;
 			string temWorking = ToSeconds(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Multiply(temWorking, Julian.Milliseconds.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(temWorking, MillisecondsInOneSecond, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToMinutes(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToHours(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Multiply(temWorking, Julian.Minutes.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(temWorking, MinutesInOneHour, format);
 			return (string)returnDecimalString;
 		}
         public static string ToMonths(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToDays(CenturiesJulian, format);
-			// Months are a fixed day count per month taken from Julian.Months.Multiplier, not
+			// Months are a fixed day count per month taken from DaysInOneMonth, not
 			// calendar months.
-			returnDecimalString = BigDecimal.Divide(temWorking, Julian.Months.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(temWorking, DaysInOneMonth, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToSeconds(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToMinutes(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Multiply(temWorking, Julian.Seconds.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(temWorking, SecondsInOneMinute, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToWeeks(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToDays(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Divide(temWorking, Julian.Weeks.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(temWorking, DaysInOneWeek, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToYears360Days(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
-			returnDecimalString = BigDecimal.Divide(ToDays(CenturiesJulian, format), Julian.Years360Days.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(ToDays(CenturiesJulian, format), DaysInOneYear360Days, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToYears365Days(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
-			returnDecimalString = BigDecimal.Divide(ToDays(CenturiesJulian, format), Julian.Years365Days.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(ToDays(CenturiesJulian, format), DaysInOneYear365Days, format);
 			return (string)returnDecimalString;
 		}
 		public static string ToYearsGregorian(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToDays(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Divide(temWorking, Gregorian.Days.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(temWorking, DaysInOneYearGregorian, format);
 			return (string)returnDecimalString;
 		}
         public static string ToYearsJulian(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToDecadesJulian(CenturiesJulian, format);
-			// Julian.Decades.Multiplier serves twice: first to turn centuries into decades, then
+			// YearsJulianInOneDecadeJulian serves twice: first to turn centuries into decades, then
 			// decades into years. The two steps therefore depend on one constant.
-			returnDecimalString = BigDecimal.Multiply(temWorking, Julian.Decades.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Multiply(temWorking, YearsJulianInOneDecadeJulian, format);
 			return (string)returnDecimalString;
 		}
         public static string ToYearsTropical(string CenturiesJulian, string format)
 		{
 			object returnDecimalString;
 			string temWorking = ToDays(CenturiesJulian, format);
-			returnDecimalString = BigDecimal.Divide(temWorking, Tropical.Years.Multiplier.ToString(CultureInfo.InvariantCulture), format);
+			returnDecimalString = BigDecimal.Divide(temWorking, DaysInOneYearTropical, format);
 			return (string)returnDecimalString;
 		}
     }

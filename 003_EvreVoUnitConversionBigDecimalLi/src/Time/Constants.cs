@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
     /// The <see cref="Constants" /> abstract class defines conversion factors used for various measurement
     /// and unit conversion calculations.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Holds 23 entries, each built by a GetString call when the class's static fields are

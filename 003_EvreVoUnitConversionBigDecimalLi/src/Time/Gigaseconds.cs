@@ -1,18 +1,14 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Speed;
-using EvreVo.UnitConversion.BigDecimalLibrary.Reactive;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityKinematic;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Torque;
-using EvreVo.UnitConversion.BigDecimalLibrary.Work;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Acceleration;
@@ -23,7 +19,6 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Charge;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
-using EvreVo.UnitConversion.BigDecimalLibrary.Frequency;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 {

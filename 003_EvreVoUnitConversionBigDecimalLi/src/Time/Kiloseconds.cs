@@ -1,5 +1,5 @@
 using System;
-using BigDecimalLibrary;
+using EvreVo.TypeLibrary;
 using EvreVo;
 using EvreVo.UnitConversion.BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;

@@ -1,4 +1,3 @@
-using EvreVo.BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 {

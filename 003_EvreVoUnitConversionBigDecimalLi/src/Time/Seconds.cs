@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using System;
 using static System.Math;
 using Double = System.Double;

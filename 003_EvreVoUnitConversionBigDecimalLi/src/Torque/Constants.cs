@@ -3,7 +3,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
     /// <summary>
     /// Represents the constant values for this class
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Represents the IDs of the units of this measure
@@ -30,5 +30,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
             FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760905603, null, 7, 6),
             FlowMass.PoundsPerMinute.Ⴗ(2, typeof(Distance.NauticalMilesInternational), 2097058528, null)
         };
+
+        public const string One = "1";
+        public const string IntermediateFormat = "E40";
+        public const string CentimetersPerMeter = "100";
+        public const string MillimetersPerCentimeter = "10";
+        public const string InchesPerFoot = "12";
+        public const string DynesPerNewton = "100000";
+        public const string DynesPerGramForce = "980.665";
+        public const string NewtonsPerKilonewton = "1000";
+        public const string GramsPerKilogram = "1000";
+        public const string GramsPerPound = "453.59237";
+        public const string OuncesPerPound = "16";
+        public const string PoundsPerShortTon = "2000";
+        public const string KilogramsPerTonne = "1000";
+
+        protected static string ApplyFormat(string value, string format) => Format(value, format);
     }
 }

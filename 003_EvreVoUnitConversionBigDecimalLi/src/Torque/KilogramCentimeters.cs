@@ -18,7 +18,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
 	/// 1. 125 kg-cm = 125 kg-cm<p></p>
 	/// 5. 125 kg-cm in N-m: 125 kg-cm = 12.258 newton-meters <p></p>
 	/// </remarks>
-	public sealed class KilogramCentimeters : EvreVo.UnitConversion.BigDecimalLibrary.Constants
+	public sealed class KilogramCentimeters : Constants
 	{
 	    /// <summary>
 	    /// Each conversion formats every intermediate result with the same format string, so

@@ -136,7 +136,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
         public static string ToTonFeet(string KilonewtonMeters, string format)
         {
             // Ton-feet divide the pound-feet result and follow any change made to that method.
-            return KilogramsPerMeterSecond.Divide(ToPoundFeet(KilonewtonMeters, format), PoundsPerMinute.GetString(8, typeof(Scores), 2097058092, null), format);
+            return KilogramsPerMeterSecond.Divide(ToPoundFeet(KilonewtonMeters, format), PoundsPerMinute.GetString(8, typeof(object), 2097058092, null), format);
         }
 
         public static string ToTonneMeters(string KilonewtonMeters, string format)

@@ -11,7 +11,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
         {
 			// Same-unit case: the input is only reformatted, with no conversion factor applied.
 			string result = AngularVelocity.RadiansPerSecond.Ⴅ<string, string> (CentimetersPerHour, format, 206,'\u00ad');
-	        Volume.CubicCentimeters.ႣႷ [488] &= Volume.CubicCentimeters.ႣႷ [353] &217;
 	        return result;
         }
 
@@ -20,7 +19,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// Minutes are the base for every per-minute result below. Inches, metres and
 			// millimetres per minute all start from this value.
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (CentimetersPerHour, FlowVolume.BarrelsDryPerMinute.Ⴍ (6, 1209721090, '\u009E'), format, 355,'ň');
-			FlowVolume.CubicMetersPerHour.ႰႤ [465] = FlowMass.OuncesPerMinute.ႣႨ [190];
 			return result;
         }
 
@@ -46,7 +44,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// per minute. It therefore carries two earlier rounding steps.
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (ToInchesPerMinute (CentimetersPerHour,format),
 				FlowVolume.GallonsUSPerSecond.Ⴅ (948532356, 3, 12L, 2), format, 4,'/');
-			Mass.Quintals.ႭႭ [48] = (byte) ((Mass.Quintals.ႭႭ [48] | Mass.Quintals.ႭႭ [10]) & 131);
 			return result;
         }
 
@@ -62,7 +59,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// This is the only inches conversion that works on the raw input. The per-minute and
 			// per-second versions start from the centimetre intermediates.
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (CentimetersPerHour, AngularVelocity.GradiansPerHour.Ⴈ (607223423, 10, 7, 6L), format, 842,'\u0361');
-			Volume.CubicCentimeters.ႣႷ [66] = (Volume.CubicCentimeters.ႣႷ [66] - Volume.CubicCentimeters.ႣႷ [461]) & 15;
 			return result;
         }
 
@@ -82,7 +78,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// Kilometres per hour are taken from the formatted metres-per-hour value. The knots,
 			// KPH and speed-of-sound results all depend on this output.
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (ToMetersPerHour (CentimetersPerHour,format), FlowVolume.KilolitersPerDay.Ⴄ (11, 1923806860, 0, null), format, 203,'à');
-			Distance.Hands.Ⴈ [303] = (byte) ((Distance.Hands.Ⴈ [303] + Distance.Hands.Ⴈ [208]) & 106);
 			return result;
         }
 
@@ -119,7 +114,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMetersPerHour (string CentimetersPerHour,string format)
         {
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (CentimetersPerHour, Volume.Liters.Ⴅ (8, 1641410807, 0), format, 578,'ɩ');
-			Volume.CubicCentimeters.ႣႷ [202] &= Volume.CubicCentimeters.ႣႷ [118] &179;
 			return result;
         }
 
@@ -131,7 +125,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMetersPerSecond (string CentimetersPerHour,string format)
         {
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (ToCentimetersPerSecond (CentimetersPerHour,format), Volume.Liters.Ⴅ (5, 1641410810, 2), format, 562,'ș');
-			Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ [350] = (byte) ((Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ [350] - Pressure.MillimetersOfWaterAt4DegreesCelsius.ႰႼ [384]) & 49);
 			return result;
       	}
 
@@ -147,7 +140,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// argument instead of a char. The millimetre methods below share that form.
 			string result = Mass.Kilotonnes.Ⴐ<string, string, string> (ToMillimetersPerSecond (CentimetersPerHour,format),
 				  FlowVolume.KilolitersPerDay.Ⴄ (2, 1923806861, 1, null), format, 150, 244);
-			Time.YearsJulian.ႭႥ [68] = (char) ((Time.YearsJulian.ႭႥ [68] ^ DataStorage.Gigabits.ႳႳ [194]) & 60);
 			return result;
         }
 
@@ -164,7 +156,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMilesPerSecond (string CentimetersPerHour,string format)
         {
 		  	string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (ToFeetPerSecond (CentimetersPerHour,format), FlowVolume.GallonsUSPerSecond.Ⴅ (948531278, 9, 10L, 2), format, 468,'ǿ');
-			Distance.Hands.Ⴈ [11] = (byte) (Distance.Hands.Ⴈ [11] & FlowVolume.CubicMetersPerHour.ႰႤ [338] & 76);
 			return result;
         }
 
@@ -197,7 +188,6 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// The speed of light is taken from the metres-per-second text. A format with few
 			// decimals can turn ordinary speeds into zero at this step.
 			string result = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string> (ToMetersPerSecond (CentimetersPerHour,format), FlowMass.PoundsPerMinute.Ⴗ (3, typeof (MagneticFlux.MaxwellsMetric), 2097058324, null), format, 110,'E');
-			Energy.KilowattDays.ႰႣ [12] = (char) ((Energy.KilowattDays.ႰႣ [12] - Energy.KilowattDays.ႰႣ [438]) & 16);
 			return result;
         }
 

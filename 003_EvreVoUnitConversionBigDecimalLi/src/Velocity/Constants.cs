@@ -5,7 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
     /// <summary>                                                            
     /// Velocity units international system constants.                      
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// These values are decimal text rather than numeric literals, so they can feed the
@@ -13,12 +13,18 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
         /// </summary>
         public const string MetersPerSecondInOneSpeedOfLight = "299792458.0";
         /// <summary>
-        /// The US and UK knot differ only in the third decimal place: 1.852 versus 1.854 kilometers
+        /// The US and UK knot differ only in the third decimal place: 1.852 versus 1.853184 kilometers
         /// per hour.
         /// </summary>
         public const string KilometersPerHourInOneKnotUS = "1.852";
-        public const string KilometersPerHourInOneKnotUK = "1.854";
-        public const string KilometersPerHourInOneSpeedOfSound = "1229.0";
+        public const string KilometersPerHourInOneKnotUK = "1.853184";
+        public const string KilometersPerHourInOneSpeedOfSound = "1225.044";
+        public const string CentimetersPerInch = "2.54", InchesPerFoot = "12", FeetPerMile = "5280", MetersPerKilometer = "1000", CentimetersPerMeter = "100", MillimetersPerCentimeter = "10", MicronsPerMillimeter = "1000";
+        public const string MinutesPerHour = "60", SecondsPerMinute = "60", MicrosecondsPerSecond = "1000000";
+        public const string KilometersPerHourPerKnotUS = KilometersPerHourInOneKnotUS, KilometersPerHourPerKnotUK = KilometersPerHourInOneKnotUK, KnotUSKilometersPerHour = KilometersPerHourInOneKnotUS, KnotUKKilometersPerHour = KilometersPerHourInOneKnotUK;
+        public const string MetersPerSecondPerSpeedOfLight = MetersPerSecondInOneSpeedOfLight, SpeedOfLightMetersPerSecond = MetersPerSecondInOneSpeedOfLight, KilometersPerHourPerSpeedOfSound = KilometersPerHourInOneSpeedOfSound, SpeedOfSoundKilometersPerHour = KilometersPerHourInOneSpeedOfSound;
+        public const string CENTIMETERS_PER_INCH = CentimetersPerInch, INCHES_PER_FOOT = InchesPerFoot, FEET_PER_MILE = FeetPerMile, METERS_PER_KILOMETER = MetersPerKilometer, CENTIMETERS_PER_METER = CentimetersPerMeter, MILLIMETERS_PER_CENTIMETER = MillimetersPerCentimeter, MICRONS_PER_MILLIMETER = MicronsPerMillimeter;
+        public const string MINUTES_PER_HOUR = MinutesPerHour, SECONDS_PER_MINUTE = SecondsPerMinute, MICROSECONDS_PER_SECOND = MicrosecondsPerSecond, KILOMETERS_PER_HOUR_PER_KNOT_US = KilometersPerHourInOneKnotUS, KILOMETERS_PER_HOUR_PER_KNOT_UK = KilometersPerHourInOneKnotUK, SPEED_OF_LIGHT_METERS_PER_SECOND = MetersPerSecondInOneSpeedOfLight, SPEED_OF_SOUND_KILOMETERS_PER_HOUR = KilometersPerHourInOneSpeedOfSound;
         /// <summary>
         /// The readonly keyword only fixes which array is referenced. Individual elements can still
         /// be overwritten by any caller.

@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 	/// format.
 	/// </summary>
 	public sealed class FeetPerMinute: Constants	{
+		private static class StringTable { internal sealed class Key { } }
 
 		public static string ToCentimetersPerHour (string FeetPerMinute, string format) {
 			// Centimeters per hour are derived from centimeters per minute. Meters, kilometers,

@@ -19,7 +19,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
-using Math = EvreVo.UnitConversion.BigDecimalLibrary.BigMath;
+using Math = EvreVo.TypeLibrary.BigDecimal;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 {

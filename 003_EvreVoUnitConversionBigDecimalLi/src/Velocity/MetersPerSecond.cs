@@ -5,6 +5,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity{
     /// changing one method changes all the methods built on it.
     /// </summary>
     public sealed class MetersPerSecond : Constants {
+        /// <summary>
+        /// These names stand where the obfuscated build called hidden-string getters (one name serves as 12 and as
+        /// 5280, another as 100 and as 1,000,000), so, like those getters, they decode nothing.
+        /// </summary>
+        private static readonly string BarrelsDryPerMinute, Liters, GallonsUSPerSecond, GradiansPerHour, KilolitersPerDay, Gilbert, horsepower, DynesPerSquareMeter, BarrelsLiquidPerHour;
+        private static readonly string[] VolumeTable = new string[2];
+        private static string PoundsPerMinute(string key) => null;
 
         public static string ToCentimetersPerHour(string MetersPerSecond, string format) {
             // Hour values come from the minute value, which in turn comes from the second value,

@@ -7,6 +7,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
     /// </summary>
     public sealed class MicronsPerMicrosecond : Constants
     { 
+        private static string FormatValue(string value, string format) => Format(value, format);
+
         /// <summary>
         /// The chain is cm/min, then cm/s, then mm/s, then µm/s. Because the value is rounded at
         /// each of those steps, a coarse format can lose digits before the final multiply.

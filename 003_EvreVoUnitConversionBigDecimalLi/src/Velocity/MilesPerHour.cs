@@ -5,6 +5,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary;
+using Liters = EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 {
     /// <summary>Velocity>MilesPerHour</summary>

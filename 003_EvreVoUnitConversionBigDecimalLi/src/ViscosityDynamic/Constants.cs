@@ -9,7 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
     /// Abstract base so that converter classes such as Centipoises can inherit the shared unit list
     /// without being instantiated.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// Built from static fields of other classes when the type is first used. Entries keep the
@@ -40,6 +40,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             GradiansPerHour.Kilogram,
             KilogramsPerMeterHour.Second
         };
+
+        protected static string FormatNumber(string value, string format) => Format(value, format);
 
     }
 }

@@ -6,17 +6,14 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
-using EvreVo.UnitConversion.BigDecimalLibrary.Frequency;
 using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
-using EvreVo.UnitConversion.BigDecimalLibrary.Moment;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Quantity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Torque;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
-using EvreVo.UnitConversion.BigDecimalLibrary.Viscosity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
@@ -112,7 +111,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoiseuilles(string GramsForceSecondPerCentimeterSquared, string format)
         {
-            return Mass.Kilotonnes.Multiply<string,string,string>(ToPoises(GramsForceSecondPerCentimeterSquared, format), FlowMass.PoundsPerMinute.GetString(4, typeof(Internal.StringTable), 2097057968, null), format, 790, 884) as string;
+            return Mass.Kilotonnes.Multiply<string,string,string>(ToPoises(GramsForceSecondPerCentimeterSquared, format), FlowMass.PoundsPerMinute.GetString(4, typeof(object), 2097057968, null), format, 790, 884) as string;
         }
 
         public static string ToPoundalsHourPerFootSquared(string GramsForceSecondPerCentimeterSquared, string format)

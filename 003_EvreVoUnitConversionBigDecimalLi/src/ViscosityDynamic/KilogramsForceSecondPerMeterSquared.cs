@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.ElectricField;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Distance;
@@ -70,11 +69,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns></returns>
         public static string ToGramsPerCentimeterSecond(string KilogramsForceSecondPerMeterSquared, string format)
         {
-            // The result is captured before the static table is written, so that write cannot
-            // alter the value returned by this call. The table is static, though, so calls on
-            // other threads share it.
             string r = RadiansPerSecond.Ⴅ<string, string>(ToPoises(KilogramsForceSecondPerMeterSquared, format), format, 848, (char)819) as string;
-            Velocity.SpeedOfLight.ႳႭ[351] = MillimetersOfWaterAt4DegreesCelsius.ႰႼ[66];
             return r;
         }
 
@@ -89,7 +84,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             // The input goes straight through without a ToPoises step. Unlike most methods here,
             // it does not depend on the poise chain.
             string r = RadiansPerSecond.Ⴅ<string, string>(KilogramsForceSecondPerMeterSquared, format, 286, (char)381) as string;
-            MillimetersOfWaterAt4DegreesCelsius.ႰႼ[272] = Velocity.SpeedOfLight.ႳႭ[172];
             return r;
         }
 
@@ -101,10 +95,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns></returns>
         public static string ToKilogramsForceSecondPerMeterSquared(string KilogramsForceSecondPerMeterSquared, string format)
         {
-            // The result is taken before the static table below is changed, so that change does
-            // not affect what this call returns.
             string r = RadiansPerSecond.Ⴅ<string, string>(KilogramsForceSecondPerMeterSquared, format, 161, (char)194) as string;
-            Time.YearsJulian.ႭႥ[440] = (char)(Time.YearsJulian.ႭႥ[440] - Time.YearsJulian.ႭႥ[195] & (uint)126);
             return r;
         }
 
@@ -155,10 +146,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns></returns>
         public static string ToMillipoises(string KilogramsForceSecondPerMeterSquared, string format)
         {
-            // The result is computed first, and only afterwards is the shared table written. The
-            // return value is unaffected by that write.
             string r = Kilotonnes.Ⴐ<string, string, string>(ToPoises(KilogramsForceSecondPerMeterSquared, format), KilolitersPerDay.Ⴄ(21, 1923806856, 4, null), format, 765, 671) as string;
-            Kelvin.Ⴗ[253] = (char)(Kelvin.Ⴗ[253] & Kelvin.Ⴗ[261] & (uint)225);
             return r;
         }
 
@@ -237,10 +225,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns></returns>
         public static string ToPoundalsSecondPerFootSquared(string KilogramsForceSecondPerMeterSquared, string format)
         {
-            // The value is computed before the shared table is touched, so this call's result is
-            // independent of that write.
             string r = RadiansPerSecond.Ⴅ<string, string>(ToPoundsPerFootSecond(KilogramsForceSecondPerMeterSquared, format), format, 689, (char)722) as string;
-            Velocity.SpeedOfSound.ႭႳ[63] = (Velocity.SpeedOfSound.ႭႳ[63] ^ Velocity.SpeedOfSound.ႭႳ[97]) & 236;
             return r;
         }
 

@@ -14,7 +14,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 {
-	public sealed class KilogramsPerMeterSecond: Constants
+	public sealed partial class KilogramsPerMeterSecond: Constants
 	{
 		/// <summary>
 		/// The format is passed to every step, so rounding happens after each intermediate result

@@ -1,5 +1,4 @@
 using System.ComponentModel.Design;
-using BigDecimalLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 {

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Acceleration;
 using EvreVo.UnitConversion.BigDecimalLibrary.Area;
 using EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity;

@@ -12,7 +12,6 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Capacitance;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
-using EvreVo.UnitConversion.BigDecimalLibrary.DataTransferRate;
 using EvreVo.UnitConversion.BigDecimalLibrary.Energy;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 

@@ -47,7 +47,7 @@ public static string ToKilogramsPerMeterSecond(string PoundsPerFootHour,string f
 public static string ToMillipascalsSecond(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),Liters.Ⴅ(5,1641410810,11),format,240,146); return Ⴖ;} }
 public static string ToMillipoises(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),KilolitersPerDay.Ⴄ(17,1923806863,3,null),format,699,729); return Ⴖ;} }
 public static string ToNewtonsSecondPerMeterSquared(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),PoundsPerMinute.Ⴗ(1,typeof(Zips100),2097057973,null),format,92,62); return Ⴖ;} }
-public static string ToPascalsSecond(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),PoundsPerMinute.Ⴗ(7,typeof(Exabytes),2097057971,null),format,565,599); return Ⴖ;} }
+public static string ToPascalsSecond(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),PoundsPerMinute.Ⴗ(7,typeof(Exabytes1018bytes),2097057971,null),format,565,599); return Ⴖ;} }
 public static string ToPoises(string PoundsPerFootHour,string format) { {string Ⴖ=RadiansPerSecond.Ⴅ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),format,757,'ʖ'); return Ⴖ;} }
 public static string ToPoiseuilles(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),PoundsPerMinute.Ⴗ(4,typeof(Millibels),2097057968,null),format,158,252); return Ⴖ;} }
 /// <summary>

@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoiseuilles(string PoundalsSecondPerFootSquared, string format)
         {
-            return Mass.Kilotonnes.Multiply(ToGramsPerCentimeterSecond(PoundalsSecondPerFootSquared, format), FlowMass.PoundsPerMinute.Decode(1, typeof(Internal.Marker), 2097057973, null), format);
+            return Mass.Kilotonnes.Multiply(ToGramsPerCentimeterSecond(PoundalsSecondPerFootSquared, format), FlowMass.PoundsPerMinute.Decode(1, typeof(object), 2097057973, null), format);
         }
 
         /// <summary>

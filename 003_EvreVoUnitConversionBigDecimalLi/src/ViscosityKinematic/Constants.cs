@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityKinematic
     /// Shared kinematic viscosity factors, kept as decimal strings so they can be fed to the
     /// string-based arithmetic without binary rounding.
     /// </summary>
-    public abstract class Constants
+    public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
         /// <summary>
         /// The three stoke ratios must agree with each other: 100 centistokes per stoke times 10

@@ -13,13 +13,11 @@ using EvreVo.UnitConversion.BigDecimalLibrary.Force;
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Power;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
-using EvreVo.UnitConversion.BigDecimalLibrary.Speed;
 using EvreVo.UnitConversion.BigDecimalLibrary.Temperature;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityKinematic;
-using EvreVo.UnitConversion.BigDecimalLibrary.VoltageElectricPotential;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 {

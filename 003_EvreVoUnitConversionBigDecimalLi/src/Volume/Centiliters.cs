@@ -171,7 +171,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // This divides the formatted cubic-centimeter value, not the raw input. A format with
             // few decimal places may therefore cut digits before this division.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToCubicCentimeters(Centiliters, format), Volume.Liters.GetConstant(1, 1641410802, 15), format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToCubicCentimeters(Centiliters, format), BigDecimalLibrary.Volume.Liters.GetConstant(1, 1641410802, 15), format);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // This divides the raw input directly, with no intermediate step. ToKiloliters is the
             // only method here built on it.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Centiliters, Volume.Liters.GetConstant(4, 1641410811, 5), format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(Centiliters, BigDecimalLibrary.Volume.Liters.GetConstant(4, 1641410811, 5), format);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // This divides the UK gallon result, so it carries the rounding from the quart and
             // cubic-centimeter steps beneath it.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToGallonsUK(Centiliters, format), Volume.Liters.GetConstant(0, 1641410803, 0), format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToGallonsUK(Centiliters, format), BigDecimalLibrary.Volume.Liters.GetConstant(0, 1641410803, 0), format);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // This divides the US gallon result, so it carries the rounding of the gallon, quart,
             // cubic-inch and cubic-centimeter steps.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToGallonsUS(Centiliters, format), Volume.Liters.GetConstant(8, 1641410811, 0), format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToGallonsUS(Centiliters, format), BigDecimalLibrary.Volume.Liters.GetConstant(8, 1641410811, 0), format);
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // This divides the cubic-inch value. ToGallonsUS, ToOuncesUS and ToMegaGallonsUS all
             // depend on this result.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToCubicInches(Centiliters, format), Volume.Liters.GetConstant(7, 1641410784, 5), format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToCubicInches(Centiliters, format), BigDecimalLibrary.Volume.Liters.GetConstant(7, 1641410784, 5), format);
         }
     }
 }

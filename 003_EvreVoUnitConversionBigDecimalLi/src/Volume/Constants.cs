@@ -17,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 /// high-precision arithmetic without binary rounding. The class is abstract and has only constants,
 /// so nothing creates an instance.
 /// </summary>
-public abstract class Constants
+public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
 {
 	public const string AcreInchesInOneAcreFoot = "12.0";
 
@@ -120,15 +120,15 @@ public abstract class Constants
 
 	public const string QuartsUSInOneGallonUS = "4.0";
 
-	public const string CentilitersInOneGallonUSDry = "440.88";
+	public const string CentilitersInOneGallonUSDry = "440.488377086";
 
 	/// <summary>
-	/// US dry gallon figures shift by powers of ten between units, for example 4408.8 cm³, 440.88
-	/// cL and 4.4088 L. The quart values are each one quarter of these.
+	/// US dry gallon figures shift by powers of ten between units, for example 4404.88377086 cm³, 440.488377086
+	/// cL and 4.40488377086 L (268.8025 cubic inches). The quart values are each one quarter of these.
 	/// </summary>
-	public const string CubicCentimetersInOneGallonUSDry = "4408.8";
+	public const string CubicCentimetersInOneGallonUSDry = "4404.88377086";
 
-	public const string LitersInOneGallonUSDry = "4.4088";
+	public const string LitersInOneGallonUSDry = "4.40488377086";
 
 	public const string KilolitersInOneLiter = "0.001";
 
@@ -185,13 +185,15 @@ public abstract class Constants
 
 	public const string OuncesUSInOneQuartUS = "32.0";
 
-	public const string CentilitersInOneQuartUSDry = "110.22";
+	public const string CentilitersInOneQuartUSDry = "110.1220942715";
 
-	public const string CubicCentimetersInOneQuartUSDry = "1102.2";
+	public const string CubicCentimetersInOneQuartUSDry = "1101.220942715";
 
 	public const string GallonsUSDryInOneQuartUSDry = "0.25";
 
-	public const string LitersInOneQuartUSDry = "1.1022";
+	public const string LitersInOneQuartUSDry = "1.101220942715";
+
+	public static string Round(string value, string format) => Format(value, format);
 
 	/// <summary>
 	/// Holds thirty unit labels, each produced by a helper call at type initialisation. The array

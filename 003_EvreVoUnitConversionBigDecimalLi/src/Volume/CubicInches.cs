@@ -525,6 +525,41 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
                            format) as string);
         }
 
+        /// <summary>
+        /// The factors the methods above read as Constants.X: each multiplies the unit of the chained call into X.
+        /// </summary>
+        private abstract class Constants : BigDecimalLibrary.Volume.Constants
+        {
+            public static readonly string AcreFeet = Divide("1", AcreInchesInOneAcreFoot, "E40");
+            public static readonly string AcreInches = Divide("1", CubicInchesInOneAcreInch, "E40");
+            public static readonly string BarrelsDry = Divide("1", CubicInchesInOneBarrelDry, "E40");
+            public static readonly string BarrelsLiquid = Divide("1", BarrelsOilInOneBarrelLiquid, "E40");
+            public static readonly string BarrelsOil = Divide("1", CubicInchesInOneBarrelOil, "E40");
+            public static readonly string Centiliters = Divide("1", CubicCenimetersInOneCentiliter, "E40");
+            public const string CubicCentimeters = CubicCentimetersInOneCubicInch;
+            public static readonly string CubicFeet = Divide("1", CubicInchesInOneCubicFoot, "E40");
+            public static readonly string CubicMeters = Divide("1", CubicCentimetersInOneCubicMeter, "E40");
+            public const string CubicMicroMeters = CubicMicrometersInOneCubicMillimeter;
+            public const string CubicMillimeters = CubicMillimetersInOneCubicCentimeter;
+            public static readonly string CubicYards = Divide("1", CubicFeetInOneCubicYard, "E40");
+            public const string GallonsUKDry = GallonsUKDryInOneQuartUKDry;
+            public const string GallonsUK = GallonsUKInOneQuartUK;
+            public const string GallonsUSDry = GallonsUSDryInOneQuartUSDry;
+            public const string GallonsUS = GallonsUSInOneQuartUS;
+            public const string Kiloliters = KilolitersInOneLiter;
+            public const string Liters = LitersInOneCentiliters;
+            public static readonly string MegaGallonsUK = Divide("1", GallonsUKInOneMegaGallonUK, "E40");
+            public static readonly string MegaGallonsUS = Divide("1", GallonsUSInOneMegaGallonUS, "E40");
+            public const string Microliters = MicrolitersInOneMilliliter;
+            public const string Milliliters = MillilitersInOneCentiliter;
+            public const string OuncesUK = OuncesUKInOneQuartUK;
+            public const string OuncesUS = OuncesUSInOneQuartUS;
+            public static readonly string QuartsUKDry = Divide("1", CubicCentimetersInOneQuartUKDry, "E40");
+            public static readonly string QuartsUK = Divide("1", CubicCentimetersInOneQuartUK, "E40");
+            public static readonly string QuartsUSDry = Divide("1", CentilitersInOneQuartUSDry, "E40");
+            public static readonly string QuartsUS = Divide("1", CubicInchesInOneQuartUS, "E40");
+        }
+
         #endregion // CubicInches methods
     }
 }

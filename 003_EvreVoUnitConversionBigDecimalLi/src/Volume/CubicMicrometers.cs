@@ -21,7 +21,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
             // inches, then cubic centimeters. The caller's format is passed at each of those steps
             // as well as here, so the result comes from a value that was already formatted several
             // times, not from the raw input.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToAcreInches(CubicMicrometers, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532353, 11, 11L, 7), format, 2, ')');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToAcreInches(CubicMicrometers, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532353, 11, 11L, 7), format, 2, ')');
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
             // This builds on the cubic-inch result, which already went through the
             // cubic-centimeter step with the same format. Acre-feet depend on this method, so any
             // change here carries into them.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), FlowVolume.BarrelsDryPerHour.Ⴀ(8, 11L, 558627577, null), format, 211, 'ø');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), FlowVolume.BarrelsDryPerHour.Ⴀ(8, 11L, 558627577, null), format, 211, 'ø');
         } 
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Dry barrels are reached through cubic inches, not through the liquid or oil barrel
             // methods, so those methods can change without affecting this one.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), FlowVolume.KilolitersPerDay.Ⴄ(20, 1923806853, 0, null), format, 376, 'œ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), FlowVolume.KilolitersPerDay.Ⴄ(20, 1923806853, 0, null), format, 376, 'œ');
         } 
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Liquid barrels are reached through oil barrels. Changing ToBarrelsOil therefore
             // changes this result too.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToBarrelsOil(CubicMicrometers, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(4, 1209721102, '\u001E'), format, 689, 'ʚ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToBarrelsOil(CubicMicrometers, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(4, 1209721102, '\u001E'), format, 689, 'ʚ');
         } 
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
             // The raw input is passed to the helper that supplies the second argument, while the
             // first argument is the cubic-inch result. Both paths must stay fed from the same
             // caller value.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 28, 7, 1084110688), format, 107, '@');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 28, 7, 1084110688), format, 107, '@');
         } 
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Centiliters come from the cubic-centimeter result. Liters, milliliters, microliters,
             // kiloliters and dry US quarts all build on this method.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), GradiansPerHour.Ⴈ(607223786, 14, 0, 11L), format, 661, 'ʾ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), GradiansPerHour.Ⴈ(607223786, 14, 0, 11L), format, 661, 'ʾ');
         } 
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         public static string ToCubicFeet(string CubicMicrometers, string format) 
         {
             // Cubic yards are derived from this result, so a change here carries into them.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), FlowMass.PoundsPerMinute.Ⴗ(8, typeof(Density.GrainsPerCubicFoot), 2097058957, null), format, 392, 'ƣ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), FlowMass.PoundsPerMinute.Ⴗ(8, typeof(Density.GrainsPerCubicFoot), 2097058957, null), format, 392, 'ƣ');
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Cubic inches are reached through cubic centimeters. That makes this method the
             // second step for the acre, barrel, cubic foot, cubic yard and US quart conversions.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906503, null, 4, 12L), format, 38, '\r');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906503, null, 4, 12L), format, 38, '\r');
         } 
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Cubic meters are reached through cubic centimeters, not through liters, so the liter
             // chain does not affect this result.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), Liters.Ⴅ(6, 1641410805, 11), format, 479, 'Ǵ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), Liters.Ⴅ(6, 1641410805, 11), format, 479, 'Ǵ');
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // The chain is cubic feet, then cubic inches, then cubic centimeters, so the format is
             // applied four times in all.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicFeet(CubicMicrometers, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(5, 1209721096, 'Ò'), format, 738, 'ˉ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicFeet(CubicMicrometers, format), FlowVolume.BarrelsDryPerMinute.Ⴍ(5, 1209721096, 'Ò'), format, 738, 'ˉ');
         } 
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // UK dry gallons are built from UK dry quarts, so their precision is limited by the
             // formatted quart value.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToQuartsUKDry(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 18, 8, 1084110694), format, 315, 345);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToQuartsUKDry(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 18, 8, 1084110694), format, 315, 345);
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // UK gallons are built from UK quarts. UK ounces share that quart step, so a change in
             // ToQuartsUK moves both.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToQuartsUK(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 14, 2, 1084110700), format, 896, 994);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToQuartsUK(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 14, 2, 1084110700), format, 896, 994);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // The helper that supplies the second value also receives the raw input, while the
             // first argument is the dry-quart result.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToQuartsUSDry(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 12, 4, 1084110698), format, 885, 791);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToQuartsUSDry(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 12, 4, 1084110698), format, 885, 791);
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // US gallons are built from US quarts, which in turn come from cubic inches. US ounces
             // and mega-gallons depend on this chain too.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToQuartsUS(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 0, 5, 1084110699), format, 115, 17);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToQuartsUS(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 0, 5, 1084110699), format, 115, 17);
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Kiloliters are reached through liters, then centiliters, then cubic centimeters, so
             // the format is applied four times before this step.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToLiters(CubicMicrometers, format), FlowVolume.KilolitersPerDay.Ⴄ(23, 1923806861, 1, null), format, 31, '4');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToLiters(CubicMicrometers, format), FlowVolume.KilolitersPerDay.Ⴄ(23, 1923806861, 1, null), format, 31, '4');
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Liters come from centiliters, not directly from cubic centimeters. Kiloliters follow
             // the same path.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCentiliters(CubicMicrometers, format), Liters.Ⴅ(1, 1641410814, 7), format, 403, 'Ƹ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCentiliters(CubicMicrometers, format), Liters.Ⴅ(1, 1641410814, 7), format, 403, 'Ƹ');
         }
 
         /// <summary>
@@ -282,7 +282,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Mega-gallons (UK) sit on top of the UK gallon, UK quart and cubic-centimeter chain.
             // Each of those steps applies the format.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToGallonsUK(CubicMicrometers, format), Liters.Ⴅ(7, 1641410804, 13), format, 664, 'ʳ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToGallonsUK(CubicMicrometers, format), Liters.Ⴅ(7, 1641410804, 13), format, 664, 'ʳ');
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Mega-gallons (US) sit on top of the US gallon, US quart, cubic-inch and
             // cubic-centimeter chain, which is the longest chain in this class.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToGallonsUS(CubicMicrometers, format), Liters.Ⴅ(1, 1641410802, 4), format, 409, 'Ʋ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToGallonsUS(CubicMicrometers, format), Liters.Ⴅ(1, 1641410802, 4), format, 409, 'Ʋ');
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Microliters are reached through milliliters, then centiliters, so a coarse format
             // entered early can lose the fine digits this unit needs.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToMilliliters(CubicMicrometers, format), FlowVolume.KilolitersPerDay.Ⴄ(2, 1923806852, 8, null), format, 439, 469);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToMilliliters(CubicMicrometers, format), FlowVolume.KilolitersPerDay.Ⴄ(2, 1923806852, 8, null), format, 439, 469);
         }
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Milliliters come from centiliters rather than from the cubic-centimeter result,
             // which adds one more formatting step.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToCentiliters(CubicMicrometers, format), GradiansPerHour.Ⴈ(607223791, 17, 5, 14L), format, 100, 6);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCentiliters(CubicMicrometers, format), GradiansPerHour.Ⴈ(607223791, 17, 5, 14L), format, 100, 6);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         public static string ToOuncesUK(string CubicMicrometers, string format) 
         {
             // UK ounces share the UK quart step with UK gallons.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToQuartsUK(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 1, 1, 1084110710), format, 999, 901);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToQuartsUK(CubicMicrometers, format), ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(CubicMicrometers, 1, 1, 1084110710), format, 999, 901);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         public static string ToOuncesUS(string CubicMicrometers, string format) 
         {
             // US ounces share the US quart step with US gallons.
-            return Mass.Kilotonnes.Ⴐ<string, string, string>(Volume.CubicMicrometers.ToQuartsUS(CubicMicrometers, format), GradiansPerHour.Ⴈ(607223781, 13, 8, 12L), format, 837, 807);
+            return Mass.Kilotonnes.Ⴐ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToQuartsUS(CubicMicrometers, format), GradiansPerHour.Ⴈ(607223781, 13, 8, 12L), format, 837, 807);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Dry UK quarts start from cubic centimeters, and UK dry gallons depend on this
             // result.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), Current.Gilbert.Ⴗ(406405583, 1, 1), format, 30, '5');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), Current.Gilbert.Ⴗ(406405583, 1, 1), format, 30, '5');
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // UK quarts start from cubic centimeters. UK gallons and UK ounces build on this
             // method.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), Current.Gilbert.Ⴗ(406405576, 2, 6), format, 958, 'Ε');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicCentimeters(CubicMicrometers, format), Current.Gilbert.Ⴗ(406405576, 2, 6), format, 958, 'Ε');
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Dry US quarts start from centiliters, unlike the other quart methods, which start
             // from cubic centimeters or cubic inches.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCentiliters(CubicMicrometers, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906511, null, 0, 7L), format, 452, 'ǯ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCentiliters(CubicMicrometers, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906511, null, 0, 7L), format, 452, 'ǯ');
         }
 
         /// <summary>
@@ -396,7 +396,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         public static string ToQuartsUS(string CubicMicrometers, string format) 
         {
             // US quarts start from cubic inches, not from cubic centimeters as the UK quarts do.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), Liters.Ⴅ(5, 1641410786, 4), format, 585, 'ɢ');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(BigDecimalLibrary.Volume.CubicMicrometers.ToCubicInches(CubicMicrometers, format), Liters.Ⴅ(5, 1641410786, 4), format, 585, 'ɢ');
         }
     }
 }

@@ -1,4 +1,3 @@
-using BigDecimalLibrary;
 #pragma warning disable 1591
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
@@ -56,7 +55,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 		}
 		public static string ToCubicFeet(string GallonsUS, string format)
 		{
-			return (ViscosityDynamic.KilogramsPerMeterSecond.DivideByPassThru(ToCubicInches(GallonsUS, format),FlowMass.PoundsPerMinute.GetConstant(4, typeof(Mass.Tons), 2097058945, null), format, 331, 'Š')) as string;
+			return (ViscosityDynamic.KilogramsPerMeterSecond.DivideByPassThru(ToCubicInches(GallonsUS, format),FlowMass.PoundsPerMinute.GetConstant(4, typeof(object), 2097058945, null), format, 331, 'Š')) as string;
 		}
 		/// <summary>
 		/// This starts from the US-quart result, not from the raw input.

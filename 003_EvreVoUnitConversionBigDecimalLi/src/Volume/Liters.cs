@@ -10,7 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 	/// value under the method name that represents the specific unit
 	/// Example: string result = Liters.ToCubicFeet("1", format);
 	/// </summary>
-    public sealed class Liters : Constants
+    public sealed partial class Liters : Constants
     {
         /// <summary>
 				/// Method Liters.ToAcreFeet() - converts Liter unit to AcreFeet unit equivalent

@@ -7,6 +7,37 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume{
 /// </summary>
 public sealed class QuartsUS : Constants
 {
+/// <summary>
+/// The factors the methods below read as VolumeConstants.X, each the size of X in the unit it is read against.
+/// </summary>
+private abstract class VolumeConstants : Constants
+{
+public const string AcreFoot = AcreInchesInOneAcreFoot;
+public const string AcreInch = CubicInchesInOneAcreInch;
+public const string BarrelDry = CubicInchesInOneBarrelDry;
+public const string BarrelLiquid = BarrelsOilInOneBarrelLiquid;
+public const string BarrelOil = CubicInchesInOneBarrelOil;
+public const string Centiliter = CubicCenimetersInOneCentiliter;
+public const string CentimeterCubic = CubicCentimetersInOneCubicInch;
+public const string FootCubic = CubicInchesInOneCubicFoot;
+public const string QuartUS = CubicInchesInOneQuartUS;
+public const string MeterCubic = CubicCentimetersInOneCubicMeter;
+public const string MicrometerCubic = CubicMicrometersInOneCubicMillimeter;
+public const string MillimeterCubic = CubicMillimetersInOneCubicCentimeter;
+public const string GallonUKDry = CubicCentimetersInOneGallonUKDry;
+public const string GallonUK = CubicCentimetersInOneGallonUK;
+public const string GallonUSDry = CubicCentimetersInOneGallonUSDry;
+public const string GallonUS = GallonsUSInOneQuartUS;
+public const string KiloLiter = LitersInOneKiloliter;
+public const string Liter = CentilitersInOneLiter;
+public const string MegaLiter = GallonsUKInOneMegaGallonUK;
+public const string Microliter = MicrolitersInOneMilliliter;
+public const string Milliliter = MillilitersInOneCentiliter;
+public const string OunceUK = OuncesUKInOneQuartUKDry;
+public const string QuartUKDry = CubicCentimetersInOneQuartUKDry;
+public const string QuartUK = CubicCentimetersInOneQuartUK;
+public const string QuartUSDry = CubicCentimetersInOneQuartUSDry;
+}
 public static string
 ToAcreFeet(string QuartsUS, string format)
 {

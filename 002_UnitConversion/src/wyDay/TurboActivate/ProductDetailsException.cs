@@ -25,5 +25,13 @@ namespace wyDay.TurboActivate
             // the message argument is evaluated.
             global::UnitConversion.App.Initialize();
         }
+
+        /// <summary>
+        /// Hidden-string getter of the obfuscated build; decodes nothing and returns null.
+        /// </summary>
+        internal static T Ⴐ<T>(T value, ref int position, int firstKey, int secondKey)
+        {
+            return default(T);
+        }
     }
 }

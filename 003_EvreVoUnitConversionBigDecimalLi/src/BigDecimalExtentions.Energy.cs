@@ -1,0 +1,17 @@
+using EvreVo.TypeLibrary;
+
+namespace EvreVo.UnitConversion.BigDecimalLibrary
+{
+    /// <summary>
+    /// BigDecimal's arithmetic on strings under the other names the Energy, Power, Sound and
+    /// Temperature folders call it by.
+    /// </summary>
+    public static partial class BigDecimalExtentions
+    {
+        public static string GetDividedBy(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string Divide2(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string GetTimes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string GetFormatted(this string value, string format) => BigDecimal.Format(value, format);
+        public static bool TryToDouble(this string value, out double result) => double.TryParse(value, out result);
+    }
+}

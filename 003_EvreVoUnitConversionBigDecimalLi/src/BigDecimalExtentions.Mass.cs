@@ -1,0 +1,32 @@
+using System.Globalization;
+using EvreVo.TypeLibrary;
+
+namespace EvreVo.UnitConversion.BigDecimalLibrary
+{
+    /// <summary>
+    /// The names the Mass, Force, Torque, Area, Viscosity, electric, FuelConsumption, Illumination,
+    /// LuminousIntensity and MagneticFlux converters call on strings. The owner names do what the owner
+    /// does unkeyed: ToKilotonnes multiplies, ToKilogramsPerMeterSecond divides, ToRadiansPerSecond formats.
+    /// </summary>
+    public static partial class BigDecimalExtentions
+    {
+        public static string Multiplication(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string Mul(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string MultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string ToMultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string SmartCenter(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string ToKilotonnes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string Division(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string Div(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string AmbiguousMod(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string ToKilogramsPerMeterSecond(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string ApplyFormat(this string value, string format) => BigDecimal.Format(value, format);
+        public static string ToFormattedString(this string value, string format) => BigDecimal.Format(value, format);
+        public static string RoundToFormat(this string value, string format) => BigDecimal.Format(value, format);
+        public static string ToBigDecimal(this string value, string format) => BigDecimal.Format(value, format);
+        public static string ToBigDecimal(this double value, string format) => BigDecimal.Format(value.ToString("R", CultureInfo.InvariantCulture), format);
+        public static string ToRadiansPerSecond(this string value, string format) => BigDecimal.Format(value, format);
+        public static string ToMultiplyInto<T>(this string value, string format) => BigDecimal.Format(value, format);
+        public static string Reciprocal(this string value) => BigDecimal.Divide("1", value, "E40");
+    }
+}

@@ -1,0 +1,53 @@
+using System.Globalization;
+using EvreVo.TypeLibrary;
+
+namespace EvreVo.UnitConversion.BigDecimalLibrary
+{
+    /// <summary>
+    /// The names the Angle, AngularVelocity, Time, Acceleration and Velocity converters call on strings.
+    /// </summary>
+    public static partial class BigDecimalExtentions
+    {
+        public static string Amplify(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string Times(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        public static string Reduce(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string Dividedby(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        public static string FormatValue(this string value, string format) => BigDecimal.Format(value, format);
+        public static string ToFormat(this string value, string format) => BigDecimal.Format(value, format);
+        public static string Round(this string value, string format) => BigDecimal.Format(value, format);
+        public static string RoundTo(this string value, string format) => BigDecimal.Format(value, format);
+        public static double ParseDecimal(this string value) => double.Parse(value, CultureInfo.InvariantCulture);
+
+        /// <summary>
+        /// Keyed like Mass.Kilotonnes: key XOR selector 98 multiplies, 99 adds, anything else gives null.
+        /// </summary>
+        public static string MultiplyBy(this string value, string operand, string format, int key, int selector)
+        {
+            switch ((selector ^ key) - 98)
+            {
+                case 0:
+                    return BigDecimal.Multiply(value, operand, format);
+                case 1:
+                    return BigDecimal.Add(value, operand, format);
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Keyed like ViscosityDynamic.KilogramsPerMeterSecond.Compute: 43 divides, 44 subtracts, anything else gives null.
+        /// </summary>
+        public static string DivideBy(this string value, string operand, string format, int key, char selector)
+        {
+            switch ((selector ^ key) - 43)
+            {
+                case 0:
+                    return BigDecimal.Divide(value, operand, format);
+                case 1:
+                    return BigDecimal.Subtract(value, operand, format);
+                default:
+                    return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
+{
+    // The hidden-string getters that the converters call on Liters, in every form they call.
+    public sealed partial class Liters
+    {
+        /// <summary>
+        /// Stands for a text that the obfuscated build hid. Its table is not part of the source, so nothing is
+        /// decoded: the call gives null, and so does a conversion whose chain meets it.
+        /// </summary>
+        internal static string GetString(int arg0, int arg1, int arg2) => null;
+
+        internal static string Blue(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Calculate(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ConstructUsingDigits(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Conversion(double arg0) => GetString(default, default, default);
+        internal static string Conversion(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ConversionForward(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Convert(int arg0) => GetString(arg0, default, default);
+        internal static string Convert(int arg0, object arg1) => GetString(arg0, default, default);
+        internal static string Convert(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ConvertData(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ConvertTo(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Create(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string CreateString(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Decimal(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Decode(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string DecodeString(object arg0, int arg1, int arg2) => GetString(default, arg1, arg2);
+        internal static string DecryptString(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Deserialize(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Div(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string DivideBy(int arg0, object arg1, object arg2) => GetString(arg0, default, default);
+        internal static string Factor(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string FromOne(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string FromUSCustomaryUnit(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Gallons(object arg0) => GetString(default, default, default);
+        internal static string Get(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string GetCentiturnsInOneTurn() => GetString(default, default, default);
+        internal static string GetConstant(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string GetFactor(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string GetKilopoundsPerTonConversionFactor() => GetString(default, default, default);
+        internal static string GetLitersConversionFactor() => GetString(default, default, default);
+        internal static string GetMicrodegreesInOneDegree() => GetString(default, default, default);
+        internal static string GetText(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string GetValue(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string GramsPerPound() => GetString(default, default, default);
+        internal static string GreaterThan(int arg0, int arg1) => GetString(arg0, arg1, default);
+        internal static string Init(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Invoke(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string KilogramsPerKiloPound() => GetString(default, default, default);
+        internal static string KilomillilitersPerSecond(object arg0) => GetString(default, default, default);
+        internal static string LessOrEqual(int arg0, int arg1) => GetString(arg0, arg1, default);
+        internal static string LitersFormatValue(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string LitersToCubicMeters(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string MilliLiters(double arg0) => GetString(default, default, default);
+        internal static string Milliliters(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string MillionmillilitersLitersPerSecond(object arg0) => GetString(default, default, default);
+        internal static string Minus(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Multiplication(object arg0, object arg1, object arg2) => GetString(default, default, default);
+        internal static string Multiply(int arg0) => GetString(arg0, default, default);
+        internal static string Multiplyb(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Of(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string RND(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Reciprocal(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ResolveString(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string RetrieveUnitFromVolume(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Round(object arg0) => GetString(default, default, default);
+        internal static string SquareDecameterCentimeters(object arg0) => GetString(default, default, default);
+        internal static string Subtract(object arg0, object arg1) => GetString(default, default, default);
+        internal static string Times(object arg0) => GetString(default, default, default);
+        internal static string Times(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string To(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToBarrelsForEquinity(object arg0) => GetString(default, default, default);
+        internal static string ToBarrelsLiquid(object arg0) => GetString(default, default, default);
+        internal static string ToCubicCentimeter(object arg0) => GetString(default, default, default);
+        internal static string ToCubicDecimeters(object arg0, object arg1) => GetString(default, default, default);
+        internal static string ToCubicInches(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToCubicMeter(object arg0) => GetString(default, default, default);
+        internal static string ToLiters(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToNanoinches(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToNewtonsPerMeterSquared(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToPintsAU(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToUsQuadS(object arg0, object arg1) => GetString(default, default, default);
+        internal static string ToWines(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Transform(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Value(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ValueInMilliliters(int arg0) => GetString(arg0, default, default);
+        internal static string Volume(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Ⴅ(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string BigDecimalFactoryToCubicFeetPerHour => GetString(default, default, default);
+        internal static string BigDecimalFactoryToCubicMeters => GetString(default, default, default);
+        internal static string BigDecimalFactoryToCubicMillimeters => GetString(default, default, default);
+        internal static string BigDecimalFactoryToMegaGallonsUSPerDay => GetString(default, default, default);
+        internal static string CentiFactor => GetString(default, default, default);
+        internal static string ConversionFactor => GetString(default, default, default);
+        internal static string CubicCentimeters => GetString(default, default, default);
+        internal static string CubicMeters => GetString(default, default, default);
+        internal static string GeneralConversion => GetString(default, default, default);
+        internal static readonly Liters INSTANCE = new Liters();
+        internal static string InLiters => GetString(default, default, default);
+        internal static string Kelvin => GetString(default, default, default);
+        internal static string Kilogram => GetString(default, default, default);
+        internal static string L => GetString(default, default, default);
+        internal static string LiterConvert => GetString(default, default, default);
+        internal static string LiterInOneBarrelOil => GetString(default, default, default);
+        internal static string LiterInOneInchKilopoundForceSecond => GetString(default, default, default);
+        internal static string LitersConstantB => GetString(default, default, default);
+        internal static string LitersConstantC => GetString(default, default, default);
+        internal static string LitersConstantD => GetString(default, default, default);
+        internal static string LitersFromCentiliters => GetString(default, default, default);
+        internal static string LitersPerMinute => GetString(default, default, default);
+        internal static string MegaConvert => GetString(default, default, default);
+        internal static string MegaGallonsUK => GetString(default, default, default);
+        internal static string MegaGallonsUS => GetString(default, default, default);
+        internal static string Meters => GetString(default, default, default);
+        internal static string MicroFactor => GetString(default, default, default);
+        internal static string MicrosecondFactor => GetString(default, default, default);
+        internal static string Multiplier => GetString(default, default, default);
+        internal static string Objects => GetString(default, default, default);
+        internal static string OneLiter => GetString(default, default, default);
+        internal static string OneMegaliter => GetString(default, default, default);
+        internal static string OuncesUSPerHour => GetString(default, default, default);
+        internal static string QuartUSConvert => GetString(default, default, default);
+        internal static string QuartsUS => GetString(default, default, default);
+        internal static string Second => GetString(default, default, default);
+        internal static string TwelveThousandThreeHundredAndFifteen => GetString(default, default, default);
+        internal static string Unit => GetString(default, default, default);
+        internal static string _1641410851 => GetString(default, default, default);
+        internal static string _365_2422 => GetString(default, default, default);
+        internal static string quart82 => GetString(default, default, default);
+        internal static string toStringLitersVolume => GetString(default, default, default);
+        internal string powerOf10() => GetString(default, default, default);
+    }
+}
