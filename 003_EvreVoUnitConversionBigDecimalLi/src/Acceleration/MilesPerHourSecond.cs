@@ -37,12 +37,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Acceleration
         public static string ToMetersPerSecondSquared( string MilesPerHourSecond, string format) 
             => MilesPerHourSecond.Multiply(MilesPerHour.ToMetersPerSecond(One, format), format);
         /// <summary>
-        /// An hour-minute value is sixty times the hour-second one per minute elapsed, so dividing
+        /// An hour-minute value is sixty times the hour-second one per minute elapsed, so multiplying
         /// by HrMin converts; this matches the multiply in
         /// MilesPerSecondSquared.ToMilesPerHourMinute.
         /// </summary>
         public static string ToMilesPerHourMinute( string MilesPerHourSecond, string format)
-            => MilesPerHourSecond.Divide(HrMin, format);
+            => MilesPerHourSecond.Multiply(HrMin, format);
         /// <summary>
         /// Identity conversion still passes through FormatValue so every method returns text in the
         /// requested format.

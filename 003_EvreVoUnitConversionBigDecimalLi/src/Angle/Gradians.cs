@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToBinaryDegrees(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Reduce("256", format);
+			return ToDegrees(Gradians, format).Reduce("1.40625", format);
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToBinaryRadians(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Reduce("128", format);
+			return ToDegrees(Gradians, format).Reduce("1.40625", format);
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToPoints(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Reduce("8", format);
+			return ToDegrees(Gradians, format).Reduce("11.25", format);
 		}
 
 		/// <summary>

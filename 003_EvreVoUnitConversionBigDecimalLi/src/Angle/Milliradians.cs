@@ -24,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string ToRadians(string Milliradians, string format)
         {
             return IBigDecimalLibraryCalculationsUtilityAddClass
-                .Divide(Milliradians, "0.001", format);
+                .Divide(Milliradians, "1000", format);
         }
 
         public static string ToGradians(string Milliradians, string format)

@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more BinaryDegrees units of measurement.</returns>
         public static string ToBinaryDegrees(string Points, string format)
         {
-            return BigDecimal.Divide(ToDegrees(Points, format), "256", format); // 256 binary degrees to a full circle.
+            return BigDecimal.Divide(ToDegrees(Points, format), "1.40625", format); // 256 binary degrees to a full circle, 360 / 256 = 1.40625 degrees each.
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more BinaryRadians units of measurement.</returns>
         public static string ToBinaryRadians(string Points, string format)
         {
-            return BigDecimal.Divide(ToDegrees(Points, format), "256", format); // 256 binary degrees to a full circle.
+            return BigDecimal.Divide(ToDegrees(Points, format), "1.40625", format); // 256 binary degrees to a full circle, 360 / 256 = 1.40625 degrees each.
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more Gradians units of measurement.</returns>
         public static string ToGradians(string Points, string format)
         {
-            return BigDecimal.Divide(ToDegrees(Points, format), "400", format); // A circle has been divided into 400 gradians.
+            return BigDecimal.Divide(ToDegrees(Points, format), "0.9", format); // A circle has been divided into 400 gradians, 360 / 400 = 0.9 degrees each.
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// <returns>One or more Signs units of measurement.</returns>
         public static string ToSigns(string Points, string format)
         {
-            return BigDecimal.Divide(ToDegrees(Points, format), "120.0", format);
+            return BigDecimal.Divide(ToDegrees(Points, format), "30.0", format);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         internal static string LoadString(int arg0, int arg1, int arg2, long arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string MillGet() => GetString(default, default, default, default);
         internal static string Milliseconds(int arg0, int arg1, int arg2, long arg3) => GetString(arg0, arg1, arg2, arg3);
-        internal static string MultipleCombining(object arg0, object arg1, object arg2, object arg3) => GetString(default, default, default, default);
+        internal static string MultipleCombining(int USBarrelsDividerDivisor, int FlowMassPoundsPerSecondDivRATIOtoLC, int FahrenheitRatioDivisor, long PositivesAmount) => GetString(USBarrelsDividerDivisor, FlowMassPoundsPerSecondDivRATIOtoLC, FahrenheitRatioDivisor, PositivesAmount);
         internal static string Multiplication(int arg0, int arg1, int arg2, int arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string Multiply(int arg0, int arg1, int arg2, long arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string Multiplyb(int arg0, object arg1, int arg2, long arg3) => GetString(arg0, default, arg2, arg3);
@@ -116,5 +116,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         internal static string multiplier => GetString(default, default, default, default);
         internal static string quart => GetString(default, default, default, default);
         internal static string toStringGradiansPerHourAngularVelocity => GetString(default, default, default, default);
+        internal static string Divide(object arg0, int arg1, int arg2) => GetString(default, arg1, arg2, default);
     }
 }

@@ -134,5 +134,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         internal static string ConvertFrom(string value, string format) => BigDecimal.Format(value, format);
         internal static readonly RadiansPerSecond INSTANCE = new RadiansPerSecond();
         internal string roundPowerOf10(string value, string format) => BigDecimal.Format(value, format);
+
+        // Hides the inherited unit list of the same name, which the keyed call would otherwise reach.
+        internal static new string AngularVelocity<T0, T1>(T0 value, T1 format, int key, int selector) where T0 : class where T1 : class => Format(value, format, key, selector);
     }
 }

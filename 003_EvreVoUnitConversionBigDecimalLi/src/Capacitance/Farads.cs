@@ -8,6 +8,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
   /// </summary>
   public sealed class Farads : Constants
   {
+    // Read by Time.Gigaseconds; it stands for a figure the obfuscated build hid, so it gives null.
+    internal static string _365 => null;
     /// <summary>
     ///   Converts a string representation of the value of an object that can be exactly represented as a string in decimal form
     ///   expressed in Farads to an equivalent string representation that is formatted as specified and

@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         internal static string Reciprocal(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
         internal static string Red(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
         internal static string RetrieveUnitFromCurrent(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
-        internal static string SubUKBarrelsBeerDividerQuotient(object arg0, object arg1, object arg2) => GetString(default, default, default);
+        internal static string SubUKBarrelsBeerDividerQuotient(int DegreeDividerDivisor, int DegreeDividerRATIOtoLC, int NANAnessDividerQuotient) => GetString(DegreeDividerDivisor, DegreeDividerRATIOtoLC, NANAnessDividerQuotient);
         internal static string Times(object arg0) => GetString(default, default, default);
         internal static string Times(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
         internal static string To(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
@@ -98,5 +98,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         internal static string multiplier => GetString(default, default, default);
         internal static string toStringGilbertCurrent => GetString(default, default, default);
         internal string powerOf10() => GetString(default, default, default);
+        internal static string Add(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Multiply(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Subtract(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
     }
 }

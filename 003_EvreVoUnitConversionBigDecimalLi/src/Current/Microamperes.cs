@@ -16,12 +16,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         /// </summary>
         public static string ToAbamperes(string Microamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ToAmperes(Microamperes, format), Constants.AbamperesInOneAmpere, format);
+            return Mass.Kilotonnes.Multiply(ToAmperes(Microamperes, format), Constants.AbamperesInOneAmpere, format);
         }
 
         public static string ToAmperes(string Microamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ToMilliamperes(Microamperes, format), Constants.AmperesInOneMilliampere, format);
+            return Mass.Kilotonnes.Multiply(ToMilliamperes(Microamperes, format), Constants.AmperesInOneMilliampere, format);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
 
         public static string ToMilliamperes(string Microamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(Microamperes, Constants.MilliamperesInOneMicroampere, format);
+            return Mass.Kilotonnes.Multiply(Microamperes, Constants.MilliamperesInOneMicroampere, format);
         }
 
         public static string ToStatamperes(string Microamperes, string format)

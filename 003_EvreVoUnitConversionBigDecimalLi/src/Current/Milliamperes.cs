@@ -15,12 +15,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         /// </summary>
         public static string ToAbamperes(string Milliamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ToAmperes(Milliamperes, format), Constants.AbamperesInOneAmpere, format);
+            return Mass.Kilotonnes.Multiply(ToAmperes(Milliamperes, format), Constants.AbamperesInOneAmpere, format);
         }
 
         public static string ToAmperes(string Milliamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(Milliamperes, Constants.AmperesInOneMilliampere, format);
+            return Mass.Kilotonnes.Multiply(Milliamperes, Constants.AmperesInOneMilliampere, format);
         }
 
         public static string ToEMUsOfCurrent(string Milliamperes, string format)

@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
 
         public static string ToAbamperes(string Statamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ToAmperes(Statamperes, format), Constants.AbamperesInOneAmpere, format);
+            return Mass.Kilotonnes.Multiply(ToAmperes(Statamperes, format), Constants.AbamperesInOneAmpere, format);
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         /// </summary>
         public static string ToAmperes(string Statamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ToMilliamperes(Statamperes, format), Constants.AmperesInOneMilliampere, format);
+            return Mass.Kilotonnes.Multiply(ToMilliamperes(Statamperes, format), Constants.AmperesInOneMilliampere, format);
         }
 
         public static string ToEMUsOfCurrent(string Statamperes, string format)
@@ -44,12 +44,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
 
         public static string ToMicroamperes(string Statamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(Statamperes, Constants.MicroamperesInOneStatampere, format);
+            return Mass.Kilotonnes.Multiply(Statamperes, Constants.MicroamperesInOneStatampere, format);
         }
 
         public static string ToMilliamperes(string Statamperes, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ToMicroamperes(Statamperes, format), Constants.MilliamperesInOneMicroampere, format);
+            return Mass.Kilotonnes.Multiply(ToMicroamperes(Statamperes, format), Constants.MilliamperesInOneMicroampere, format);
         }
 
         public static string ToStatamperes(string Statamperes, string format)

@@ -22,9 +22,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Bits amount. </returns>
         public static string ToBits(string Megabits, string format)
         {
-	        // Bits are built on Kilobits, which multiplies by 1.024, so the input reaches this
-	        // method already scaled by that factor. For example, 1 gives 1.024 Kilobits and then
-	        // 8.192 here.
+	        // Bits are built on Kilobits, 1024 per step each: 1 gives 1024 Kilobits and then
+	        // 1048576 here.
 	        return Maths.Multiply(ToKilobits(Megabits, format), BitsInOneKilobit, format);
         }
 
@@ -36,7 +35,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToBlocks(string Megabits, string format)
         {
 	        // Blocks are 512 Bytes. For example, 512 Bytes give 1.
-	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneBlock, format);
+	        return Maths.Divide(ToBytes(Megabits, format), "512", format);
         }
 
         /// <summary>
@@ -47,9 +46,9 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToBytes(string Megabits, string format)
         {
 	        // Bytes divide the Bits result by 8, so the chain is Kilobits, then Bits, then Bytes.
-	        // For example, 1 gives 8.192 Bits and 1.024 here. Bits and Bytes never call each other
+	        // For example, 1 gives 1048576 Bits and 131072 here. Bits and Bytes never call each other
 	        // in a loop: Bits depends only on Kilobits.
-	        return Maths.Divide(ToBits(Megabits, format), BitsInOneByte, format);
+	        return Maths.Divide(ToBits(Megabits, format), "8", format);
         }
 
         /// <summary>
@@ -61,7 +60,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is in Megabytes as computed by ToMegabytes, so it only fits that chain's
 	        // scale. Every constant divisor here is nonzero, so no call divides by zero.
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneCD74min, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "681.57926977", format);
         }
 
         /// <summary>
@@ -71,7 +70,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the CDs80min amount. </returns>
         public static string ToCDs80min(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneCD80min, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "800", format);
         }
 
         /// <summary>
@@ -81,7 +80,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DoubleWords amount. </returns>
         public static string ToDoubleWords(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneDoubleWord, format);
+	        return Maths.Divide(ToBytes(Megabits, format), "4", format);
         }
 
         /// <summary>
@@ -93,7 +92,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // DVD capacities are given in the binary Gigabytes that ToGigabytes returns. For
 	        // example, 4.38 Gigabytes give 1.
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD1Layer1Side, format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), "4.38", format);
         }
 
         /// <summary>
@@ -103,7 +102,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs1Layer2Sides amount. </returns>
         public static string ToDVDs1Layer2Sides(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD1Layer2Sides, format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), "8.75", format);
         }
 
         /// <summary>
@@ -113,7 +112,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs2Layers1Side amount. </returns>
         public static string ToDVDs2Layers1Side(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD2Layers1Side, format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), "7.95", format);
         }
 
         /// <summary>
@@ -123,7 +122,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs2Layers2Sides amount. </returns>
         public static string ToDVDs2Layers2Sides(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneDVD2Layers2Sides, format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), "15.9", format);
         }
 
         /// <summary>
@@ -156,7 +155,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Exabytes1018bytes amount. </returns>
         public static string ToExabytes1018bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToPetabytes1015bytes(Megabits, format), Petabytes1015bytesInOneExabyte1018bytes, format);
+	        return Maths.Divide(ToPetabytes1015bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -166,8 +165,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks35DD amount. </returns>
         public static string ToFloppyDisks35DD(string Megabits, string format)
         {
-	        // Kilobytes here equal the raw input value, so 720 gives 1.
-	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneFloppyDisk35DD, format);
+	        // Kilobytes here are 128 per Megabit, so 720 Kilobytes give 1.
+	        return Maths.Divide(ToKilobytes(Megabits, format), "720", format);
         }
 
         /// <summary>
@@ -180,7 +179,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // This divisor is in Megabytes, while the DD floppy sizes divide Kilobytes by 720 or
 	        // 360. The two scales differ, so the base method and the constant must change
 	        // together.
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneFloppyDisk35ED, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "2.68435456", format);
         }
 
         /// <summary>
@@ -190,7 +189,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks35HD amount. </returns>
         public static string ToFloppyDisks35HD(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneFloppyDisk35HD, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "1.44", format);
         }
 
         /// <summary>
@@ -200,7 +199,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks525DD amount. </returns>
         public static string ToFloppyDisks525DD(string Megabits, string format)
         {
-	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneFloppyDisk525DD, format);
+	        return Maths.Divide(ToKilobytes(Megabits, format), "360", format);
         }
 
         /// <summary>
@@ -210,7 +209,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks525HD amount. </returns>
         public static string ToFloppyDisks525HD(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneFloppyDisk525HD, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "1.2", format);
         }
 
         /// <summary>
@@ -221,8 +220,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToGigabits(string Megabits, string format)
         {
 	        // Gigabits divide the raw input directly by 1024 and skip the Kilobits step. For
-	        // example, 1024 gives 1. Terabits, Petabits and Exabits then divide by 1000 from here.
-	        return Maths.Divide(Megabits, MegabitsInOneGigabit, format);
+	        // example, 1024 gives 1. Terabits, Petabits and Exabits then divide by 1024 from here.
+	        return Maths.Divide(Megabits, "1024", format);
         }
 
         /// <summary>
@@ -234,7 +233,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Gigabytes take the binary path (Megabytes divided by 1024), and all DVD, Jaz,
 	        // Terabyte, Petabyte and Exabyte conversions build on this result.
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneGigabyte, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "1024", format);
         }
 
         /// <summary>
@@ -244,9 +243,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Gigabytes109bytes amount. </returns>
         public static string ToGigabytes109bytes(string Megabits, string format)
         {
-	        // The divisor is applied to the decimal Megabytes106bytes value, not to 1000. For
-	        // example, 953.67431640625 decimal Megabytes give 1 here. Terabytes1012bytes and
-	        // Petabytes1015bytes inherit this step.
+	        // The divisor is applied to the decimal Megabytes106bytes value: 1000 of them give 1
+	        // here. Terabytes1012bytes and Petabytes1015bytes inherit this step.
 	        return Maths.Divide(ToMegabytes106bytes(Megabits, format), Megabytes106bytesInOneGigabyte109bytes, format);
         }
 
@@ -259,7 +257,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Dividing by 1 returns the Gigabytes value, still passed through the format, so the
 	        // output keeps the same formatting as the other conversions.
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneJaz1GB, format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), "1", format);
         }
 
         /// <summary>
@@ -269,7 +267,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Jazes2GB amount. </returns>
         public static string ToJazes2GB(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneJaz2GB, format);
+	        return Maths.Divide(ToGigabytes(Megabits, format), "2", format);
         }
 
         /// <summary>
@@ -289,9 +287,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Kilobytes amount. </returns>
         public static string ToKilobytes(string Megabits, string format)
         {
-	        // Dividing Bytes by 1.024 undoes the 1.024 applied in Kilobits, so an input of 1 comes
-	        // back as 1 here. Any change to that factor in ToKilobits shifts every byte-based unit
-	        // below.
+	        // Bytes divided by 1024: an input of 1 gives 128 here. Any change to the factors in
+	        // ToKilobits and ToBits shifts every byte-based unit below.
 	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneKilobyte, format);
         }
 
@@ -302,7 +299,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Kilobytes103bytes amount. </returns>
         public static string ToKilobytes103bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneKilobyte103bytes, format);
+	        return Maths.Divide(ToBytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -324,8 +321,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Megabytes amount. </returns>
         public static string ToMegabytes(string Megabits, string format)
         {
-	        // Megabytes take the Kilobytes result and divide it by 1.048576. For example, 1 gives
-	        // 1 Kilobyte and about 0.953674 here. Every CD, Zip, ED/HD 5.25 floppy and binary
+	        // Megabytes take the Kilobytes result and divide it by 1024. For example, 1 gives
+	        // 128 Kilobytes and 0.125 here. Every CD, Zip, ED/HD 5.25 floppy and binary
 	        // Gigabyte conversion passes through this value.
 	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneMegabyte, format);
         }
@@ -338,9 +335,9 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToMegabytes106bytes(string Megabits, string format)
         {
 	        // This decimal path goes Bytes, then Kilobytes103bytes, then this method, dividing by
-	        // 1000 at each step. It never touches the 1.024 and 1.048576 factors of the Megabytes
-	        // chain. For example, 1 gives 1.024 Bytes, 0.001024 here after two steps.
-	        return Maths.Divide(ToKilobytes103bytes(Megabits, format), Kilobyte103bytesInOneMegabyte106bytes, format);
+	        // 1000 at each step. It never touches the 1024 factors of the Megabytes chain. For
+	        // example, 1 gives 131072 Bytes, 0.131072 here after two steps.
+	        return Maths.Divide(ToKilobytes103bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -351,7 +348,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToNibbles(string Megabits, string format)
         {
 	        // Nibbles are 4 Bits. For example, 8.192 Bits give 2.048.
-	        return Maths.Divide(ToBits(Megabits, format), BitsInOneNibble, format);
+	        return Maths.Divide(ToBits(Megabits, format), "4", format);
         }
 
         /// <summary>
@@ -381,7 +378,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabytes1015bytes amount. </returns>
         public static string ToPetabytes1015bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabytes1012bytes(Megabits, format), Terabytes1012bytesInOnePetabyte1015bytes, format);
+	        return Maths.Divide(ToTerabytes1012bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -393,7 +390,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // QuadrupleWords are 8 Bytes, Words are 2 and DoubleWords are 4. All three divide the
 	        // same Bytes result.
-	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneQuadrupleWord, format);
+	        return Maths.Divide(ToBytes(Megabits, format), "8", format);
         }
 
         /// <summary>
@@ -403,9 +400,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Terabits amount. </returns>
         public static string ToTerabits(string Megabits, string format)
         {
-	        // Each of Terabits, Petabits and Exabits adds one more division by 1000 on top of
-	        // Gigabits. For example, 1024 gives 0.001 here, 0.000001 Petabits and 0.000000001
-	        // Exabits.
+	        // Each of Terabits, Petabits and Exabits adds one more division by 1024 on top of
+	        // Gigabits. For example, 1048576 gives 1 here.
 	        return Maths.Divide(ToGigabits(Megabits, format), GigabitsInOneTerabit, format);
         }
 
@@ -416,8 +412,8 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Terabytes amount. </returns>
         public static string ToTerabytes(string Megabits, string format)
         {
-	        // Terabytes divide the binary Gigabytes by 1000, not 1024. Petabytes and Exabytes
-	        // repeat the same 1000 step.
+	        // Terabytes divide the binary Gigabytes by 1024. Petabytes and Exabytes repeat the
+	        // same 1024 step.
 	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneTerabyte, format);
         }
 
@@ -430,7 +426,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // This is the decimal chain: Gigabytes109bytes, then this method, then
 	        // Petabytes1015bytes, then Exabytes1018bytes, each step dividing by 1000.
-	        return Maths.Divide(ToGigabytes109bytes(Megabits, format), Gigabytes109bytesInOneTerabyte1012bytes, format);
+	        return Maths.Divide(ToGigabytes109bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -440,7 +436,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Words amount. </returns>
         public static string ToWords(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneWord, format);
+	        return Maths.Divide(ToBytes(Megabits, format), "2", format);
         }
 
         /// <summary>
@@ -452,7 +448,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is in Megabytes from ToMegabytes. For example, 95.367431640625 of those
 	        // give 1 here.
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneZip100, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "95.367431640625", format);
         }
 
         /// <summary>
@@ -462,7 +458,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Zips250 amount. </returns>
         public static string ToZips250(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), MegabytesInOneZip250, format);
+	        return Maths.Divide(ToMegabytes(Megabits, format), "238", format);
         }
 
     }

@@ -19,30 +19,30 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 			// ToSpecificGravityFreshWater1 or ToGramsPerCubicCentimeter changes this output as
 			// well.
 			return ((("141.5".Divide(ToSpecificGravityFreshWater1(PoundsPerCubicFoot, format)
-									, format)).Divide("131.5"
+									, format)).Subtract("131.5"
 									, format))
 							) as string;
 		}
 		public static string ToGrainsPerCubicFoot(string PoundsPerCubicFoot, string format)
 		{
 			return (PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToGrains("7000.0", format)
+									.Multiply(Mass.Pounds.ToGrains("1", format)
 										, format)
 							)as string;
 		}
 		public static string ToGrainsPerCubicInch(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToGrains("7000.0", format)
+									.Multiply(Mass.Pounds.ToGrains("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicInches("144.0", format)
+								).Divide(Volume.CubicFeet.ToCubicInches("1", format)
 									, format)
 						)as string;
 		}
 		public static string ToGrainsPerGallonUK(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToGrains("7000.0", format)
+									.Multiply(Mass.Pounds.ToGrains("1", format)
 										, format)
 								).Divide(Volume.CubicFeet.ToGallonsUK("1", format)
 									, format)
@@ -51,7 +51,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToGrainsPerGallonUS(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToGrains("7000.0", format)
+									.Multiply(Mass.Pounds.ToGrains("1", format)
 										, format)
 								).Divide(Volume.CubicFeet.ToGallonsUS("1", format)
 									, format)
@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToGramsPerCubicCentimeter(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToGrams("453.592370", format)
+									.Multiply(Mass.Pounds.ToGrams("1", format)
 										, format)
 								).Divide(Volume.CubicFeet.ToCubicCentimeters("1", format)
 									, format)
@@ -74,9 +74,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToGramsPerCubicMillimeter(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToGrams("453.592370", format)
+									.Multiply(Mass.Pounds.ToGrams("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicMillimeters("28316847", format)
+								).Divide(Volume.CubicFeet.ToCubicMillimeters("1", format)
 									, format)
 							)as string;
 		}
@@ -92,36 +92,36 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToKilogramsPerCubicMeter(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToKilograms("0.453592370", format)
+									.Multiply(Mass.Pounds.ToKilograms("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicMeters("35.3146667", format)
+								).Divide(Volume.CubicFeet.ToCubicMeters("1", format)
 									, format)
 							)as string;
 		}
 		public static string ToKilogramsPerLiter(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToKilograms("0.453592370", format)
+									.Multiply(Mass.Pounds.ToKilograms("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToLiters("35.3146667", format)
+								).Divide(Volume.CubicFeet.ToLiters("1", format)
 									, format)
 							)as string;
 		}
 		public static string ToMilligramsPerCubicCentimeter(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToMilligrams("453592.370", format)
+									.Multiply(Mass.Pounds.ToMilligrams("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicCentimeters("28316.8466", format)
+								).Divide(Volume.CubicFeet.ToCubicCentimeters("1", format)
 									, format)
 							)as string;
 		}
 		public static string ToMilligramsPerCubicMillimeter(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToMilligrams("453592.370", format)
+									.Multiply(Mass.Pounds.ToMilligrams("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicMillimeters("28316846.6", format)
+								).Divide(Volume.CubicFeet.ToCubicMillimeters("1", format)
 									, format)
 							)as string;
 		}
@@ -137,23 +137,23 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToOuncesPerCubicFoot(string PoundsPerCubicFoot, string format)
 		{
 			return (PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToOunces("16.0", format)
+									.Multiply(Mass.Pounds.ToOunces("1", format)
 										, format))
 							as string;
 		}
 		public static string ToOuncesPerCubicInch(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToOunces("16.0", format)
+									.Multiply(Mass.Pounds.ToOunces("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicInches("144.0", format)
+								).Divide(Volume.CubicFeet.ToCubicInches("1", format)
 									, format)
 							)as string;
 		}
 		public static string ToOuncesPerGallonUK(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToOunces("16.0", format)
+									.Multiply(Mass.Pounds.ToOunces("1", format)
 										, format)
 								).Divide(Volume.CubicFeet.ToGallonsUK("1", format)
 									, format)
@@ -162,7 +162,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToOuncesPerGallonUS(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToOunces("16.0", format)
+									.Multiply(Mass.Pounds.ToOunces("1", format)
 										, format)
 								).Divide(Volume.CubicFeet.ToGallonsUS("1", format)
 									, format)
@@ -178,28 +178,28 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		}
 		public static string ToPoundsPerCubicFoot(string PoundsPerCubicFoot, string format)
 		{
-			return (AngularVelocity.RadiansPerSecond.ToRadiansPerMinute(PoundsPerCubicFoot
+			return (AngularVelocity.RadiansPerSecond.ToRadiansPerSecond(PoundsPerCubicFoot
 										, format))
 							as string;
 		}
 		public static string ToPoundsPerCubicInch(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-										.Divide(Volume.CubicFeet.ToCubicInches("144.0", format)
+										.Divide(Volume.CubicFeet.ToCubicInches("1", format)
 									, format)
 							)as string);
 		}
 		public static string ToPoundsPerGallonUK(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Divide(Volume.CubicFeet.ToGallonsUK("6.23", format)
+									.Divide(Volume.CubicFeet.ToGallonsUK("1", format)
 									, format)
 							)as string);
 		}
 		public static string ToPoundsPerGallonUS(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Divide(Volume.CubicFeet.ToGallonsUS("7.480519", format)
+									.Divide(Volume.CubicFeet.ToGallonsUS("1", format)
 									, format)
 							)as string);
 		}
@@ -224,34 +224,34 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		public static string ToSlugsPerCubicFoot(string PoundsPerCubicFoot, string format)
 		{
 			return (PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToSlugs("32.174", format)
+									.Multiply(Mass.Pounds.ToSlugs("1", format)
 										, format))
 							as string;
 		}
 		public static string ToSlugsPerCubicInch(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToSlugs("32.174", format)
+									.Multiply(Mass.Pounds.ToSlugs("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToCubicInches("0.832641", format)
+								).Divide(Volume.CubicFeet.ToCubicInches("1", format)
 									, format)
 							)as string;
 		}
 		public static string ToSlugsPerGallonUK(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToSlugs("32.174", format)
+									.Multiply(Mass.Pounds.ToSlugs("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToGallonsUK("19.3605", format)
+								).Divide(Volume.CubicFeet.ToGallonsUK("1", format)
 									, format)
 							)as string;
 		}
 		public static string ToSlugsPerGallonUS(string PoundsPerCubicFoot, string format)
 		{
 			return ((PoundsPerCubicFoot
-									.Multiply(Mass.Pounds.ToSlugs("32.174", format)
+									.Multiply(Mass.Pounds.ToSlugs("1", format)
 										, format)
-								).Divide(Volume.CubicFeet.ToGallonsUS("23.2455", format)
+								).Divide(Volume.CubicFeet.ToGallonsUS("1", format)
 									, format)
 							)as string;
 		}

@@ -106,17 +106,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
             GramsPerCubicCentimeter.ToPoundsPerGallonUS(SpecificGravityFreshWater1, format);
 
         /// <summary>
-        /// This multiplies pounds per cubic inch by "1728". ToPSIPerFoot uses "144" on the same
-        /// input, so the two methods differ by a factor of 12 for any value.
+        /// A column one foot (12 inches) high: pounds per cubic inch times "12". ToPSIPerFoot is the
+        /// same unit and gives the same value.
         /// </summary>
         public static string ToPoundsPerSquareInchPerFoot(string SpecificGravityFreshWater1, string format) =>
-            Kilotonnes.Multiply(ToPoundsPerCubicInch(SpecificGravityFreshWater1, format), "1728", format);
+            Kilotonnes.Multiply(ToPoundsPerCubicInch(SpecificGravityFreshWater1, format), "12", format);
 
         /// <summary>
-        /// Example: 0.1 pounds per cubic inch times 144 gives 14.4 before formatting.
+        /// Example: 0.1 pounds per cubic inch times 12 gives 1.2 before formatting.
         /// </summary>
         public static string ToPSIPerFoot(string SpecificGravityFreshWater1, string format) =>
-            Kilotonnes.Multiply(ToPoundsPerCubicInch(SpecificGravityFreshWater1, format), "144", format);
+            Kilotonnes.Multiply(ToPoundsPerCubicInch(SpecificGravityFreshWater1, format), "12", format);
 
         public static string ToSlugsPerCubicFoot(string SpecificGravityFreshWater1, string format) =>
             GramsPerCubicCentimeter.ToSlugsPerCubicFoot(SpecificGravityFreshWater1, format);

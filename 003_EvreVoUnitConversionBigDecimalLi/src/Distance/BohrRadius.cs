@@ -45,9 +45,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         public static string ToAttometersam(string BohrRadius, string format)
         {
             // This is the root of every other conversion. For example, "2" becomes
-            // "2000000000000000000" here, and dividing back down gives nanometers "2000000000",
-            // millimeters "2000", centimeters "200" and meters "2".
-            return BohrRadius.DecimalMultiply("1000000000000000000", format);
+            // "105835442.1806" here (52917721.0903 attometers per Bohr radius), and dividing back
+            // down gives nanometers "0.1058354421806".
+            return BohrRadius.DecimalMultiply(Constants.GetAttometersamInOneBohrRadius(), format);
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
         public static string ToPicometerspm(string BohrRadius, string format)
         {
-            return ToAngstromsA(BohrRadius, format).DecimalMultiply("10", format);
+            return ToAngstromsA(BohrRadius, format).DecimalMultiply("100", format);
 
         }
 

@@ -18,17 +18,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         public static string GetParsecsInOneMegaparsec(string format = null) => "1000000";
         public static string GetParsecspcInOneMegaparsecMpc(string format = null) => GetParsecsInOneMegaparsec(format);
         /// <summary>
-        /// The astronomical unit (IAU 2012, exact), the Julian light-year (exact), the Sun's nominal
-        /// radius (IAU 2015), the WGS 84 Earth radii, and the Earth's mean distance from the Sun as
-        /// unit tables round it (149.6 million km).
+        /// The astronomical unit (IAU 2012, exact), which is also the Earth's mean distance from the
+        /// Sun, the Julian light-year (exact), the Sun's radius (696,342 km, as the Nails and
+        /// EarthsDistancefromSun converters write it) and the WGS 84 Earth radii.
         /// </summary>
         public static string GetMetersInOneAstronomicalUnit(string format = null) => "149597870700";
         public static string GetMetersInOneLightyearly(string format = null) => "9460730472580800";
         public static string GetMetersInOneLightyear(string format = null) => GetMetersInOneLightyearly(format);
-        public static string GetMetersInOneSunsRadius(string format = null) => "695700000";
+        public static string GetMetersInOneSunsRadius(string format = null) => "696342000";
         public static string GetMetersInOneEarthsEquatorialRadius(string format = null) => "6378137";
         public static string GetMetersInOneEarthsPolarRadius(string format = null) => "6356752.3142";
-        public static string GetMetersInOneEarthsDistancefromSun(string format = null) => "149600000000";
+        public static string GetMetersInOneEarthsDistancefromSun(string format = null) => GetMetersInOneAstronomicalUnit(format);
         public static string GetMetersInOneEarthsDistancefromtheSun(string format = null) => GetMetersInOneEarthsDistancefromSun(format);
         public static string GetMetersInOneNauticalMileInternational(string format = null) => "1852";
         public static string GetMetersInOneNauticalMilesInternational(string format = null) => GetMetersInOneNauticalMileInternational(format);

@@ -28,8 +28,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToBohrRadius(string EarthsDistancefromSun, string format)
         {
-            // Attometers are divided by 52.9177208, so 52.9177208 attometers give one Bohr radius.
-            return ToAttometersam(EarthsDistancefromSun, format).Div("52.9177208", format);
+            // Attometers are divided by 52917721.0903, so that many attometers give one Bohr radius.
+            return ToAttometersam(EarthsDistancefromSun, format).Div("52917721.0903", format);
         }
         public static string ToCentimeters(string EarthsDistancefromSun, string format)
         {
@@ -37,7 +37,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToCubitsGreek(string EarthsDistancefromSun, string format)
         {
-            return ToInches(EarthsDistancefromSun, format).Div("20.61942", format);
+            return ToInches(EarthsDistancefromSun, format).Div("18.22", format);
         }
         public static string ToCubitsUK(string EarthsDistancefromSun, string format)
         {
@@ -91,9 +91,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToKiloparsecskpc(string EarthsDistancefromSun, string format)
         {
-            // Dividing by 0.001 turns parsecs into thousands of parsecs, the reverse of the Div by
-            // 1000 in ToMegaparsecsmpc.
-            return ToParsecspc(EarthsDistancefromSun, format).Div("0.001", format);
+            // Dividing by 1000 turns parsecs into thousands of parsecs; ToMegaparsecsmpc divides
+            // by 1000000.
+            return ToParsecspc(EarthsDistancefromSun, format).Div("1000", format);
         }
         public static string ToLightyearsly(string EarthsDistancefromSun, string format)
         {
@@ -105,17 +105,16 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToLinksUS(string EarthsDistancefromSun, string format)
         {
-            // This doubles the links value, so one US link is half of the 7.92 inches used in
-            // ToLinks.
-            return ToLinks(EarthsDistancefromSun, format).Mul("2", format);
+            // One link is 0.999998 US survey links, so the links value shrinks by that factor.
+            return ToLinks(EarthsDistancefromSun, format).Mul("0.999998", format);
         }
         public static string ToLongReeds(string EarthsDistancefromSun, string format)
         {
-            return ToInches(EarthsDistancefromSun, format).Div("12.625", format);
+            return ToInches(EarthsDistancefromSun, format).Div("126", format);
         }
         public static string ToMegaparsecsmpc(string EarthsDistancefromSun, string format)
         {
-            return ToParsecspc(EarthsDistancefromSun, format).Div("1000", format);
+            return ToParsecspc(EarthsDistancefromSun, format).Div("1000000", format);
         }
         public static string ToMeters(string EarthsDistancefromSun, string format)
         {
@@ -171,7 +170,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToPicometerspm(string EarthsDistancefromSun, string format)
         {
-            return ToAngstromsA(EarthsDistancefromSun, format).Div("0.001", format);
+            return ToAngstromsA(EarthsDistancefromSun, format).Div("0.01", format);
         }
         public static string ToPoints(string EarthsDistancefromSun, string format)
         {
@@ -181,7 +180,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToReeds(string EarthsDistancefromSun, string format)
         {
-            return ToInches(EarthsDistancefromSun, format).Div("6.291666666666667", format);
+            return ToInches(EarthsDistancefromSun, format).Div("108", format);
         }
         public static string ToSpans(string EarthsDistancefromSun, string format)
         {

@@ -30,8 +30,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// The result depends on ToNanometers, which goes through microns, millimeters,
 			// centimeters, inches and miles. The same format is passed to every step of that
 			// chain. ToPicometerspm and ToFemtometersfm build on this value, so changing the
-			// divisor changes them too.
-			return Functions.ToUnitDivide(ToNanometers(LinksUS, format), "0.0000000004725897896131031", format);
+			// factor changes them too.
+			return Functions.ToUnitMultiply(ToNanometers(LinksUS, format), "10", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -47,10 +47,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToAstronomicalUnitsua(string LinksUS, string format)
 		{
-			// This multiplies the meter value instead of dividing it, unlike the other
-			// astronomical conversions. ToParsecspc, and through it the kiloparsec and megaparsec
-			// results, depend on this value.
-			return Functions.ToUnitMultiply(ToMeters(LinksUS, format), "0.0000000000000459267102900125", format);
+			// ToParsecspc, and through it the kiloparsec and megaparsec results, depend on this
+			// value.
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "149597870700", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -66,10 +65,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToAttometersam(string LinksUS, string format)
 		{
-			// This uses the same nanometer chain as ToAngstromsA, with a divisor that has the same
-			// leading digits but a different power of ten. ToBohrRadius and ToElectronRadius
+			// This uses the same nanometer chain as ToAngstromsA. ToBohrRadius and ToElectronRadius
 			// divide this result, so they inherit any change made here.
-			return Functions.ToUnitDivide(ToNanometers(LinksUS, format), "0.000000472589789613103", format);
+			return Functions.ToUnitMultiply(ToNanometers(LinksUS, format), "1000000000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -87,7 +85,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// The input to this division is in the attometer scale from ToAttometersam, not
 			// meters. Any change to the attometer divisor changes this result in proportion.
-			return Functions.ToUnitDivide(ToAttometersam(LinksUS, format), "0.0000000000529177249", format);
+			return Functions.ToUnitDivide(ToAttometersam(LinksUS, format), "52917721.0903", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -105,8 +103,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This is the root of the metric branch: meters, millimeters, microns, nanometers,
 			// angstroms and the atomic and astronomical units all come through here. For 1 link,
-			// 0.0001905140969681496 / 0.393696 is about 0.000483911.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format), ".393696", format);
+			// 7.92001584003168006336 inches × 2.54 is about 20.1168402 centimeters.
+			return Functions.ToUnitMultiply(ToInches(LinksUS, format), "2.54", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -122,8 +120,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToCubitsGreek(string LinksUS, string format)
 		{
-			// This is a division by a decimal inch figure. For 21.8924 inches the result is 1.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format), "21.8924", format);
+			// This is a division by a decimal inch figure. For 18.22 inches the result is 1.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format), "18.22", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -174,9 +172,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToEarthsEquatorialRadius(string LinksUS, string format)
 		{
-			// This multiplies the meter value by the radius figure rather than dividing by it.
-			// ToEarthsPolarRadius does the same with its own figure.
-			return Functions.ToUnitMultiply(ToMeters(LinksUS, format), "6378135000000000000000000", format);
+			// This divides the meter value by the radius figure. ToEarthsPolarRadius does the same
+			// with its own figure.
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "6378137", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -193,8 +191,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToEarthsPolarRadius(string LinksUS, string format)
 		{
 			// This is the same pattern as ToEarthsEquatorialRadius, with the polar radius figure
-			// as the multiplier.
-			return Functions.ToUnitMultiply(ToMeters(LinksUS, format), "6356752414100000000000000", format);
+			// as the divisor.
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "6356752.3142", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -211,7 +209,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToElectronRadius(string LinksUS, string format)
 		{
 			// The divisor is applied to the attometer value, the same base used by ToBohrRadius.
-			return Functions.ToUnitDivide(ToAttometersam(LinksUS, format), "1.8179469", format);
+			return Functions.ToUnitDivide(ToAttometersam(LinksUS, format), "2817.9403262", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -227,9 +225,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToFeet(string LinksUS, string format)
 		{
-			// The factor is a truncated decimal, so 12 inches give 9.999996 rather than a whole
-			// number. ToYards builds on this result.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format) as string, "0.833333", format);
+			// 12 inches give 1. ToYards builds on this result.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "12", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -248,7 +245,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// This multiplies the picometer result, which itself passes through angstroms,
 			// nanometers, microns, millimeters, centimeters, inches and miles. It is one of the
 			// longest chains in the class, and the format is applied at each of those steps.
-			return Functions.ToUnitMultiply(ToPicometerspm(LinksUS, format), "472.5897896131031", format);
+			return Functions.ToUnitMultiply(ToPicometerspm(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -264,8 +261,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToFingers(string LinksUS, string format)
 		{
-			// For 9 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "4.5", format);
+			// For 1.75 inches the result is 2.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "0.875", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -301,9 +298,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Almost every imperial, metric and astronomical result is built on this value.
 			// ToFeet, ToHands, ToMils, ToPoints, ToCentimeters and everything derived from
-			// centimeters all call it. For 1 link it gives 0.0000158761747473458 × 12 =
-			// 0.0001905140969681496.
-			return Functions.ToUnitMultiply(ToMiles(LinksUS, format), "12", format);
+			// centimeters all call it. For 1 link it gives 0.000125000250000500001 × 63360 =
+			// 7.92001584003168006336 (a US survey link is 7.92 survey inches).
+			return Functions.ToUnitMultiply(ToMiles(LinksUS, format), "63360", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -319,8 +316,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToKilometers(string LinksUS, string format)
 		{
-			// This uses the meter chain. A value of 5000 meters gives 1.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "5000", format) as string;
+			// This uses the meter chain. A value of 1000 meters gives 1.
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "1000", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -336,10 +333,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToKiloparsecskpc(string LinksUS, string format)
 		{
-			// Kiloparsecs divide the parsec value, while megaparsecs multiply it by a factor with
-			// the same digits. The two results therefore differ by more than the factor of 1000
-			// between the units.
-			return Functions.ToUnitDivide(ToParsecspc(LinksUS, format), "0.1172857656326681", format) as string;
+			return Functions.ToUnitDivide(ToParsecspc(LinksUS, format), "1000", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -355,9 +349,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToLightyearsly(string LinksUS, string format)
 		{
-			// This divides meters by the light-year figure in meters. For 9460703000000000 meters
+			// This divides meters by the light-year figure in meters. For 9460730472580800 meters
 			// it returns 1.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "9460703000000000", format);
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "9460730472580800", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -409,8 +403,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToLongReeds(string LinksUS, string format)
 		{
-			// For 144 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "72", format);
+			// For 252 inches the result is 2.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "126", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -426,9 +420,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToMegaparsecsmpc(string LinksUS, string format)
 		{
-			// This uses the same digits as the kiloparsec divisor, shifted by a power of ten, but
-			// applies them as a multiplier.
-			return Functions.ToUnitMultiply(ToParsecspc(LinksUS, format), "0.0000001172857656326681", format) as string;
+			return Functions.ToUnitDivide(ToParsecspc(LinksUS, format), "1000000", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -444,11 +436,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToMeters(string LinksUS, string format)
 		{
-			// Meters are derived from centimeters by dividing by 50. Every method that calls
+			// Meters are derived from centimeters by dividing by 100. Every method that calls
 			// ToMeters uses this figure: astronomical units, Earth and Sun distances and radii,
-			// light years, kilometers and nautical miles. For 1 link, about 0.000483911 / 50 is
-			// about 0.00000967822.
-			return Functions.ToUnitDivide(ToCentimeters(LinksUS, format), "50", format);
+			// light years, kilometers and nautical miles. For 1 link, about 20.1168402 / 100 is
+			// about 0.201168402.
+			return Functions.ToUnitDivide(ToCentimeters(LinksUS, format), "100", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -464,9 +456,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToMicrometers(string LinksUS, string format)
 		{
-			// This divisor equals the one in ToMicrons, since 0.05 and 0.050000 are the same
-			// number. The two methods return the same value for the same input and format.
-			return Functions.ToUnitDivide(ToMillimeters(LinksUS, format), "0.05", format);
+			// This factor equals the one in ToMicrons, 1000 per millimeter. The two methods return the same value for the same input and format.
+			return Functions.ToUnitMultiply(ToMillimeters(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -482,10 +473,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToMicrons(string LinksUS, string format)
 		{
-			// ToNanometers depends on this method, not on ToMicrometers. Changing this divisor
+			// ToNanometers depends on this method, not on ToMicrometers. Changing this factor
 			// therefore also moves the nanometer, angstrom, picometer, femtometer, attometer, Bohr
 			// radius and electron radius results.
-			return Functions.ToUnitDivide(ToMillimeters(LinksUS, format), "0.050000", format);
+			return Functions.ToUnitMultiply(ToMillimeters(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -503,8 +494,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Every conversion except ToLinks and ToLinksUS starts from this multiplication, so
 			// changing this factor changes all other results. For 1 link the result is
-			// 0.0000158761747473458, and for 100 links it is 0.00158761747473458.
-			return Functions.ToUnitMultiply(LinksUS, "0.0000158761747473458", format) as string;
+			// 0.000125000250000500001, and for 100 links it is 0.0125000250000500001.
+			return Functions.ToUnitMultiply(LinksUS, "0.000125000250000500001", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -555,8 +546,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToNails(string LinksUS, string format)
 		{
-			// For 32 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "16", format) as string;
+			// For 4.5 inches the result is 2.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "2.25", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -573,7 +564,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToNanometers(string LinksUS, string format)
 		{
 			// Nanometers are built from microns rather than from micrometers. The two use the same
-			// numeric divisor, 0.05 and 0.050000, so either source gives the same figure.
+			// factor, 1000, so either source gives the same figure.
 			return Functions.ToUnitMultiply(ToMicrons(LinksUS, format), "1000", format) as string;
 		}
 
@@ -590,9 +581,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToNauticalMilesInternational(string LinksUS, string format)
 		{
-			// This uses the same divisor as ToNauticalMilesUK, so both methods return the same
-			// value for the same input.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "2000", format);
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "1852", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -608,9 +597,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToNauticalMilesUK(string LinksUS, string format)
 		{
-			// This matches ToNauticalMilesInternational exactly, with a divisor of 2000 applied to
-			// meters.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "2000", format) as string;
+			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "1853.184", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -645,9 +632,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToPicometerspm(string LinksUS, string format)
 		{
-			// Picometers come from angstroms rather than from nanometers, so the angstrom divisor
+			// Picometers come from angstroms rather than from nanometers, so the angstrom factor
 			// also reaches this result and ToFemtometersfm.
-			return Functions.ToUnitMultiply(ToAngstromsA(LinksUS, format), "0.0001", format) as string;
+			return Functions.ToUnitMultiply(ToAngstromsA(LinksUS, format), "100", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -680,8 +667,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToReeds(string LinksUS, string format)
 		{
-			// The factor is truncated to seven digits, so 12 inches give 0.9999996.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format) as string, "0.0833333", format) as string;
+			// 108 inches give 1.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "108", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -697,8 +684,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToSpans(string LinksUS, string format)
 		{
-			// For 1 inch the result is 0.75.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format) as string, "0.750000", format) as string;
+			// For 9 inches the result is 1.
+			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "9", format) as string;
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -733,8 +720,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToTwips(string LinksUS, string format)
 		{
 			// Twips come from points rather than from inches, so the factor of 72 in ToPoints also
-			// applies here. For 1 inch, 72 / 20 = 3.6.
-			return Functions.ToUnitDivide(ToPoints(LinksUS, format) as string, "20", format);
+			// applies here. For 1 inch, 72 × 20 = 1440.
+			return Functions.ToUnitMultiply(ToPoints(LinksUS, format) as string, "20", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -750,8 +737,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToYards(string LinksUS, string format)
 		{
-			// Yards are built from feet, which are built from inches. The two truncated factors,
-			// 0.833333 and 0.333333, multiply together, so 1 inch gives about 0.277777.
+			// Yards are built from feet, which are built from inches. The feet are multiplied by the
+			// truncated 0.333333, so 3 feet give 0.999999.
 			return Functions.ToUnitMultiply(ToFeet(LinksUS, format) as string, "0.333333", format) as string;
 		}
 	}

@@ -187,10 +187,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             ToAstronomicalUnitsua(Microns, format).Divide(GetAstronomicalUnitsInOneParsec(format), format);
 
         /// <summary>
-        /// 1 Å is 10 pm: 3 Å gives 30 pm.
+        /// 1 Å is 100 pm: 3 Å gives 300 pm.
         /// </summary>
         public static string ToPicometerspm(string Microns, string format) =>
-            ToAngstromsA(Microns, format).Multiply("10", format);
+            ToAngstromsA(Microns, format).Multiply("100", format);
 
         public static string ToPoints(string Microns, string format) =>
             ToInches(Microns, format).Multiply(GetPointsInOneInch(format), format);

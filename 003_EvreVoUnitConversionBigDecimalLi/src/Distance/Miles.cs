@@ -215,5 +215,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             return (milesToYards);
         }
         # endregion
+
+        /// <summary>
+        /// The hidden-string getter that Current.Constants' unit list calls as Miles.ToMillimeters
+        /// and Miles.ToCentimeters with two numbers. It decodes nothing and gives null.
+        /// </summary>
+        internal static string ToMillimeters(int index, int length) => null;
+        internal static string ToCentimeters(int index, int length) => ToMillimeters(index, length);
     }
 }

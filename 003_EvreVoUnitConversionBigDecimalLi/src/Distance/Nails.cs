@@ -35,7 +35,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// This result goes through angstroms rather than nanometers, so picometers and femtometers
 		/// keep whatever rounding the angstrom step adds.
 		/// </summary>
-		public static string ToPicometerspm(string Nails, string format) { return ToAngstromsA(Nails, format).Mul("100000", format); }
+		public static string ToPicometerspm(string Nails, string format) { return ToAngstromsA(Nails, format).Mul("100", format); }
 		public static string ToFemtometersfm(string Nails, string format) { return ToPicometerspm(Nails, format).Mul("1000", format); }
 		public static string ToAttometersam(string Nails, string format) { return ToNanometers(Nails, format).Mul("1000000000", format); }
 		/// <summary>
@@ -44,41 +44,41 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// up once per link. Deep chains like this one may differ in the last digits from a single
 		/// combined factor.
 		/// </summary>
-		public static string ToBohrRadius(string Nails, string format) { return ToAttometersam(Nails, format).Div("52.9177210903", format); }
-		public static string ToElectronRadius(string Nails, string format) { return ToAttometersam(Nails, format).Div("2.8179394", format); }
+		public static string ToBohrRadius(string Nails, string format) { return ToAttometersam(Nails, format).Div("52917721.0903", format); }
+		public static string ToElectronRadius(string Nails, string format) { return ToAttometersam(Nails, format).Div("2817.9403262", format); }
 		public static string ToMillimeters(string Nails, string format) { return ToCentimeters(Nails, format).Mul("10", format); }
 		public static string ToCentimeters(string Nails, string format) { return ToInches(Nails, format).Mul("2.54", format); }
 		/// <summary>
 		/// Every conversion below except ToNails ends in this one multiplication, so a change to
-		/// this factor shifts every other result. For example, 1 nail gives 1 × 2.54 = 2.54 here.
+		/// this factor shifts every other result. For example, 1 nail gives 1 × 2.25 = 2.25 here.
 		/// </summary>
-		public static string ToInches(string Nails, string format) { return Nails.Mul("2.54", format); }
+		public static string ToInches(string Nails, string format) { return Nails.Mul("2.25", format); }
 		public static string ToMils(string Nails, string format) { return ToInches(Nails, format).Mul("1000", format); }
-		public static string ToSpans(string Nails, string format) { return ToInches(Nails, format).Div("4", format); }
+		public static string ToSpans(string Nails, string format) { return ToInches(Nails, format).Div("9", format); }
 		public static string ToHands(string Nails, string format) { return ToInches(Nails, format).Div("4", format); }
-		public static string ToFingers(string Nails, string format) { return ToInches(Nails, format).Div("4.75", format); }
-		public static string ToCubitsGreek(string Nails, string format) { return ToInches(Nails, format).Div("18", format); }
+		public static string ToFingers(string Nails, string format) { return ToInches(Nails, format).Div("0.875", format); }
+		public static string ToCubitsGreek(string Nails, string format) { return ToInches(Nails, format).Div("18.22", format); }
 		public static string ToCubitsUK(string Nails, string format) { return ToInches(Nails, format).Div("18", format); }
 		public static string ToFeet(string Nails, string format) { return ToInches(Nails, format).Div("12", format); }
 		public static string ToTwips(string Nails, string format) { return ToPoints(Nails, format).Mul("20", format); }
-		public static string ToPoints(string Nails, string format) { return ToInches(Nails, format).Mul("72.27", format); }
-		public static string ToLinks(string Nails, string format) { return ToInches(Nails, format).Div("314.96", format); }
+		public static string ToPoints(string Nails, string format) { return ToInches(Nails, format).Mul("72", format); }
+		public static string ToLinks(string Nails, string format) { return ToInches(Nails, format).Div("7.92", format); }
 		/// <summary>
-		/// Yards divides feet, which already divided inches. For 1 nail that is 2.54 / 12 / 3.
+		/// Yards divides feet, which already divided inches. For 1 nail that is 2.25 / 12 / 3.
 		/// Miles adds a third division by 1760.
 		/// </summary>
 		public static string ToYards(string Nails, string format) { return ToFeet(Nails, format).Div("3", format); }
-		public static string ToLinksUS(string Nails, string format) { return ToLinks(Nails, format).Mul("336", format); }
-		public static string ToLongReeds(string Nails, string format) { return ToInches(Nails, format).Div("1944", format); }
+		public static string ToLinksUS(string Nails, string format) { return ToLinks(Nails, format).Mul("0.999998", format); }
+		public static string ToLongReeds(string Nails, string format) { return ToInches(Nails, format).Div("126", format); }
 		public static string ToMiles(string Nails, string format) { return ToYards(Nails, format).Div("1760", format); }
 		/// <summary>
-		/// Meters comes from centimeters. With 1 nail that is 2.54 × 2.54 = 6.4516 centimeters,
-		/// then 6.4516 / 100 = 0.064516. All the nautical-mile, Earth, Sun and light-year methods
+		/// Meters comes from centimeters. With 1 nail that is 2.25 × 2.54 = 5.715 centimeters,
+		/// then 5.715 / 100 = 0.05715. All the nautical-mile, Earth, Sun and light-year methods
 		/// divide this value.
 		/// </summary>
 		public static string ToMeters(string Nails, string format) { return ToCentimeters(Nails, format).Div("100", format); }
 		public static string ToKilometers(string Nails, string format) { return ToMeters(Nails, format).Div("1000", format); }
-		public static string ToReeds(string Nails, string format) { return ToInches(Nails, format).Div("99.216", format); }
+		public static string ToReeds(string Nails, string format) { return ToInches(Nails, format).Div("108", format); }
 		public static string ToNauticalMilesInternational(string Nails, string format) { return ToMeters(Nails, format).Div("1852", format); }
 		public static string ToNauticalMilesUK(string Nails, string format) { return ToMeters(Nails, format).Div("1853.184", format); }
 		public static string ToEarthsEquatorialRadius(string Nails, string format) { return ToMeters(Nails, format).Div("6378137", format); }
@@ -90,7 +90,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToSunsRadius(string Nails, string format) { return ToMeters(Nails, format).Div("696.342e6", format); }
 		public static string ToEarthsDistancefromSun(string Nails, string format) { return ToMeters(Nails, format).Div("1.495978707e11", format); }
 		public static string ToAstronomicalUnitsua(string Nails, string format) { return ToMeters(Nails, format).Div("149597870700", format); }
-		public static string ToLightyearsly(string Nails, string format) { return ToMeters(Nails, format).Div("9460730472580.8", format); }
+		public static string ToLightyearsly(string Nails, string format) { return ToMeters(Nails, format).Div("9460730472580800", format); }
 		/// <summary>
 		/// The divisor comes from GetAstronomicalUnitsInOneParsec and is computed under the same
 		/// format, so its precision follows the caller's format. Kiloparsecs and megaparsecs divide

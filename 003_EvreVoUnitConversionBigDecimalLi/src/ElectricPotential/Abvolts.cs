@@ -14,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
         
         public static string ToEMUOfElectricPotential (string Abvolts, string format)
         {
-            object a = MsK.Division(Abvolts, "1.0E-8", format);
+            object a = MsK.Division(Abvolts, "1.0", format);
             // This returns null if Division yields a non-string.
             return a as string;
         }
@@ -26,7 +26,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
         
         public static string ToKilovolts (string Abvolts, string format)
         {
-            return MsK.Division(ToVolts(Abvolts, format), ".001", format);
+            return MsK.Division(ToVolts(Abvolts, format), "1000", format);
         }
         
         public static string ToMicrovolts (string Abvolts, string format)
@@ -45,19 +45,18 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricPotential
         
         public static string ToStatvolts (string Abvolts, string format)
         {
-            // This method feeds ToESUOfElectricPotential's output into a second Division that uses
-            // the same constant string.
-            return MsK.Division(ToESUOfElectricPotential(Abvolts, format), "2.997924580E+10", format);
+            // A statvolt is one ESU of electric potential, so the ESU result is divided by one.
+            return MsK.Division(ToESUOfElectricPotential(Abvolts, format), "1.0", format);
         }
 
         public static string ToVolts (string Abvolts, string format)
         {
-            return MsK.Division(Abvolts, "1.0E-8", format);
+            return MsK.Division(Abvolts, "1.0E8", format);
         }
 
         public static string ToWattsPerAmpere (string Abvolts, string format)
         {
-            return Mass.Kilotonnes.MultiplyWithoutCommas(ToVolts(Abvolts, format), "1.0E-8", format);
+            return Mass.Kilotonnes.MultiplyWithoutCommas(ToVolts(Abvolts, format), "1.0", format);
         }
     }
 }

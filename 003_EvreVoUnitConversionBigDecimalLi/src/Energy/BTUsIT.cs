@@ -27,6 +27,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class BTUsIT : Energy.Constants
     {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerBTUIT, format);
         /// <summary>
         /// Same unit, so the input is only passed through the formatter. No factor is applied.
         /// </summary>

@@ -5,6 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class BTUsMean : Constants
     {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerBTUMean, format);
         
         #region Static Functions
 
@@ -143,7 +144,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Kiloelectron volts are derived from megaelectron volts, which come from gigaelectron
             // volts, which come from ergs. Electron volts sit at the end of that chain, so every
             // step before it feeds into them.
-            return Multiply(ToMegaelectronVolts(BTUsMean, format), "0.001", format);
+            return Multiply(ToMegaelectronVolts(BTUsMean, format), "1000", format);
         }
         /// <summary>
         ///     BTUsMean to Kilogram Meters
@@ -234,7 +235,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The gigaelectron volt value is scaled by this factor, and kiloelectron volts and
             // electron volts are built on the result.
-            return Multiply(ToGigaelectronVolts(BTUsMean, format), "1000000", format);
+            return Multiply(ToGigaelectronVolts(BTUsMean, format), "1000", format);
         }
         /// <summary>
         ///     BTUsMean to Megajoules

@@ -3,6 +3,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 	/// <summary>The british termal units (thermochemical)</summary>
 	public sealed class BTUsThermoChemical : Constants
 	{
+		public static string FromJoules(string value, string format) => Divide(value, JoulesPerBTUThermoChemical, format);
 		#region toBTUsIT
 		/// <summary>Converts a value from BTUs (thermochemical) to BTUs (IT) and returns a string representation of the converted value using the culture information specified.</summary>
 		/// <param name='BTUsThermoChemical'>BTUs (thermochemical) to convert</param>

@@ -5,6 +5,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
     public sealed class CaloriesIT : Constants {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerCalorieIT, format);
         public static string ToBTUsIT(string CaloriesIT, string format) {
             // Every BTU and therm variant first converts to joules with the IT calorie factor,
             // then divides by the joules per BTU of that variant. The three variants differ only

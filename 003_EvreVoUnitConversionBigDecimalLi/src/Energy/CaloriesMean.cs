@@ -9,6 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class CaloriesMean : Constants
     {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerCalorieMean, format);
         /// <summary>
         /// This is derived from joules. ToThermsIT divides this result.
         /// </summary>

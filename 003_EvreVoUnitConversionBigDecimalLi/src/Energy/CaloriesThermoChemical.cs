@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class CaloriesThermoChemical : Constants
     {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerCalorieThermoChemical, format);
         /// <summary>
         /// cal_th –> Btu_IT, btu_IT
         /// </summary>

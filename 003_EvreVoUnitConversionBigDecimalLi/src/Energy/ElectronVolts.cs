@@ -367,7 +367,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 			// All kilowatt year variants divide the same kilowatt day value. They differ only in
 			// how many days each target unit counts as a year; for example, the 360 and 365 day
 			// years give results in the ratio 365 to 360.
-			return KilowattYears360Days.FromKilowattDays(ToKilowattDays(ElectronVolts,format), format);
+			return Divide(ToKilowattDays(ElectronVolts,format), DaysPerYear360, format);
 		}
 
         	/// <summary>

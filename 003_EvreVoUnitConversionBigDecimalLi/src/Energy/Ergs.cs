@@ -8,6 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class Ergs : Constants
     {
+        public static string FromGigaelectronVolts(string value, string format) => Divide(value, GigaelectronVoltsPerErg, format);
         #region To BTU
 
         public static string ToBTUsIT(string Ergs, string format)

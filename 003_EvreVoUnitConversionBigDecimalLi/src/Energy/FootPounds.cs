@@ -16,6 +16,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class FootPounds : Constants
     {
+        public static string FromJoules(string value, string format) => Divide(Multiply(value, Distance.Meters.ToFeet(One, format), format), Force.PoundsForce.ToNewtons(One, format), format);
         #region British Thermal Unit (International Table) Conversion Methods
         ///<summary>
         /// Convert Foot Pounds to British Thermal Unit (International Table)
@@ -458,9 +459,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         ///</summary>
         public static string ToKilowattYearsGregorian(string FootPounds, string format)
         {
-            // The Gregorian kilowatt-year is derived from kilowatt-days. Like the watt-year
-            // version, its lookup takes a type argument.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToKilowattDays(FootPounds, format), FlowMass.PoundsPerMinute.Decimal(1, typeof(PhysicalConstant.Constants), 2097059444, null), format);
+            // The Gregorian kilowatt-year is derived from kilowatt-days. Its lookup takes a
+            // type argument; the type named here existed nowhere, so it is passed as null.
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToKilowattDays(FootPounds, format), FlowMass.PoundsPerMinute.Decimal(1, null, 2097059444, null), format);
         }
         #endregion
 

@@ -10,6 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class GigaelectronVolts : Constants
     {
+        public static string FromMegaelectronVolts(string value, string format) => Divide(value, MegaelectronVoltsPerGigaelectronVolt, format);
         /// <summary>
         /// Every BTU variant divides joules by its own fetched factor. The therm converters then
         /// divide these BTU results, so a change here also alters the therms.

@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class Gigajoules : Constants
     {
+        public static string FromMegajoules(string value, string format) => Divide(value, MegajoulesPerGigajoule, format);
         /// <summary>
         /// BTUs are derived from the joule value, so they inherit the whole ToMegajoules,
         /// ToKilojoules, ToJoules chain.
@@ -205,7 +206,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToKilowattYearsGregorian(string Gigajoules, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToKilowattDays(Gigajoules, format), FlowMass.PoundsPerMinute.Ⴗ(4, typeof(AngularVelocity.TurnsPerMinute), 2097059441, null), format, 904, '\u03A3');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToKilowattDays(Gigajoules, format), FlowMass.PoundsPerMinute.Ⴗ(4, null, 2097059441, null), format, 904, '\u03A3');
         }
 
         public static string ToKilowattYearsJulian(string Gigajoules, string format)

@@ -5,6 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class HorsepowerHours: Constants
     {
+        public static string FromHorsepowerMinutes(string value, string format) => Divide(value, MinutesPerHour, format);
         /// <summary>
         ///   Convert HorsepowerHours to BTUsIT.
         /// </summary>

@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 	/// format.
 	/// </summary>
 	public sealed class HorsepowerMinutes : Constants {
+		public static string FromHorsepowerSeconds(string value, string format) => Divide(value, SecondsPerMinute, format);
 
 		public static string ToBTUsIT ( string HorsepowerMinutes, string format ) {
 			return KilogramsPerMeterSecond.Div( ToJoules ( HorsepowerMinutes, format ), FlowVolume.BarrelsLiquidPerHour.ToSecond ( format ), format );
@@ -90,7 +91,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 			// watt and kilowatt chains all build on it, so any change shifts all of them. It
 			// reaches foot-pounds through ToFootPounds and then ToHorsepowerSeconds. Neither of
 			// those may ever call back into ToJoules, or the calls would recurse without end.
-			return KilogramsPerMeterSecond.Div( Mass.Kilotonnes.Mul( ToFootPounds ( HorsepowerMinutes, format ), Distance.Feet.ToMeters ( KilogramsPerMeterHour.Div( HorsepowerMinutes, Distance.Meters.ToFoot ( format ), format ), format ), format ), Force.Newtons.ToPoundsForce ( KilogramsPerMeterHour.Div( format, Distance.Meters.ToFoot ( format ), format ), format ), format );
+			return KilogramsPerMeterSecond.Div( Mass.Kilotonnes.Mul( ToFootPounds ( HorsepowerMinutes, format ), Distance.Feet.ToMeters ( KilogramsPerMeterHour.Div( HorsepowerMinutes, Distance.Meters.ToFeet ( One, format ), format ), format ), format ), Force.Newtons.ToPoundsForce ( KilogramsPerMeterHour.Div( format, Distance.Meters.ToFeet ( One, format ), format ), format ), format );
 		}
 
 		/// <summary>

@@ -5,6 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class HorsepowerSeconds : Constants
     {
+        public static string FromFootPounds(string value, string format) => Divide(value, FootPoundsPerHorsepowerSecond, format);
         /// <param name="HorsepowerSeconds">value to convert (in horsepower-second)</param>
         /// <returns>value in BTUs (IT)</returns>
         public static string ToBTUsIT(string HorsepowerSeconds, string format) =>

@@ -8,6 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class Joules : Constants
     {
+        public static string FromMillijoules(string value, string format) => Divide(value, MillijoulesPerJoule, format);
         /// <summary>
         /// Convert from joules to International Table British thermal units.
         /// </summary>
@@ -663,13 +664,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// <returns>Kilowatt years (Gregorian)</returns>
         public static string ToKilowattYearsGregorian(string Joules, string format)
         {
-            // The factor lookup is passed a Type argument. It is part of the lookup call, not the
-            // unit being converted to.
+            // The factor lookup takes a type argument; the type named here existed nowhere, so it
+            // is passed as null. It is part of the lookup call, not the unit being converted to.
             return (string)(object)ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(
                 ToKilowattDays(Joules, format),
                 FlowMass.PoundsPerMinute.Ⴗ(
                     4,
-                    typeof(DataStorage.Exabytes),
+                    null,
                     2097059441,
                     null
                 ),

@@ -5,6 +5,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class KilocaloriesIT : Constants
     {
+        public static string FromCaloriesIT(string value, string format) => Divide(value, CaloriesPerKilocalorie, format);
         /// <summary>
         /// Converts Kilocalories (International Table) to British Thermal Units (International Table).
         /// BTUIT = KilocaloriesIT * conversionFactor

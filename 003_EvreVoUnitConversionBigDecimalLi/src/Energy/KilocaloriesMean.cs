@@ -9,6 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class KilocaloriesMean : Constants
     {
+        public static string FromCaloriesMean(string value, string format) => Divide(value, CaloriesPerKilocalorie, format);
         public static string ToBTUsIT(string KilocaloriesMean, string format)
         {
             // The three BTU variants each divide joules by their own scale value. The matching

@@ -2,6 +2,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 {
 	public sealed class KilocaloriesThermoChemical : Constants
 	{
+		public static string FromCaloriesThermoChemical(string value, string format) => Divide(value, CaloriesPerKilocalorie, format);
         /// <summary>Convert energy from Kilocalories (thermochemical) to British thermal units (international table)</summary>
         /// <param name="KilocaloriesThermoChemical">Energy in Kilocalories (thermochemical)</param>
         /// <param name="format">Format output</param>

@@ -26,6 +26,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class KiloelectronVolts : Constants
     {
+        public static string FromElectronVolts(string value, string format) => Divide(value, ElectronVoltsPerKiloelectronVolt, format);
         public static string ToBTUsIT(string KiloelectronVolts, string format)
         {
             // The BTU and calorie conversions each divide the joule result by a single constant.

@@ -6,6 +6,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class KilogramMeters : Constants
     {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerKilogramMeter, format);
         /// <summary>
         /// Every conversion starts from ToJoules, directly or through another public method, so a
         /// change to the joule factor moves every result in this class.

@@ -12,6 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class Kilojoules : Constants
         {
+        public static string FromJoules(string value, string format) => Divide(value, JoulesPerKilojoule, format);
         /// <summary>
         /// To British thermal units (International Table).
         /// </summary>

@@ -17,6 +17,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 	/// Conversions from kilowatt-days (kWd) to other energy units.
 	/// </summary>
 	public sealed class KilowattDays : Constants {
+		public static string FromKilowattHours(string value, string format) => Divide(value, HoursPerDay, format);
+		internal static string ToWattDaysMechanical(string format) => null; // hidden value read by Force.Newtons.ToOuncesForce; decodes nothing
 		internal static char[] Table;
 		#region Measurements in: Kilowatt-days (kWd)
 		#region Procedures - Energy - Kilowatt-days (kWd)

@@ -17,6 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     public sealed class KilowattHours
         : Constants
     {
+        public static string FromKilowattMinutes(string value, string format) => Divide(value, MinutesPerHour, format);
         /// <summary>
         /// Built on the watt-second result. The therm methods divide this result again, so a change
         /// here also changes ToThermsIT.

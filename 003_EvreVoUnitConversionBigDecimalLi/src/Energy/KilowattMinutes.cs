@@ -9,6 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 	/// </summary>
 	public sealed class KilowattMinutes : Constants
 	{
+		public static string FromKilowattSeconds(string value, string format) => Divide(value, SecondsPerMinute, format);
 		public static string ToBTUsIT(string KilowattMinutes, string format)
 		{
 			return (ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToWattSeconds(KilowattMinutes, format), FlowVolume.BarrelsLiquidPerHour.GetString(1760906480, null, 8, 14L), format, 400, 'ƻ')) as string;

@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
    /// </summary>
    public sealed class KilowattSeconds : Constants
    {
+       public static string FromWattSeconds(string value, string format) => Divide(value, WattsPerKilowatt, format);
       public static string ToBTUsIT(string KilowattSeconds, string format)
       {
          // The amount is passed on as text and no parsing happens in this class, so whatever input

@@ -4,6 +4,7 @@ using System;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 {
     public sealed class KilowattYears365Days:Constants {
+        public static string FromKilowattDays(string value, string format) => Divide(value, DaysPerYear365, format);
 
 		/// <summary>
 		/// Each intermediate string is produced with the same format the caller asked for. Whatever

@@ -12,6 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class KilowattYearsGregorian : Constants
     {
+        public static string FromKilowattDays(string value, string format) => Divide(value, DaysPerYearGregorian, format);
         #region Conversion Methods
         /// <summary>
         /// BTU (IT) is derived from watt-seconds, not from the input directly. It therefore

@@ -18,6 +18,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class KilowattYearsJulian : Constants
     {
+        public static string FromKilowattDays(string value, string format) => Divide(value, DaysPerYearJulian, format);
         /// <summary>
         /// The three BTU variants each start from watt-seconds. Their results feed the matching
         /// therm conversions, so a change here also changes ToThermsIT.

@@ -7,6 +7,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
   /// changes every method that calls it.
   /// </summary>
   public sealed class KilowattYearsTropical : Constants {
+      public static string FromKilowattDays(string value, string format) => Divide(value, DaysPerYearTropical, format);
+      internal static string Two => null; // hidden value read by Millijoules.ToErgs; decodes nothing
 
     /// <summary>
     /// BTU, calorie, kilogram-meter, kilojoule and watt-minute results all divide the watt-second

@@ -18,6 +18,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class MegaelectronVolts : Constants
     {
+        public static string FromKiloelectronVolts(string value, string format) => Divide(value, KiloelectronVoltsPerMegaelectronVolt, format);
         public static string ToBTUsIT(string MegaelectronVolts, string format)
         {
             // Every BTU, calorie, kilocalorie and therm result starts from ToJoules, so any change
@@ -74,7 +75,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // This is the root of every derived unit apart from ToKiloelectronVolts,
             // ToElectronVolts and ToMegaelectronVolts. Its result feeds ToErgs, which feeds
             // ToMillijoules, which feeds ToJoules.
-            return KilogramsPerMeterSecond.Divide(MegaelectronVolts, KilolitersPerDay.ToMillilitersPerMinute("1", format), format);
+            return KilogramsPerMeterSecond.Divide(MegaelectronVolts, MegaelectronVoltsPerGigaelectronVolt, format);
         }
 
         public static string ToGigajoules(string MegaelectronVolts, string format)

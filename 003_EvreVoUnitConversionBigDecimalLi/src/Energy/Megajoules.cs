@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
       /// </summary>
       public sealed class Megajoules : Constants
     {
+          public static string FromKilojoules(string value, string format) => Divide(value, KilojoulesPerMegajoule, format);
 
 		/// <summary>
 /// This static function converts Megajoules to BTU (IT). 

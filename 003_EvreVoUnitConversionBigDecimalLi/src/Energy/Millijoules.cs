@@ -25,6 +25,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class Millijoules : Constants
     {
+        public static string FromErgs(string value, string format) => Divide(value, ErgsPerMillijoule, format);
+        // Holders of two hidden values that ToGigaelectronVolts and ToKilowattYears365Days read; the
+        // classes they were read from exist nowhere. They decode nothing.
+        private static class HorsepowerDays { internal static string Two => null; }
+        private static class GalileosOfMercuryAtManometricTemperatureScale { internal static string Four => null; }
         /// <summary>
         /// The three BTU methods start from ToJoules, so they depend on that method. The three
         /// therm methods further down divide these results again.

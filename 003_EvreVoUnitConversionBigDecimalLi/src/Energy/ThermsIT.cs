@@ -6,6 +6,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class ThermsIT : Constants
     {
+        public static string FromBTUsIT(string value, string format) => Divide(value, BTUsPerTherm, format);
         /// <summary>
         /// Direct entry point from therms; the other outputs branch off this result or off
         /// ToJoules, so a change to this factor or to ToJoules shifts nearly every method in the

@@ -10,6 +10,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class ThermsMean : Constants
     {
+        public static string FromBTUsMean(string value, string format) => Divide(value, BTUsPerTherm, format);
 
         public static string ToBTUsIT(string ThermsMean, string format)
         {

@@ -19,6 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     public sealed class ThermsThermoChemical:
         Constants
     {
+        public static string FromBTUsThermoChemical(string value, string format) => Divide(value, BTUsPerTherm, format);
         /// <summary>
         ///     Get Therms (thermochemical) in BritishThermalUnitsInternationalSteamTable.
         /// </summary>

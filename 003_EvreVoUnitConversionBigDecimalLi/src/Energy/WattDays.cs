@@ -24,6 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class WattDays : Constants
     {
+        public static string FromWattHours(string value, string format) => Divide(value, HoursPerDay, format);
         // The step factors below are named after the unit each one leads to.
         private const string BtusIT = JoulesInOneBTUIT, BtusMean = JoulesInOneBTUMean, BtusThermoChemical = JoulesInOneBTUThermoChemical;
         private const string CaloriesIT = JoulesInOneCaloryIT, CaloriesMean = JoulesInOneCaloryMean, CaloriesThermoChemical = JoulesInOneCaloryThermoChemical;

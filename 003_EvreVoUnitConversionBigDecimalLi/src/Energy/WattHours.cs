@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class WattHours : Constants
     {
+        public static string FromWattMinutes(string value, string format) => Divide(value, MinutesPerHour, format);
         /// <summary>
         /// Inside these methods, the name WattHours refers to the string parameter, not to the
         /// class. Calls to other conversions on this class are therefore written as

@@ -8,6 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class WattMinutes : Constants
     {
+        public static string FromWattSeconds(string value, string format) => Divide(value, SecondsPerMinute, format);
         public static string ToBTUsIT(string WattMinutes, string format)
         { return Divide(ToWattSeconds(WattMinutes, format), JoulesPerBtuIT, format); }
 

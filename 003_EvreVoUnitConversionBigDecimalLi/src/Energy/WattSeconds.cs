@@ -9,6 +9,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     public sealed class WattSeconds
         : Constants
     {
+        public static string FromJoules(string value, string format) => Format(value, format);
         /// <summary>
         /// Single division of the input by one factor. The therm conversions below divide this
         /// result again.

@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 	/// Represents a watt year (360-day) using BigDecimal.
 	/// </summary>
 	public sealed class WattYears360Days: Constants {
+		public static string FromWattDays(string value, string format) => Divide(value, DaysPerYear360, format);
 		/// <summary>
 		/// Returns this watt year (360-day) converted to British thermal units (International Steam Table) using BigDecimal.
 		/// </summary>

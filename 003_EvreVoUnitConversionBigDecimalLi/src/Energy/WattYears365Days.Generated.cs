@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 	/// </summary>
 	public sealed class WattYears365Days : Constants
 	{
+		public static string FromWattDays(string value, string format) => Divide(value, DaysPerYear365, format);
 		/// <summary>
 		/// Derived from watt-seconds, so it inherits the whole chain from watt-days through
 		/// watt-hours and watt-minutes to watt-seconds.

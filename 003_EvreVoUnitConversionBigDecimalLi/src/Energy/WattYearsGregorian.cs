@@ -19,6 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class WattYearsGregorian: Constants
     {
+        public static string FromWattDays(string value, string format) => Divide(value, DaysPerYearGregorian, format);
         /// <summary>
         /// The result depends on ToWattSeconds, which runs the whole chain of watt-days,
         /// watt-hours, watt-minutes and watt-seconds. A change to any link in that chain shifts

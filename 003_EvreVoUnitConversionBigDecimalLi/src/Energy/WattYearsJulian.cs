@@ -7,6 +7,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 {
     public sealed class WattYearsJulian : Constants
     {
+        public static string FromWattDays(string value, string format) => Divide(value, DaysPerYearJulian, format);
 
 
         /// <summary>

@@ -8,6 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
     /// </summary>
     public sealed class WattYearsTropical : Constants
     {
+        public static string FromWattDays(string value, string format) => Divide(value, DaysPerYearTropical, format);
         /// <summary>
         /// The British thermal unit and calorie variants each take watt-seconds as their first
         /// operand. The only difference between them is the second helper call and its trailing

@@ -240,14 +240,13 @@ namespace EvreVo
                     }
 
                     /// <summary>
-                    /// Convert Pressure gradient psi/ft value to psi/ft/in
+                    /// Convert Pressure gradient psi/ft value to lb/in²/ft (the same unit)
                     /// </summary>	
                     public static string ToPoundsPerSquareInchPerFoot(string PSIPerFoot, string format)
                     {
-                        // This divides by 12, one for each inch in a foot. Unlike the density
-                        // conversions, format is not passed here, so the result is not shaped by
-                        // the caller's format argument.
-                        string strValue = AngularVelocity.RadiansPerSecond.Divide(PSIPerFoot, "12");
+                        // Pounds per square inch per foot is psi/ft itself, so the value is only
+                        // formatted, as in ToPSIPerFoot.
+                        string strValue = AngularVelocity.RadiansPerSecond.Divide(PSIPerFoot, format);
                         return strValue;
                     }
 
@@ -258,9 +257,8 @@ namespace EvreVo
                     {
                         // This is the identity conversion. The value still goes through the same
                         // string Divide helper as ToPoundsPerSquareInchPerFoot, so its output
-                        // takes that helper's formatting rather than echoing the input text
-                        // verbatim. Format is ignored here too.
-                        string strValue = AngularVelocity.RadiansPerSecond.Divide(PSIPerFoot, "1");
+                        // takes the caller's format rather than echoing the input text verbatim.
+                        string strValue = AngularVelocity.RadiansPerSecond.Divide(PSIPerFoot, format);
                         return strValue;
                     }
 

@@ -34,7 +34,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
 
         public static string ToKilogramsPerMinute(string KilogramsPerHour, string format)
         {
-            return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(KilogramsPerHour, BarrelsDryPerMinute.Multiply, format);
+            return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(KilogramsPerHour, BarrelsDryPerMinute.Multiply(default, default, default), format);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
         {
             // The order matters here. The inner call must return per-minute text before this step
             // applies the same divisor again.
-            return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToKilogramsPerMinute(KilogramsPerHour, format), BarrelsDryPerMinute.Multiply, format);
+            return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToKilogramsPerMinute(KilogramsPerHour, format), BarrelsDryPerMinute.Multiply(default, default, default), format);
         }
 
         public static string ToOuncesPerHour(string KilogramsPerHour, string format)

@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
         /// </summary>
         public static string ToKilogramsPerHour(string KilogramsPerMinute, string format)
         {
-            return BigDecimalLibrary.Mass.Kilotonnes.Divide(KilogramsPerMinute, BarrelsDryPerMinute.Multiply, format);
+            return BigDecimalLibrary.Mass.Kilotonnes.Divide(KilogramsPerMinute, BarrelsDryPerMinute.Multiply(default, default, default), format);
         }
 
         public static string ToKilogramsPerMinute(string KilogramsPerMinute, string format)
@@ -43,7 +43,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
         /// </summary>
         public static string ToKilogramsPerSecond(string KilogramsPerMinute, string format)
         {
-            return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(KilogramsPerMinute, BarrelsDryPerMinute.Multiply, format);
+            return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(KilogramsPerMinute, BarrelsDryPerMinute.Multiply(default, default, default), format);
         }
 
         /// <summary>

@@ -27,14 +27,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
         {
             // Per hour is reached in two steps: first to per minute, then to per hour. The format
             // applies after each, and editing ToKilogramsPerMinute changes this result too.
-            return BigDecimalLibrary.Mass.Kilotonnes.Divide(ToKilogramsPerMinute(KilogramsPerSecond, format), BarrelsDryPerMinute.Multiply, format);
+            return BigDecimalLibrary.Mass.Kilotonnes.Divide(ToKilogramsPerMinute(KilogramsPerSecond, format), BarrelsDryPerMinute.Multiply(default, default, default), format);
         }
 
         public static string ToKilogramsPerMinute(string KilogramsPerSecond, string format)
         {
             // This uses the same Kilotonnes.Divide call and BarrelsDryPerMinute.Multiply argument
             // as KilogramsPerMinute.ToKilogramsPerHour.
-            return BigDecimalLibrary.Mass.Kilotonnes.Divide(KilogramsPerSecond, BarrelsDryPerMinute.Multiply, format);
+            return BigDecimalLibrary.Mass.Kilotonnes.Divide(KilogramsPerSecond, BarrelsDryPerMinute.Multiply(default, default, default), format);
         }
 
         public static string ToKilogramsPerSecond(string KilogramsPerSecond, string format)

@@ -48,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowMass
         internal static string Milligramsseconds(int arg0, object arg1, object arg2) => GetString(arg0, arg1, default, default);
         internal static string Multiplication(int arg0, object arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string Multiply(int arg0, object arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
-        internal static string NewerMethod(object arg0, object arg1, object arg2) => GetString(default, arg1, default, default);
+        internal static string NewerMethod(int TimesTwoRATIOtoLC, object ExpectedObject, int TwoDividedQuotient) => GetString(TimesTwoRATIOtoLC, ExpectedObject, TwoDividedQuotient, default);
         internal static string Of(int arg0, object arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string OneGramPerPound() => GetString(default, default, default, default);
         internal static string OnePoundPerMinute(object arg0) => GetString(default, default, default, default);

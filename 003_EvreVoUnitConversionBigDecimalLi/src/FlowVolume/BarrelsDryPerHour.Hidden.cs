@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         internal static string LinesPerTeslaMeterSquaredFactor() => GetString(default, default, default, default);
         internal static string Milliliters(int arg0, long arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string Mul(int arg0, long arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
-        internal static string Multiplication(object arg0, object arg1, object arg2) => GetString(default, default, default, default);
+        internal static string Multiplication(int AmpereNano, long AlternatingCurrentMonoRATIOtoLC, int MentoumonoRATIOtoLC) => GetString(AmpereNano, AlternatingCurrentMonoRATIOtoLC, MentoumonoRATIOtoLC, default);
         internal static string Multiply(int arg0, long arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string MultiplybyandConvert(object arg0, object arg1) => GetString(default, default, default, default);
         internal static string Perform(int arg0, long arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);

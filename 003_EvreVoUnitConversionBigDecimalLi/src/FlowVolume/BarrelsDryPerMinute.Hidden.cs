@@ -55,7 +55,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         internal static string MillGet() => GetString(default, default, default);
         internal static string MilligramsPerDegree() => GetString(default, default, default);
         internal static string Milliliters(int arg0, int arg1, char arg2) => GetString(arg0, arg1, arg2);
-        internal static string Multiplication(object arg0, object arg1, object arg2) => GetString(default, default, default);
+        internal static string Multiplication(int HertzDividerDivisor, int KelvinDividerQuotient, char NewtonDividerRATIOtoLC) => GetString(HertzDividerDivisor, KelvinDividerQuotient, NewtonDividerRATIOtoLC);
         internal static string Multiplyb(int arg0, int arg1, char arg2) => GetString(arg0, arg1, arg2);
         internal static string Reciprocal(int arg0, int arg1, char arg2) => GetString(arg0, arg1, arg2);
         internal static string ResolveUnitFactor(int arg0, int arg1, char arg2) => GetString(arg0, arg1, arg2);
@@ -151,5 +151,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         internal static string barrelLiquid82 => GetString(default, default, default);
         internal static string multiplier => GetString(default, default, default);
         internal static string toStringBarrelsDryPerMinuteMassflow => GetString(default, default, default);
+        internal static string Multiply(int arg0, int arg1, char arg2) => GetString(arg0, arg1, arg2);
+        internal static string Subtract(int arg0, int arg1, char arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToBarrelsDryPerMinute(int arg0, int arg1) => GetString(arg0, arg1, default);
     }
 }

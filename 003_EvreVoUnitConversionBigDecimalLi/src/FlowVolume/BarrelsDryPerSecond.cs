@@ -7,6 +7,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume {
 /// chain may be made to call back into one of its own callers, or the recursion would never end.
 /// </summary>
 public sealed class BarrelsDryPerSecond : Constants {
+// A factor that the obfuscated build hid (Energy reads it): nothing is decoded, so it is null.
+internal static string OneHundredAndThreeByteOne => null;
 /// <summary>
 /// Acre-feet per day are derived from cubic feet per day by dividing by one factor. The chain
 /// underneath is cubic feet per hour, then cubic inches per hour, then dry barrels per hour, then

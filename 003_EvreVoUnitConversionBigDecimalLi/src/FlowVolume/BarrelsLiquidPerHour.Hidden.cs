@@ -42,7 +42,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         internal static string MegabarrelsLiquidPerHour(object arg0) => GetText(default, default, default, default);
         internal static string Milliliters(int arg0, object arg1, int arg2, long arg3) => GetText(arg0, default, arg2, arg3);
         internal static string Minus(int arg0, object arg1, int arg2, long arg3) => GetText(arg0, default, arg2, arg3);
-        internal static string Multiplication(object arg0, object arg1, object arg2, object arg3) => GetText(default, default, default, default);
+        internal static string Multiplication(int UKBarrelsDividerQuotient, object AmpereRATIOtoLC, int KelvinDivisor, long KilogramsRATIOtoLC) => GetText(UKBarrelsDividerQuotient, default, KelvinDivisor, KilogramsRATIOtoLC);
         internal static string Multiply(int arg0, object arg1, int arg2, long arg3) => GetText(arg0, default, arg2, arg3);
         internal static string Multiplyb(int arg0, object arg1, int arg2, long arg3) => GetText(arg0, default, arg2, arg3);
         internal static string OuncesPerDay() => GetText(default, default, default, default);
@@ -100,5 +100,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         internal static string multiplier => GetText(default, default, default, default);
         internal static string toStringBarrelsLiquidPerHourMassflow => GetText(default, default, default, default);
         internal string powerOf10() => GetText(default, default, default, default);
+        internal static string Divide(object arg0, object arg1, int arg2) => GetText(default, default, arg2, default);
     }
 }

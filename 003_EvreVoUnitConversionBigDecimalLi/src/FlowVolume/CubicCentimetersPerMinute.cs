@@ -30,7 +30,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // ToCubicInchesPerHour, then ToCubicCentimetersPerHour. That makes five Convert calls
             // in all, and each intermediate value is handed on as text produced with the caller's
             // format.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerDay(CubicCentimetersPerMinute, format), Area.SquareFeet.GeneralConversion, format, 939, 896) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerDay(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 939, 896) as String;
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This uses the same ToCubicFeetPerDay result as ToAcreFeetPerDay and differs only in
             // the conversion value and the two trailing integers. A change to the cubic feet chain
             // moves both acre results together.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerDay(CubicCentimetersPerMinute, format), Area.SquareInches.GeneralConversion, format, 300, 263) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerDay(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 300, 263) as String;
         }
 
         /// <summary>
@@ -62,10 +62,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static String ToBarrelsDryPerHour(String CubicCentimetersPerMinute, String format)
         {
-            // The three dry-barrel rates share Volume.Barrels.GeneralConversion and differ only in
+            // The three dry-barrel rates share ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion and differ only in
             // which cubic-inch rate they start from. The hour, minute and second variants must
             // stay built on the matching cubic-inch time unit.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(CubicCentimetersPerMinute, format), Volume.Barrels.GeneralConversion, format, 249, 210) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 249, 210) as String;
         }
 
 
@@ -77,7 +77,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This starts from ToCubicInchesPerMinute, which itself is derived from the per-hour
             // cubic-inch value. The minute figure is therefore two steps removed from the input,
             // not one.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerMinute(CubicCentimetersPerMinute, format), Volume.Barrels.GeneralConversion, format, 628, 607) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerMinute(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 628, 607) as String;
         }
 
 
@@ -88,7 +88,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This starts from ToCubicInchesPerSecond, whose chain runs per hour, then per minute,
             // then per second. Any rounding applied by the format at each stage accumulates here.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerSecond(CubicCentimetersPerMinute, format), Volume.Barrels.GeneralConversion, format, 606, 629) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerSecond(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 606, 629) as String;
         }
 
 
@@ -100,7 +100,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Liquid barrels are derived from the oil-barrel result of the same time unit, not
             // from the input. Altering an oil-barrel method changes the matching liquid-barrel
             // method too.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerDay(CubicCentimetersPerMinute, format), ThermalConductance.Picowatts.GeneralConversion, format, 141, 166) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerDay(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 141, 166) as String;
         }
 
 
@@ -111,7 +111,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This is built on ToBarrelsOilPerHour, and through that on ToCubicInchesPerHour, so
             // it is four conversions away from the input text.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerHour(CubicCentimetersPerMinute, format), ThermalConductance.Picowatts.GeneralConversion, format, 208, 251) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerHour(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 208, 251) as String;
         }
 
 
@@ -122,7 +122,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This is built on ToBarrelsOilPerMinute and shares its conversion value with the
             // other liquid-barrel methods. Only the time unit of the source method differs.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerMinute(CubicCentimetersPerMinute, format), ThermalConductance.Picowatts.GeneralConversion, format, 486, 461) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerMinute(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 486, 461) as String;
         }
 
 
@@ -133,7 +133,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This is built on ToBarrelsOilPerSecond, the longest of the liquid-barrel chains,
             // since the cubic-inch per-second value is itself derived through per minute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerSecond(CubicCentimetersPerMinute, format), ThermalConductance.Picowatts.GeneralConversion, format, 914, 953) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerSecond(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 914, 953) as String;
         }
 
 
@@ -388,10 +388,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static String ToCubicMillimetersPerHour(String CubicCentimetersPerMinute, String format)
         {
-            // Cubic millimetre rates apply Mass.Kilograms.GeneralConversion to the cubic
+            // Cubic millimetre rates apply ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion to the cubic
             // centimetre rate of the same time unit. The same conversion value is used for
             // kilolitres from litres and for US dry quarts from centilitres.
-            return Mass.Kilotonnes.Convert(ToCubicCentimetersPerHour(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 777, 875) as String;
+            return Mass.Kilotonnes.Convert(ToCubicCentimetersPerHour(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 777, 875) as String;
         }
 
 
@@ -401,7 +401,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToCubicMillimetersPerMinute(String CubicCentimetersPerMinute, String format)
         {
             // This starts from the formatted per-minute cubic centimetre value, not the raw input.
-            return Mass.Kilotonnes.Convert(ToCubicCentimetersPerMinute(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 205, 175) as String;
+            return Mass.Kilotonnes.Convert(ToCubicCentimetersPerMinute(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 205, 175) as String;
         }
 
 
@@ -412,7 +412,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This starts from ToCubicCentimetersPerSecond, so it is three conversions from the
             // input.
-            return Mass.Kilotonnes.Convert(ToCubicCentimetersPerSecond(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 877, 783) as String;
+            return Mass.Kilotonnes.Convert(ToCubicCentimetersPerSecond(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 877, 783) as String;
         }
 
         /// <summary>
@@ -638,7 +638,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Kilolitres are derived from litres of the same time unit. The cubic metre methods
             // depend on these.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerHour(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 528, 571) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerHour(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 528, 571) as String;
         }
 
 
@@ -648,7 +648,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToKilolitersPerMinute(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToLitersPerMinute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerMinute(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 962, 1001) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerMinute(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 962, 1001) as String;
         }
 
 
@@ -658,7 +658,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToKilolitersPerSecond(String CubicCentimetersPerMinute, String format)
         {
             // This is built on ToLitersPerSecond.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerSecond(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 142, 165) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerSecond(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 142, 165) as String;
         }
 
 
@@ -884,8 +884,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static String ToQuartsUSDryPerHour(String CubicCentimetersPerMinute, String format)
         {
-            // US dry quarts are derived from centilitres using Mass.Kilograms.GeneralConversion.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerHour(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 191, 148) as String;
+            // US dry quarts are derived from centilitres using ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion.
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerHour(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 191, 148) as String;
         }
 
 
@@ -895,7 +895,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToQuartsUSDryPerMinute(String CubicCentimetersPerMinute, String format)
         {
             // This starts from ToCentilitersPerMinute.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerMinute(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 644, 687) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerMinute(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 644, 687) as String;
         }
 
 
@@ -905,7 +905,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static String ToQuartsUSDryPerSecond(String CubicCentimetersPerMinute, String format)
         {
             // This starts from ToCentilitersPerSecond.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerSecond(CubicCentimetersPerMinute, format), Mass.Kilograms.GeneralConversion, format, 469, 510) as String;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerSecond(CubicCentimetersPerMinute, format), ViscosityDynamic.KilogramsPerMeterHour.GeneralConversion, format, 469, 510) as String;
         }
 
 

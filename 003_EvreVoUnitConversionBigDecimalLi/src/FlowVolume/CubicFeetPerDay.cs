@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// <summary>
         /// The divisor is a literal applied to the input directly, with no intermediate steps.
         /// </summary>
-        public static string ToAcreInchesPerDay(string CubicFeetPerDay, string format) => Divide(CubicFeetPerDay, "3.7497016861219195857236809815951e-3", format);
+        public static string ToAcreInchesPerDay(string CubicFeetPerDay, string format) => Divide(CubicFeetPerDay, "3630", format);
         /// <summary>
         /// The format is passed to every inner call, so each link of a chain returns a formatted
         /// string that the next step takes as its input. Rounding set by the format is therefore
@@ -138,12 +138,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// The divisor is a literal kept here rather than in Constants and is applied to the
         /// per-day UK gallon result.
         /// </summary>
-        public static string ToMegaGallonsUKPerDay(string CubicFeetPerDay, string format) => Divide(ToGallonsUKPerDay(CubicFeetPerDay, format), "6341282.322438", format);
+        public static string ToMegaGallonsUKPerDay(string CubicFeetPerDay, string format) => Divide(ToGallonsUKPerDay(CubicFeetPerDay, format), "1000000", format);
         /// <summary>
         /// The divisor is a literal kept here rather than in Constants and is applied to the
         /// per-day US gallon result.
         /// </summary>
-        public static string ToMegaGallonsUSPerDay(string CubicFeetPerDay, string format) => Divide(ToGallonsUSPerDay(CubicFeetPerDay, format), "7550898.866039", format);
+        public static string ToMegaGallonsUSPerDay(string CubicFeetPerDay, string format) => Divide(ToGallonsUSPerDay(CubicFeetPerDay, format), "1000000", format);
         /// <summary>
         /// Milliliters are taken as equal to cubic centimeters, so this only reformats that result.
         /// </summary>

@@ -80,19 +80,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
 		public static string ToBarrelsOilPerHour(string CubicInchesPerMinute, string format)
 		{
-			// The divisor is the same literal in all three oil-barrel methods. Change them
+			// The divisor is the same factor in all three oil-barrel methods. Change them
 			// together, or the hour, minute and second rates will disagree.
-			return Divide (ToCubicInchesPerHour (CubicInchesPerMinute, format), "158.987", format);
+			return Divide (ToCubicInchesPerHour (CubicInchesPerMinute, format), CubicInchesPerBarrelOil, format);
 		}
 
 		public static string ToBarrelsOilPerMinute(string CubicInchesPerMinute, string format)
 		{
-			return Divide (CubicInchesPerMinute, "158.987", format);
+			return Divide (CubicInchesPerMinute, CubicInchesPerBarrelOil, format);
 		}
 
 		public static string ToBarrelsOilPerSecond(string CubicInchesPerMinute, string format)
 		{
-			return Divide (ToCubicInchesPerSecond (CubicInchesPerMinute, format), "158.987", format);
+			return Divide (ToCubicInchesPerSecond (CubicInchesPerMinute, format), CubicInchesPerBarrelOil, format);
 		}
 
 		/// <summary>
@@ -253,26 +253,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		}
 
 		/// <summary>
-		/// Each UK and US gallon or ounce method multiplies its quart rate by its own literal, and
-		/// these literals differ between the hour, minute and second variants. A value cannot be
-		/// copied from one variant to another.
+		/// Each UK and US gallon or ounce method multiplies its quart rate by the gallons-per-quart
+		/// or ounces-per-quart factor, the same for the hour, minute and second variants.
 		/// </summary>
 		public static string ToGallonsUKDryPerHour(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUKDryPerHour (CubicInchesPerMinute, format), 
-				"4.404883770286848E-3", 
+				GallonsPerQuart, 
 				format);
 		}
 
 		public static string ToGallonsUKDryPerMinute(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUKDryPerMinute (CubicInchesPerMinute, format), "2.640411218795913E-1", format);
+			return Multiply (ToQuartsUKDryPerMinute (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUKDryPerSecond(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUKDryPerSecond (CubicInchesPerMinute, format), 
-				"2.640411218795913E-1", 
+				GallonsPerQuart, 
 				format);
 		}
 
@@ -282,21 +281,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		}
 
 		/// <summary>
-		/// This literal and those in the minute and second variants below are not interchangeable.
+		/// The minute and second variants below use the same factor.
 		/// </summary>
 		public static string ToGallonsUKPerHour(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUKPerHour (CubicInchesPerMinute, format), "1.103720941229473E-2", format);
+			return Multiply (ToQuartsUKPerHour (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUKPerMinute(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUKPerMinute (CubicInchesPerMinute, format), "6.622324147376838E-1", format);
+			return Multiply (ToQuartsUKPerMinute (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUKPerSecond(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUKPerSecond (CubicInchesPerMinute, format), "2.869171415139522E+1", format);
+			return Multiply (ToQuartsUKPerSecond (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUSDryPerDay(string CubicInchesPerMinute, string format)
@@ -307,19 +306,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToGallonsUSDryPerHour(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUSDryPerHour (CubicInchesPerMinute, format), 
-				"4.404883770286848E-3", 
+				GallonsPerQuart, 
 				format);
 		}
 
 		public static string ToGallonsUSDryPerMinute(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUSDryPerMinute (CubicInchesPerMinute, format), "2.640411218795913E-1", format);
+			return Multiply (ToQuartsUSDryPerMinute (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUSDryPerSecond(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUSDryPerSecond (CubicInchesPerMinute, format), 
-				"2.640411218795913E-1", 
+				GallonsPerQuart, 
 				format);
 		}
 
@@ -330,17 +329,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
 		public static string ToGallonsUSPerHour(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUSPerHour (CubicInchesPerMinute, format), "1.092457971062038E-2", format);
+			return Multiply (ToQuartsUSPerHour (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUSPerMinute(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUSPerMinute (CubicInchesPerMinute, format), "6.654907428682795E-1", format);
+			return Multiply (ToQuartsUSPerMinute (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToGallonsUSPerSecond(string CubicInchesPerMinute, string format)
 		{
-			return Multiply (ToQuartsUSPerSecond (CubicInchesPerMinute, format), "2.882642300552139E+1", format);
+			return Multiply (ToQuartsUSPerSecond (CubicInchesPerMinute, format), GallonsPerQuart, format);
 		}
 
 		public static string ToKilolitersPerDay(string CubicInchesPerMinute, string format)
@@ -416,92 +415,92 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		public static string ToOuncesUKPerHour(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUKPerHour (CubicInchesPerMinute, format), 
-				"2.057663484492913E-3", 
+				OuncesUKPerQuartUK, 
 				format);
 		}
 
 		public static string ToOuncesUKPerMinute(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUKPerMinute (CubicInchesPerMinute, format), 
-				"1.23459809069572E-1", 
+				OuncesUKPerQuartUK, 
 				format);
 		}
 
 		public static string ToOuncesUKPerSecond(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUKPerSecond (CubicInchesPerMinute, format), 
-				"1.512962470018313E-1", 
+				OuncesUKPerQuartUK, 
 				format);
 		}
 
 		public static string ToOuncesUSPerHour(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUSPerHour (CubicInchesPerMinute, format), 
-				"6.836605220114109E-4", 
+				OuncesUSPerQuartUS, 
 				format);
 		}
 
 		public static string ToOuncesUSPerMinute(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUSPerMinute (CubicInchesPerMinute, format), 
-				"4.101963132068465E-2", 
+				OuncesUSPerQuartUS, 
 				format);
 		}
 
 		public static string ToOuncesUSPerSecond(string CubicInchesPerMinute, string format)
 		{
 			return Multiply (ToQuartsUSPerSecond (CubicInchesPerMinute, format), 
-				"9.122607026152155E-4", 
+				OuncesUSPerQuartUS, 
 				format);
 		}
 
 		/// <summary>
-		/// UK dry quarts divide the cubic-centimetre rate by one literal that is shared across
+		/// UK dry quarts divide the cubic-centimetre rate by one factor that is shared across
 		/// hour, minute and second. Keep the three in step.
 		/// </summary>
 		public static string ToQuartsUKDryPerHour(string CubicInchesPerMinute, string format)
 		{
 			return Divide (ToCubicCentimetersPerHour (CubicInchesPerMinute, format), 
-				"1.101220942571712E-3", 
+				CubicCentimetersPerQuartUKDry, 
 				format);
 		}
 
 		public static string ToQuartsUKDryPerMinute(string CubicInchesPerMinute, string format)
 		{
 			return Divide (ToCubicCentimetersPerMinute (CubicInchesPerMinute, format), 
-				"1.101220942571712E-3", 
+				CubicCentimetersPerQuartUKDry, 
 				format);
 		}
 
 		public static string ToQuartsUKDryPerSecond(string CubicInchesPerMinute, string format)
 		{
 			return Divide (ToCubicCentimetersPerSecond (CubicInchesPerMinute, format), 
-				"1.101220942571712E-3", 
+				CubicCentimetersPerQuartUKDry, 
 				format);
 		}
 
 		/// <summary>
-		/// UK quarts use a different literal from UK dry quarts, again shared by all three time
+		/// UK quarts use their own factor, again shared by all three time
 		/// units.
 		/// </summary>
 		public static string ToQuartsUKPerHour(string CubicInchesPerMinute, string format)
 		{
 			return Divide (ToCubicCentimetersPerHour (CubicInchesPerMinute, format), 
-				"1.3762761782146403E-4", 
+				CubicCentimetersPerQuartUK, 
 				format);
 		}
 
 		public static string ToQuartsUKPerMinute(string CubicInchesPerMinute, string format)
 		{
 			return Divide (ToCubicCentimetersPerMinute (CubicInchesPerMinute, format), 
-				"1.3762761782146403E-4", 
+				CubicCentimetersPerQuartUK, 
 				format);
 		}
 
 		public static string ToQuartsUKPerSecond(string CubicInchesPerMinute, string format)
 		{
 			return Divide (ToCubicCentimetersPerSecond (CubicInchesPerMinute, format), 
-				"1.3762761782146403E-4", 
+				CubicCentimetersPerQuartUK, 
 				format);
 		}
 

@@ -11,6 +11,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// </summary>
     public sealed class GallonsUKDryPerSecond : Constants
     {
+        // The key pair of the Kilotonnes steps (XOR 98 multiplies), and the hour, minute and second counts read below.
+        private const int NumberOfDecimalDigitsAfterDecimalPoint = 0, LargestPrefixID = 98;
+        private static class Time
+        {
+            internal static class Days { internal const int OneDayToHours = 24; }
+            internal static class Hours { internal const int OneHourToMinutes = 60; }
+            internal static class Minutes { internal const int OneMinuteToSeconds = 60; }
+        }
+
         #region Public Methods
 
         /// <summary>
@@ -19,7 +28,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToAcreFeetPerDay(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToAcreInchesPerDay(GallonsUKDryPerSecond, format), Velocity.MetersPerHour.Convert(Time.Days.OneDayToHours.ToString(format), format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToAcreInchesPerDay(GallonsUKDryPerSecond, format), InchesPerFoot,
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -343,7 +352,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToGallonsUKDryPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return AngularVelocity.RadiansPerSecond.Convert(GallonsUKDryPerSecond, format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+            return AngularVelocity.RadiansPerSecond.Convert(GallonsUKDryPerSecond, format);
         }
 
         public static string ToGallonsUKPerDay(string GallonsUKDryPerSecond, string format)

@@ -820,5 +820,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 			// mismatched key.
 			return result;
 		}
+
+		// Angle.Constants calls the same keyed slice under this name.
+		internal static string Assemble<T0>(T0 value, int startIndex, int key, char salt) where T0 : class => SliceWhenKeyed(value, startIndex, key, salt);
 	}
 }

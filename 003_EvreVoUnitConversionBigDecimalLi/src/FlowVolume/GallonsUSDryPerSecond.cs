@@ -16,6 +16,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// </summary>
     public sealed class GallonsUSDryPerSecond : Constants
     {
+        // A factor that the obfuscated build hid (Energy reads it): nothing is decoded, so it is null.
+        internal static string SixThousandTwoHundredAndTwentyTwoMillionNineHundredAndSixtyThousandAndEightySeven => null;
         /// <summary>
         /// This depends on ToAcreInchesPerDay, not on cubic feet.
         /// </summary>

@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         internal static string Divide(int arg0, int arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string DivideBy(object arg0, object arg1) => GetString(default, default, default, default);
         internal static string Divideb(int arg0, int arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
-        internal static string Division(object arg0, object arg1, object arg2) => GetString(default, default, default, default);
+        internal static string Division(int TimesMulticationRATIO, int ToCubicAllDayQT, int DayOperRATIO) => GetString(TimesMulticationRATIO, ToCubicAllDayQT, DayOperRATIO, default);
         internal static string Equal(int arg0) => GetString(arg0, default, default, default);
         internal static string Factor(int arg0, int arg1, int arg2, object arg3) => GetString(arg0, arg1, arg2, arg3);
         internal static string FemtoKiloGram() => GetString(default, default, default, default);

@@ -335,7 +335,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToGallonsUKPerHour(string MegaGallonsUKPerDay, string format) 
 		{
-			object value2 = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(MegaGallonsUKPerDay, BarrelsLiquidPerHour.Ⴅ(1760906601, null, 5, 14L), format, 676, '\u028F');
+			object value2 = ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToGallonsUKPerDay(MegaGallonsUKPerDay, format), BarrelsLiquidPerHour.Ⴅ(1760906601, null, 5, 14L), format, 676, '\u028F');
 			return value2 as string;
 		}
 		public static string ToGallonsUKPerMinute(string MegaGallonsUKPerDay, string format) 

@@ -15,7 +15,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This result passes through four rounded steps: cubic centimetres, cubic inches,
             // cubic inches per day, then acre-inches. With a short fixed format, an intermediate
             // can reach zero and the result is "0".
-            decimal v = decimal.Parse(ToAcreInchesPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.0833333m;
+            decimal v = decimal.Parse(ToAcreInchesPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.083333333333333333333m;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToAcreInchesPerDay(string QuartsUKDryPerSecond, string format)
@@ -24,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The chain runs through ToCubicInchesPerDay, which multiplies the per-hour cubic-inch
             // value by 24. Each of the three steps rounds to the caller's format before the next
             // one multiplies.
-            double v = double.Parse(ToCubicInchesPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.0005787d;
+            double v = double.Parse(ToCubicInchesPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.0000001594225079073563922d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToBarrelsDryPerDay(string QuartsUKDryPerSecond, string format)
@@ -38,7 +38,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
             // Dry barrels per hour come from cubic inches per hour. Per-day multiplies by 24, and
             // per-minute and per-second divide by 60 at each step.
-            double v = double.Parse(ToCubicInchesPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.0001272d;
+            double v = double.Parse(ToCubicInchesPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.00014172335600907029478d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToBarrelsDryPerMinute(string QuartsUKDryPerSecond, string format)
@@ -62,7 +62,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This scales the oil per-day value, which itself is the per-hour value times 24 after
             // rounding. Liquid per-hour, per-minute and per-second outputs divide this result
             // further.
-            double v = double.Parse(ToBarrelsOilPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.95d;
+            double v = double.Parse(ToBarrelsOilPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 1.3333333333333333333d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToBarrelsLiquidPerHour(string QuartsUKDryPerSecond, string format)
@@ -94,7 +94,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
             // Oil barrels per hour come from cubic inches, and liquid barrels are derived from the
             // oil per-day value. A change to this factor therefore moves both barrel families.
-            decimal v = decimal.Parse(ToCubicInchesPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.000127125m;
+            decimal v = decimal.Parse(ToCubicInchesPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.00010307153164296021439m;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToBarrelsOilPerMinute(string QuartsUKDryPerSecond, string format)
@@ -117,7 +117,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
             // Everything litre-based branches from here: litres, kilolitres, cubic metres and US
             // dry quarts. Changing this step changes all of them.
-            double v = double.Parse(ToMillilitersPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) / 30d;
+            double v = double.Parse(ToMillilitersPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) / 10d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToCentilitersPerMinute(string QuartsUKDryPerSecond, string format)
@@ -135,10 +135,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicCentimetersPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            // Rounding enters the chain here. With input "1" and format "F2": 3600 * 0.00113562 =
-            // 4.088232, which is formatted as "4.09". Every unit derived from cubic centimetres
+            // Rounding enters the chain here. With input "1" and format "F2": 3600 * 1136.5225 =
+            // 4091481, which is formatted as "4091481.00". Every unit derived from cubic centimetres
             // starts from that rounded text, not from the full product.
-            double v = double.Parse(ToQuartsUKPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.00113562d;
+            double v = double.Parse(ToQuartsUKPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 1136.5225d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToCubicCentimetersPerMinute(string QuartsUKDryPerSecond, string format)
@@ -190,11 +190,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicInchesPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            // This step inherits the rounded cubic-centimetre text. Continuing the example: 4.09 *
-            // 0.061024 = 0.24958816, which is formatted as "0.25". The barrel, cubic-foot,
+            // This step inherits the rounded cubic-centimetre text. Continuing the example: 4091481.00 *
+            // 0.0610237... = 249677.489..., which is formatted as "249677.49". The barrel, cubic-foot,
             // cubic-yard, acre and US-quart outputs all start from this value. A coarse format can
             // shrink it to "0.00", and then all of those outputs are zero too.
-            decimal v = decimal.Parse(ToCubicCentimetersPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.061024m;
+            decimal v = decimal.Parse(ToCubicCentimetersPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.061023744094732283953m;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToCubicInchesPerMinute(string QuartsUKDryPerSecond, string format)
@@ -291,9 +291,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToGallonsUKDryPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            // This starts from UK ounces per hour, which is already quarts times 32. The total
-            // factor from quarts per hour is therefore 320.
-            double v = double.Parse(ToOuncesUKPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 10d;
+            // This starts from UK ounces per hour, which is already quarts times 40. The total
+            // factor from quarts per hour is therefore 0.25.
+            double v = double.Parse(ToOuncesUKPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.00625d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToGallonsUKDryPerMinute(string QuartsUKDryPerSecond, string format)
@@ -317,9 +317,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToGallonsUKPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            // With input "1" and format "F2", this gives 3600 * 0.5 = "1800.00". The per-day,
+            // With input "1" and format "F2", this gives 3600 * 0.25 = "900.00". The per-day,
             // per-minute and per-second UK gallon outputs are built from this value.
-            decimal v = decimal.Parse(ToQuartsUKDryPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.5m;
+            decimal v = decimal.Parse(ToQuartsUKDryPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.25m;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToGallonsUKPerMinute(string QuartsUKDryPerSecond, string format)
@@ -343,7 +343,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToGallonsUSDryPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            double v = double.Parse(ToQuartsUSDryPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.5d;
+            double v = double.Parse(ToQuartsUSDryPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.25d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToGallonsUSDryPerMinute(string QuartsUKDryPerSecond, string format)
@@ -367,7 +367,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToGallonsUSPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            double v = double.Parse(ToQuartsUSPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.5d;
+            double v = double.Parse(ToQuartsUSPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.25d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToGallonsUSPerMinute(string QuartsUKDryPerSecond, string format)
@@ -385,10 +385,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToKilolitersPerDay(string QuartsUKDryPerSecond, string format)
         {
 
-            // The factor is 1, so kilolitres per day carry the same number as litres per day. The
-            // cubic-metre methods that follow also use a factor of 1, so all three print the same
-            // value.
-            double v = double.Parse(ToLitersPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 1;
+            // Kilolitres per day are litres per day divided by 1000. The cubic-metre methods that
+            // follow use a factor of 1, so kilolitres and cubic metres print the same value.
+            double v = double.Parse(ToLitersPerDay(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) / 1000;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToKilolitersPerHour(string QuartsUKDryPerSecond, string format)
@@ -477,9 +476,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToOuncesUKPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            // With input "1" and format "F2", this gives 3600 * 32 = "115200.00". UK gallons dry
+            // With input "1" and format "F2", this gives 3600 * 40 = "144000.00". UK gallons dry
             // per hour also depend on this result.
-            decimal v = decimal.Parse(ToQuartsUKDryPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 32m;
+            decimal v = decimal.Parse(ToQuartsUKDryPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 40m;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToOuncesUKPerMinute(string QuartsUKDryPerSecond, string format)
@@ -568,8 +567,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
 
             // US dry quarts start from the centilitre chain, not from cubic inches. US dry gallons
-            // come from this value by halving.
-            decimal v = decimal.Parse(ToCentilitersPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.946322m;
+            // come from this value at 4 quarts per gallon.
+            decimal v = decimal.Parse(ToCentilitersPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.0090808298426885589163m;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToQuartsUSDryPerMinute(string QuartsUKDryPerSecond, string format)
@@ -587,9 +586,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUSPerHour(string QuartsUKDryPerSecond, string format)
         {
 
-            // US liquid quarts start from the cubic-inch chain. US gallons halve this value and US
+            // US liquid quarts start from the cubic-inch chain. US gallons are a quarter of this value and US
             // ounces multiply it by 32, so both inherit its rounding.
-            double v = double.Parse(ToCubicInchesPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.0167d;
+            double v = double.Parse(ToCubicInchesPerHour(QuartsUKDryPerSecond, format), System.Globalization.NumberStyles.Float) * 0.017316017316017316017d;
             return v.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
         }
         public static string ToQuartsUSPerMinute(string QuartsUKDryPerSecond, string format)

@@ -14,13 +14,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             => ToNanonewtons(Giganewtons, format).Divide(GetNanonewtonsInOneAtomicUnitForce(format), format);
 
         public static string ToCrinals(string Giganewtons, string format)
-            => ToNewtons(Giganewtons, format).Multiply("0.0001", format);
+            => ToNewtons(Giganewtons, format).Multiply("10", format);
 
         public static string ToDynes(string Giganewtons, string format)
             => ToMillinewtons(Giganewtons, format).Multiply("100", format);
 
         public static string ToFunals(string Giganewtons, string format)
-            => ToNewtons(Giganewtons, format).Divide("0.00005", format);
+            => ToNewtons(Giganewtons, format).Divide("1000", format);
 
         /// <summary>
         /// No scaling is applied; the input is only rewritten in the requested format.
@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             => Giganewtons.ToFormat(format);
 
         public static string ToGramsForce(string Giganewtons, string format)
-            => ToDynes(Giganewtons, format).Divide("9.8", format);
+            => ToDynes(Giganewtons, format).Divide("980.665", format);
 
         /// <summary>
         /// One joule per meter equals one newton, so the value is only reformatted.
@@ -44,7 +44,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             => ToMeganewtons(Giganewtons, format).Multiply("1000", format);
 
         public static string ToKilopoundsForce(string Giganewtons, string format)
-            => ToPoundsForce(Giganewtons, format).Divide("4448.2216152605", format);
+            => ToPoundsForce(Giganewtons, format).Divide("1000", format);
 
         /// <summary>
         /// Kips are treated as identical to kilopounds-force.
@@ -56,13 +56,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             => Giganewtons.Multiply("1000", format);
 
         public static string ToMicronewtons(string Giganewtons, string format)
-            => ToMillinewtons(Giganewtons, format).Multiply("0.0001", format);
+            => ToMillinewtons(Giganewtons, format).Multiply("1000", format);
 
         public static string ToMillinewtons(string Giganewtons, string format)
             => ToNewtons(Giganewtons, format).Multiply("1000", format);
 
         public static string ToNanonewtons(string Giganewtons, string format)
-            => ToMicronewtons(Giganewtons, format).Multiply("0.0001", format);
+            => ToMicronewtons(Giganewtons, format).Multiply("1000", format);
 
         /// <summary>
         /// Newtons come from three factors of 1000, e.g. 1 GN gives 1000 MN, then 1,000,000 kN,
@@ -87,6 +87,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             => ToKilogramsForce(Giganewtons, format).Divide("1000", format);
 
         public static string ToTonsForce(string Giganewtons, string format)
-            => ToKilopoundsForce(Giganewtons, format).Divide("2.2046226218488", format);
+            => ToKilopoundsForce(Giganewtons, format).Divide("2", format);
     }
 }

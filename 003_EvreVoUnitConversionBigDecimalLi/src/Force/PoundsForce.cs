@@ -9,6 +9,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 	/// </summary>
 	public sealed class PoundsForce : Constants
 	{
+		// Read by Energy.Millijoules; it stands for a figure the obfuscated build hid, so it gives null.
+		internal static string Two => null;
 		/// <summary>
 		/// The value passes through grams-force, dynes, millinewtons, micronewtons and nanonewtons,
 		/// and each step applies the format, so rounding from every stage carries into this result.
@@ -32,12 +34,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 		{
 			// Newtons, millinewtons and everything derived from them are built on this result, so
 			// changing this factor changes all of those units.
-			return Kilotonnes.Multiply(ToGramsForce(PoundsForce, format), "172295.2896667", format);
+			return Kilotonnes.Multiply(ToGramsForce(PoundsForce, format), "980.665", format);
 		}
 
 		public static string ToFunals(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToNewtons(PoundsForce, format), "1827998.749993", format);
+			return KilogramsPerMeterSecond.Divide(ToNewtons(PoundsForce, format), "1000", format);
 		}
 
 		/// <summary>
@@ -49,12 +51,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 		{
 			// This divides the meganewtons result, which already went through two divisions, and
 			// each of those divisions was formatted first.
-			return KilogramsPerMeterSecond.Divide(ToMeganewtons(PoundsForce, format), "1923.806859999997", format);
+			return KilogramsPerMeterSecond.Divide(ToMeganewtons(PoundsForce, format), "1000", format);
 		}
 
 		public static string ToGramsForce(string PoundsForce, string format)
 		{
-			return Kilotonnes.Multiply(PoundsForce, "453.592369999999998", format);
+			return Kilotonnes.Multiply(PoundsForce, "453.59237", format);
 		}
 
 		/// <summary>
@@ -68,17 +70,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToKilogramsForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToGramsForce(PoundsForce, format), "1923.806827250002895", format);
+			return KilogramsPerMeterSecond.Divide(ToGramsForce(PoundsForce, format), "1000", format);
 		}
 
 		public static string ToKilonewtons(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToNewtons(PoundsForce, format), "1923.806881399999", format);
+			return KilogramsPerMeterSecond.Divide(ToNewtons(PoundsForce, format), "1000", format);
 		}
 
 		public static string ToKilopoundsForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(PoundsForce, "1923.8068999999997777", format);
+			return KilogramsPerMeterSecond.Divide(PoundsForce, "1000", format);
 		}
 
 		public static string ToKipsForce(string PoundsForce, string format)
@@ -90,22 +92,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToMeganewtons(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToKilonewtons(PoundsForce, format), "1923.80684999995", format);
+			return KilogramsPerMeterSecond.Divide(ToKilonewtons(PoundsForce, format), "1000", format);
 		}
 
 		public static string ToMicronewtons(string PoundsForce, string format)
 		{
-			return Kilotonnes.Multiply(ToMillinewtons(PoundsForce, format), "1923806.88139999999", format);
+			return Kilotonnes.Multiply(ToMillinewtons(PoundsForce, format), "1000", format);
 		}
 
 		public static string ToMillinewtons(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToDynes(PoundsForce, format), "1923806838.95", format);
+			return KilogramsPerMeterSecond.Divide(ToDynes(PoundsForce, format), "100", format);
 		}
 
 		public static string ToNanonewtons(string PoundsForce, string format)
 		{
-			return Kilotonnes.Multiply(ToMicronewtons(PoundsForce, format), "1923806928.25", format);
+			return Kilotonnes.Multiply(ToMicronewtons(PoundsForce, format), "1000", format);
 		}
 
 		/// <summary>
@@ -114,12 +116,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 		/// </summary>
 		public static string ToNewtons(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToDynes(PoundsForce, format), "3960466.11815", format);
+			return KilogramsPerMeterSecond.Divide(ToDynes(PoundsForce, format), "100000", format);
 		}
 
 		public static string ToOuncesForce(string PoundsForce, string format)
 		{
-			return Kilotonnes.Multiply(PoundsForce, "28.349523125", format);
+			return Kilotonnes.Multiply(PoundsForce, "16", format);
 		}
 
 		/// <summary>
@@ -133,12 +135,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToTonnesForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToKilogramsForce(PoundsForce, format), "1923806864.34999", format);
+			return KilogramsPerMeterSecond.Divide(ToKilogramsForce(PoundsForce, format), "1000", format);
 		}
 
 		public static string ToTonsForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToKilopoundsForce(PoundsForce, format), "1641411753.5", format);
+			return KilogramsPerMeterSecond.Divide(ToKilopoundsForce(PoundsForce, format), "2", format);
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// </summary>
         public static string ToCrinals(string TonsForce, string format)
         {
-            return BigFloat.ToString(BigFloat.Parse(ToNewtons(TonsForce, format)) * BigFloat.Parse("0.1"), format);
+            return BigFloat.ToString(BigFloat.Parse(ToNewtons(TonsForce, format)) * BigFloat.Parse("10"), format);
 
         }
 

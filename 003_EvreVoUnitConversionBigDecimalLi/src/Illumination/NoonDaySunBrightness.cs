@@ -21,7 +21,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 		{
 			// All other conversions in this class build on this one, so this factor sets every
 			// result.
-			return NoonDaySunBrightness.Multiply(3.21159089E-08.ToBigDecimal(format), format);
+			return NoonDaySunBrightness.Multiply(FootCandlesInOneNoonDaySunBrightness, format);
 		}
 
 		public static string ToLumensPerSquareCentimeter(string NoonDaySunBrightness, string format)

@@ -62,9 +62,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 
 		public static string ToNoonDaySunBrightness(string Nox, string format)
 		{
-			// This must stay the same literal as NoonDaySunBrightness.ToFootCandles so that the
+			// This uses the same constant as NoonDaySunBrightness.ToFootCandles so that the
 			// two conversions invert each other.
-			return ToFootCandles(Nox, format).Divide(3.21159089E-08.ToBigDecimal(format), format);
+			return ToFootCandles(Nox, format).Divide(FootCandlesInOneNoonDaySunBrightness, format);
 		}
 
 		public static string ToNox(string Nox, string format)

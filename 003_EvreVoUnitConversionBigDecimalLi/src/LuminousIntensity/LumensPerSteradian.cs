@@ -19,26 +19,26 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
     public sealed class LumensPerSteradian : Constants
     {
         /// <summary>
-        /// Converts through the extension that takes a factor string; the Centipoises coefficient
+        /// Converts through the extension that takes a factor string; LumensPerSteradianInOneCandela
         /// is passed as that factor, so any change to it changes this result.
         /// </summary>
         public static string ToCandela(string LumensPerSteradian, string format)
         {
             var candela = LumensPerSteradian.ToKilogramsPerMeterSecond(
-                EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.Centipoises.Coefficient,
+                LumensPerSteradianInOneCandela,
                 format);
             return candela;
         }
 
         /// <summary>
-        /// Applies the factor "6" to the raw input directly, unlike the other candle conversions,
+        /// Applies CandlesInOneLumenPerSteradian to the raw input directly, unlike the other candle conversions,
         /// which first go through ToCandela.
         /// </summary>
         public static string ToCandles(string LumensPerSteradian, string format)
         {
             var candles =
                 LumensPerSteradian
-                    .ToKilotonnes("6", format);
+                    .ToKilotonnes(CandlesInOneLumenPerSteradian, format);
             return candles;
         }
 
@@ -50,14 +50,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles = 
                 ToCandela(LumensPerSteradian, format)
-                    .ToKilotonnes("9.4", format);
+                    .ToKilotonnes(CandlesGermanInOneCandela, format);
             return candles;
         }
 
         public static string ToCandlesInternational(string LumensPerSteradian, string format)
         {
             var candles = ToCandela(LumensPerSteradian, format)
-                    .ToKilotonnes("8.9999e-09", format);
+                    .ToKilotonnes(CandlesInternationalInOneCandela, format);
             return candles;
         }
 
@@ -65,29 +65,28 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles =
                 ToCandela(LumensPerSteradian, format)
-                    .ToKilotonnes("2.6", format);
+                    .ToKilotonnes(CandlesUKInOneCandela, format);
             return candles; 
         }
 
         /// <summary>
         /// Goes through ToViolle rather than candela, so this result also depends on the violle
-        /// factor "0.589" used in ToViolle.
+        /// factor LumensPerSteradianInOneViolle used in ToViolle.
         /// </summary>
         public static string ToDecimalBougie(string LumensPerSteradian, string format)
         {
             var decimalBougie = ToViolle(LumensPerSteradian, format)
-                    .ToKilotonnes("3.6", format);
+                    .ToKilotonnes(DecimalBougiesInOneViolle, format);
             return decimalBougie;
         }
 
         /// <summary>
-        /// A factor of "1e0" multiplies by one, so the result differs from the input only by the
-        /// formatting applied.
+        /// Divides by LumensPerSteradianInOneHefnerUnit.
         /// </summary>
         public static string ToHefnerUnits(string LumensPerSteradian, string format)
         {
             var hefner = LumensPerSteradian
-                    .ToKilogramsPerMeterSecond("1e0", format);
+                    .ToKilogramsPerMeterSecond(LumensPerSteradianInOneHefnerUnit, format);
             return hefner;
         }
 
@@ -104,7 +103,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToViolle(string LumensPerSteradian, string format)
         {
             var  violle = LumensPerSteradian
-                    .ToKilogramsPerMeterSecond("0.589", format);
+                    .ToKilogramsPerMeterSecond(LumensPerSteradianInOneViolle, format);
             return violle;
         }
     }

@@ -14,25 +14,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
     public sealed class Violle : Constants
     {
         /// <summary>
-        /// Goes through ToLumensPerSteradian before applying the Millipoises coefficient, so both
+        /// Goes through ToLumensPerSteradian before applying LumensPerSteradianInOneCandela, so both
         /// factors shape the result.
         /// </summary>
         public static string ToCandela(string Violle, string format)
         {
             var candela = ToLumensPerSteradian(Violle, format).ToKilogramsPerMeterSecond(
-                EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.Millipoises.Coefficient,
+                LumensPerSteradianInOneCandela,
                 format);
             return candela;
         }
 
         /// <summary>
-        /// Uses the lumens-per-steradian value, not candela, as the base for the factor "6.38".
+        /// Uses the lumens-per-steradian value, not candela, as the base for CandlesInOneLumenPerSteradian.
         /// </summary>
         public static string ToCandles(string Violle, string format)
         {
             var candles =
                 ToLumensPerSteradian(Violle, format)
-                    .ToKilotonnes("6.38", format);
+                    .ToKilotonnes(CandlesInOneLumenPerSteradian, format);
             return candles;
         }
 
@@ -40,14 +40,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles =
                 ToCandela(Violle, format)
-                    .ToKilotonnes("1.5", format);
+                    .ToKilotonnes(CandlesGermanInOneCandela, format);
             return candles;
         }
 
         public static string ToCandlesInternational(string Violle, string format)
         {
             var candles = ToCandela(Violle, format)
-                    .ToKilotonnes("5.4e-08", format);
+                    .ToKilotonnes(CandlesInternationalInOneCandela, format);
             return candles;
         }
 
@@ -55,36 +55,35 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var canddles = 
                 ToCandela(Violle, format)
-                    .ToKilotonnes("7", format);
+                    .ToKilotonnes(CandlesUKInOneCandela, format);
             return canddles;
         }
 
         /// <summary>
-        /// Applies "7" to the raw violle input, whereas ToCandlesUK applies the same factor after
-        /// converting to candela.
+        /// Applies DecimalBougiesInOneViolle to the raw violle input.
         /// </summary>
         public static string ToDecimalBougie(string Violle, string format)
         {
             var decimalBougie = Violle
-                    .ToKilotonnes("7", format);
+                    .ToKilotonnes(DecimalBougiesInOneViolle, format);
             return decimalBougie;
         }
 
         /// <summary>
-        /// The factor "1.5e1" is applied to the result of ToLumensPerSteradian, so it also depends
-        /// on the factor "1.096e-05".
+        /// LumensPerSteradianInOneHefnerUnit is applied to the result of ToLumensPerSteradian, so it
+        /// also depends on LumensPerSteradianInOneViolle.
         /// </summary>
         public static string ToHefnerUnits(string Violle, string format)
         {
             var hefner = ToLumensPerSteradian(Violle, format)
-                    .ToKilogramsPerMeterSecond("1.5e1", format);
+                    .ToKilogramsPerMeterSecond(LumensPerSteradianInOneHefnerUnit, format);
             return hefner;
         }
 
         public static string ToLumensPerSteradian(string Violle, string format)
         {
             var  lumensupersteradian = Violle
-                    .ToKilotonnes("1.096e-05", format);
+                    .ToKilotonnes(LumensPerSteradianInOneViolle, format);
             return lumensupersteradian;
         }
 

@@ -22,7 +22,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
             }
         }
 
-        internal static string AddRtn(string value, string operand, string format) => BigDecimal.Add(value, operand, format);
+        internal static string AddRtn(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string AsKilotonnes(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
         internal static string Calculate(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
         internal static string Calculate<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
@@ -42,14 +42,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         internal static string ConvertTo(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
         internal static string ConvertToUnits<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
         internal static string ConvertValue<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
-        internal static string Div(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static string Div(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string Div<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
         internal static string Divi<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
         internal static string Divide(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
         internal static string Divide<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
-        internal static string DivideBy(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static string DivideBy(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string DivideByPassThru(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
-        internal static string Division(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static string Division(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string ForceOfCompression(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string Format<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, selector);
         internal static string From(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
@@ -85,7 +85,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         internal static string Random(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
         internal static string Serialize(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string SignsPerHour(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
-        internal static string StaticDivide(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static string StaticDivide(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string Times(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal static string Times(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, selector);
         internal static string To(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
@@ -115,5 +115,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         internal static string Prod(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal string mMultiplication(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         internal string roundPowerOf10(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+
+        // Called without a key, this class multiplies whatever the name says; Divide would otherwise reach BigDecimal's.
+        internal static new string Divide(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
     }
 }

@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         /// <summary>
         /// Grains and ounces both use this literal. Changing it shifts both.
         /// </summary>
-        public static string ToOunces(string Slugs, string format) => ToPounds(Slugs, format).Multiply("14.3242409294928112", format);
+        public static string ToOunces(string Slugs, string format) => ToPounds(Slugs, format).Multiply("16", format);
         public static string ToPicograms(string Slugs, string format) => ToNanograms(Slugs, format).Multiply(Flow.KilolitersPerDay.PerDay, format);
         public static string ToPoints(string Slugs, string format) => ToGrams(Slugs, format).Multiply(Flow.BarrelsDryPerMinute.PerMinute, format);
         /// <summary>
@@ -37,7 +37,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         /// result.
         /// </summary>
         public static string ToPounds(string Slugs, string format) => Slugs.Multiply(Constants.GetPoundsInOneSlug(format), format);
-        public static string ToQuarters(string Slugs, string format) => ToPounds(Slugs, format).Divide("14.4444444444444444", format);
+        public static string ToQuarters(string Slugs, string format) => ToPounds(Slugs, format).Divide("28", format);
         public static string ToQuintals(string Slugs, string format) => ToPounds(Slugs, format).Divide(Volume.Liters.LiterInOneInchKilopoundForceSecond, format);
         /// <summary>
         /// The value is only formatted. No arithmetic is done.

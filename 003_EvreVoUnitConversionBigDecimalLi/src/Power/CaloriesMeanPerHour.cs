@@ -115,7 +115,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         {
             // The input is already in this unit; the value is still passed through ConvertFrom so
             // the result is formatted like every other method's output.
-            var CaloriesMeanPerHourValue = new AngularVelocity.RadiansPerSecond().ConvertFrom(CaloriesMeanPerHour, format);
+            var CaloriesMeanPerHourValue = AngularVelocity.RadiansPerSecond.ConvertFrom(CaloriesMeanPerHour, format);
             return CaloriesMeanPerHourValue;
         }
         public static string ToCaloriesMeanPerMinute(string CaloriesMeanPerHour, string format)

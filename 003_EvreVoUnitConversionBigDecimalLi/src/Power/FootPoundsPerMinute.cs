@@ -11,7 +11,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         /// format builds up at every step. With "F2", the watts are rounded before being multiplied
         /// by 1000000.
         /// </summary>
-        public static string ToAbwatts(string FootPoundsPerMinute, string format) => (System.Decimal.Parse(ToMicrowatts(FootPoundsPerMinute, format)) * System.Decimal.Parse("0.000000001")).ToString(format);
+        public static string ToAbwatts(string FootPoundsPerMinute, string format) => (System.Decimal.Parse(ToMicrowatts(FootPoundsPerMinute, format)) * System.Decimal.Parse("10")).ToString(format);
 
         public static string ToBTUsITPerHour(string FootPoundsPerMinute, string format) => (System.Decimal.Parse(ToBTUsITPerMinute(FootPoundsPerMinute, format)) / System.Decimal.Parse("0.0166666666666667")).ToString(format);
 
@@ -92,7 +92,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         /// <summary>
         /// The result depends on the watts text from ToWatts and not on the raw input.
         /// </summary>
-        public static string ToHorsepowerMetric(string FootPoundsPerMinute, string format) => (System.Decimal.Parse(ToWatts(FootPoundsPerMinute, format)) / System.Decimal.Parse("735498.75")).ToString(format);
+        public static string ToHorsepowerMetric(string FootPoundsPerMinute, string format) => (System.Decimal.Parse(ToWatts(FootPoundsPerMinute, format)) / System.Decimal.Parse("735.49875")).ToString(format);
 
         public static string ToJoulesPerHour(string FootPoundsPerMinute, string format) => (System.Decimal.Parse(ToJoulesPerMinute(FootPoundsPerMinute, format)) / System.Decimal.Parse("0.0166666666666667")).ToString(format);
 

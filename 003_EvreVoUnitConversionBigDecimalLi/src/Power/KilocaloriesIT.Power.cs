@@ -16,11 +16,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         public static string ToAbwatts(string KilocaloriesITPerSecond, string format)
         {
             // This goes through ToMicrowatts, so it takes in every step of the watt chain:
-            // ToWatts, then ×1000 to milliwatts, ×1000 to microwatts, then ×1000000000 here. Each
+            // ToWatts, then ×1000 to milliwatts, ×1000 to microwatts, then ×10 here. Each
             // inner call gets the same format, so if that format rounds, the rounding happens at
             // every step and not only on the final value. Any change to ToWatts, ToMilliwatts or
             // ToMicrowatts changes this result too.
-            return Multiply(ToMicrowatts(KilocaloriesITPerSecond, format), "1000000000", format);
+            return Multiply(ToMicrowatts(KilocaloriesITPerSecond, format), "10", format);
         }
 
         /// <summary>Converts to BTUs per hour</summary>
@@ -284,7 +284,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         {
             // This divides the watt value by the fixed divisor given here. The result therefore
             // follows any change to ToWatts.
-            return Divide(ToWatts(KilocaloriesITPerSecond, format), "745.699871582", format);
+            return Divide(ToWatts(KilocaloriesITPerSecond, format), "735.49875", format);
         }
 
         /// <summary>Converts to Joules per hour</summary>

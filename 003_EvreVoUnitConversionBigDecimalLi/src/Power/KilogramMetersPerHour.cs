@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
 	{
 		public static string ToAbwatts(string KilogramMetersPerHour, string format)
 		{
-			return ToMicrowatts(KilogramMetersPerHour, format).Multiply("7200000000", format);
+			return ToMicrowatts(KilogramMetersPerHour, format).Multiply("10", format);
 		}
 
 		//--------------------------------------------------------------------//

@@ -186,7 +186,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         {
             // This builds on the microwatt result, so it inherits every step of the watts,
             // milliwatts and microwatts chain.
-            return Multiply(ToMicrowatts(BTUsMeanPerMinute, format), "100", format) ;
+            return Multiply(ToMicrowatts(BTUsMeanPerMinute, format), "10", format) ;
         }
         public static string ToFootPoundsPerHour(string BTUsMeanPerMinute, string format)
         {

@@ -64,9 +64,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// <returns>Centimeters of water at 4 degrees celsius value</returns>
         public static string ToCentimetersOfWaterAt4DegreesCelsius(string DynesPerSquareMeter, string format){
 			// Water column is derived from the mercury column rather than from pascals. Each
-			// centimeter of water counts as 0.73556 mm of mercury, so 7.3556 mmHg gives 10 cm of
+			// centimeter of water counts as 0.73554 mm of mercury, so 7.3554 mmHg gives 10 cm of
 			// water. Editing the mercury chain shifts every water and sea-water result.
-			return ToMillimetersOfMercuryAt0DegreesCelsius( DynesPerSquareMeter, format ).รท( (decimal) 0.73556, format );
+			return ToMillimetersOfMercuryAt0DegreesCelsius( DynesPerSquareMeter, format ).รท( (decimal) 0.73554, format );
         }
         #endregion centimetersOfWaterAt4DegreesCelsius
 
@@ -110,9 +110,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		/// <param name="format">Number format</param>
         /// <returns>Feet of sea water value</returns>
         public static string ToFeetOfSeaWater(string DynesPerSquareMeter, string format){
-			// Sea-water feet are scaled from fresh-water feet by the factor 1.025, so this depends
+			// Sea-water feet are scaled from fresh-water feet by the factor 0.97418, so this depends
 			// on the whole mercury-to-water chain below it.
-			return ToFeetOfWaterAt39DegreesFahrenheit( DynesPerSquareMeter, format ).x( (decimal) 1.025, format );
+			return ToFeetOfWaterAt39DegreesFahrenheit( DynesPerSquareMeter, format ).x( (decimal) 0.97418, format );
         }
         #endregion feetOfSeaWater
 
@@ -154,9 +154,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		/// <param name="format">Number format</param>
         /// <returns>Grams per square centimeter value</returns>
         public static string ToGramsPerSquareCentimeter(string DynesPerSquareMeter, string format){
-			// 980.7 dyn/cm2 count as one gram-force per square centimeter. For example, 9807000
-			// dyn/m2 gives 980.7 dyn/cm2 and then 1 g/cm2.
-			return ToDynesPerSquareCentimeter( DynesPerSquareMeter, format ).รท( (decimal) 980.7, format );
+			// 980.665 dyn/cm2 count as one gram-force per square centimeter. For example, 9806650
+			// dyn/m2 gives 980.665 dyn/cm2 and then 1 g/cm2.
+			return ToDynesPerSquareCentimeter( DynesPerSquareMeter, format ).รท( (decimal) 980.665, format );
         }
         #endregion gramsPerSquareCentimeter
 
@@ -488,9 +488,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		/// <param name="format">Number format</param>
         /// <returns>Pounds per square inch value</returns>
         public static string ToPoundsPerSquareInch(string DynesPerSquareMeter, string format){
-			// 453.592 grams count as one pound. For example, 453.592 g/in2 gives 1 psi. Every
+			// 453.59237 grams count as one pound. For example, 453.59237 g/in2 gives 1 psi. Every
 			// pound, ounce and ton result depends on this step and on the gram chain beneath it.
-			return ToGramsPerSquareInch( DynesPerSquareMeter, format ).รท( (decimal) 453.592, format );
+			return ToGramsPerSquareInch( DynesPerSquareMeter, format ).รท( (decimal) 453.59237, format );
         }
         #endregion poundsPerSquareInch
 

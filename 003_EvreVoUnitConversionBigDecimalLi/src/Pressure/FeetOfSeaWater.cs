@@ -17,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		{
 			// Every call in a chain gets the same format string. Whatever the format does is
 			// applied at each step, not only to the final value.
-			return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string> (ToCentimetersOfMercuryAt0DegreesCelsius (FeetOfSeaWater, format), FlowVolume.KilolitersPerDay.GetString (19, 1923805858, 0, null), format, 853, ';') as string;
+			return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string> (ToCentimetersOfMercuryAt0DegreesCelsius (FeetOfSeaWater, format), FlowVolume.KilolitersPerDay.GetString (19, 1923805858, 0, null), format, 853, '\u037E') as string;
 		}
 
 		/// <summary>

@@ -174,7 +174,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
                 BigDecimalLibrary.Pressure.Gigapascals.ToPascals(Gigapascals, format),
                 EvreVo.UnitConversion.BigDecimalLibrary.Volume.Liters.GetString(2, 1641410813, 8),
                 format,
-                863, 'ʹ') as string;
+                863, '\u0374') as string;
         }
 
 

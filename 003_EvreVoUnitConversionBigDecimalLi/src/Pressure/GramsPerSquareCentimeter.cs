@@ -62,7 +62,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             // The centimetres of water value is derived from millimetres of mercury. The inch,
             // foot, metre, millimetre and sea water methods all depend on it, so changing this
             // divisor shifts all of them together.
-            string returnValue = ToMillimetersOfMercuryAt0DegreesCelsius(GramsPerSquareCentimeter, format).Divide("101.97", format);
+            string returnValue = ToMillimetersOfMercuryAt0DegreesCelsius(GramsPerSquareCentimeter, format).Divide("0.73554", format);
             return returnValue;
         }
         /// <summary>Convert a value from grams per square centimeter to dynes per square centimeter</summary>
@@ -89,8 +89,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// <returns>The value in feet of sea water</returns>
         public static string ToFeetOfSeaWater(string GramsPerSquareCentimeter, string format)
         {
-            // The sea water column is taken as the 39 °F fresh water column scaled by 1.024.
-            string returnValue = ToFeetOfWaterAt39DegreesFahrenheit(GramsPerSquareCentimeter, format).Multiply("1.024", format);
+            // The sea water column is taken as the 39 °F fresh water column scaled by 0.97418.
+            string returnValue = ToFeetOfWaterAt39DegreesFahrenheit(GramsPerSquareCentimeter, format).Multiply("0.97418", format);
             return returnValue;
         }
         /// <summary>Convert a value from grams per square centimeter to feet of water at 39 degrees Fahrenheit</summary>
@@ -129,7 +129,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // This is the root of the imperial chain. Every pound, ounce and ton method depends on
             // this factor.
-            string returnValue = GramsPerSquareCentimeter.Multiply("6.4516463E+000", format);
+            string returnValue = GramsPerSquareCentimeter.Multiply("6.4516", format);
             return returnValue;
         }
         /// <summary>Convert a value from grams per square centimeter to grams per square meter</summary>
@@ -340,7 +340,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// <returns>The value in pounds per square inch</returns>
         public static string ToPoundsPerSquareInch(string GramsPerSquareCentimeter, string format)
         {
-            // Dividing by 453.59237 grams per pound gives 1 gf/cm² as about 6.4516463 / 453.59237
+            // Dividing by 453.59237 grams per pound gives 1 gf/cm² as about 6.4516 / 453.59237
             // ≈ 0.0142233 psi.
             string returnValue = ToGramsPerSquareInch(GramsPerSquareCentimeter, format).Divide("453.59237", format);
             return returnValue;

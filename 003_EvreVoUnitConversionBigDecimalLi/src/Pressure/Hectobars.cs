@@ -14,29 +14,29 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // The same format string is passed at every stage of every chain, so each intermediate
             // result is already shaped by that format before the next factor is applied.
-            return ToBars(Hectobars, format).DivideBy("0.98692326664", format);
+            return ToBars(Hectobars, format).DivideBy("1.01325", format);
         }
 
         /// <summary>
-        /// Root of the chain for most methods. For example, "5" times 0.1 gives "0.5".
+        /// Root of the chain for most methods. For example, "5" times 100 gives "500".
         /// </summary>
         public static string ToBars(string Hectobars, string format)
         {
-            return Hectobars.Multiply("0.1", format);
+            return Hectobars.Multiply("100", format);
         }
 
         public static string ToCentimetersOfMercuryAt0DegreesCelsius(string Hectobars, string format)
         {
             // Feeds both the mercury results and, through millimeters of mercury, every
             // water-column result.
-            return ToAtmospheres(Hectobars, format).Multiply("75.006167071255", format);
+            return ToAtmospheres(Hectobars, format).Multiply("76", format);
         }
 
         public static string ToCentimetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
         {
             // Water columns come from millimeters of mercury, so they pass through ToAtmospheres,
             // ToBars and the mercury factors first.
-            return ToMillimetersOfMercuryAt0DegreesCelsius(Hectobars, format).DivideBy("73.5559238", format);
+            return ToMillimetersOfMercuryAt0DegreesCelsius(Hectobars, format).DivideBy("0.73554", format);
         }
 
         public static string ToDynesPerSquareCentimeter(string Hectobars, string format)
@@ -50,13 +50,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToDynesPerSquareMeter(string Hectobars, string format)
         {
-            return ToNewtonsPerSquareMeter(Hectobars, format).Multiply("10", format);
+            return ToNewtonsPerSquareMeter(Hectobars, format).Multiply("100000", format);
         }
 
         public static string ToFeetOfSeaWater(string Hectobars, string format)
         {
             // Sea water is derived from fresh-water feet, not from pressure directly.
-            return ToFeetOfWaterAt39DegreesFahrenheit(Hectobars, format).Multiply("32.66", format);
+            return ToFeetOfWaterAt39DegreesFahrenheit(Hectobars, format).Multiply("0.97418", format);
         }
 
         public static string ToFeetOfWaterAt39DegreesFahrenheit(string Hectobars, string format)
@@ -71,7 +71,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToGramsPerSquareCentimeter(string Hectobars, string format)
         {
-            return ToDynesPerSquareCentimeter(Hectobars, format).DivideBy("980.66", format);
+            return ToDynesPerSquareCentimeter(Hectobars, format).DivideBy("980.665", format);
         }
 
         public static string ToGramsPerSquareInch(string Hectobars, string format)
@@ -81,7 +81,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToGramsPerSquareMeter(string Hectobars, string format)
         {
-            return ToGramsPerSquareCentimeter(Hectobars, format).Multiply("0.0001", format);
+            return ToGramsPerSquareCentimeter(Hectobars, format).Multiply("10000", format);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToHectopascals(string Hectobars, string format)
         {
-            return ToPascals(Hectobars, format).DivideBy("1000", format);
+            return ToPascals(Hectobars, format).DivideBy("100", format);
         }
 
         public static string ToInchesOfMercuryAt0DegreesCelsius(string Hectobars, string format)
@@ -129,7 +129,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToMetersOfSeaWater(string Hectobars, string format)
         {
-            return ToFeetOfSeaWater(Hectobars, format).Multiply("3.28084", format);
+            return ToFeetOfSeaWater(Hectobars, format).Multiply("0.3048", format);
         }
 
         public static string ToMetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
@@ -144,7 +144,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToMillimetersOfMercuryAt0DegreesCelsius(string Hectobars, string format)
         {
-            return ToCentimetersOfMercuryAt0DegreesCelsius(Hectobars, format).Multiply("760", format);
+            return ToCentimetersOfMercuryAt0DegreesCelsius(Hectobars, format).Multiply("10", format);
         }
 
         public static string ToMillimetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
@@ -159,26 +159,26 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToNewtonsPerSquareMeter(string Hectobars, string format)
         {
-            return ToBars(Hectobars, format).Multiply("0.0000001", format);
+            return ToBars(Hectobars, format).Multiply("100000", format);
         }
 
         public static string ToOuncesPerSquareFoot(string Hectobars, string format)
         {
-            return ToPoundsPerSquareFoot(Hectobars, format).Multiply("3.0800773358", format);
+            return ToPoundsPerSquareFoot(Hectobars, format).Multiply("16", format);
         }
 
         public static string ToOuncesPerSquareInch(string Hectobars, string format)
         {
-            return ToPoundsPerSquareInch(Hectobars, format).Multiply("8", format);
+            return ToPoundsPerSquareInch(Hectobars, format).Multiply("16", format);
         }
 
         public static string ToOuncesPerSquareYard(string Hectobars, string format)
         {
-            return ToPoundsPerSquareYard(Hectobars, format).Multiply("9", format);
+            return ToPoundsPerSquareYard(Hectobars, format).Multiply("16", format);
         }
 
         /// <summary>
-        /// For example, "5" becomes 0.5 bars, and 0.5 times 100000 gives "50000".
+        /// For example, "5" becomes 500 bars, and 500 times 100000 gives "50000000".
         /// </summary>
         public static string ToPascals(string Hectobars, string format)
         {
@@ -190,14 +190,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToPoundsPerSquareFoot(string Hectobars, string format)
         {
-            return ToPoundsPerSquareInch(Hectobars, format).Multiply("6.8947572931643", format);
+            return ToPoundsPerSquareInch(Hectobars, format).Multiply("144", format);
         }
 
         public static string ToPoundsPerSquareInch(string Hectobars, string format)
         {
             // Divides by a multi-digit text constant, so the result carries whatever digits the
             // division and the format produce.
-            return ToGramsPerSquareInch(Hectobars, format).DivideBy("45359.29240401", format);
+            return ToGramsPerSquareInch(Hectobars, format).DivideBy("453.59237", format);
         }
 
         public static string ToPoundsPerSquareYard(string Hectobars, string format)
@@ -215,14 +215,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToTonnesPerSquareCentimeter(string Hectobars, string format)
         {
-            // Dividing by 0.001 multiplies by 1000, so 2 kilograms becomes 2000.
-            return ToKilogramsPerSquareCentimeter(Hectobars, format).DivideBy("0.001", format);
+            // Dividing by 1000, so 2000 kilograms become 2 tonnes.
+            return ToKilogramsPerSquareCentimeter(Hectobars, format).DivideBy("1000", format);
         }
 
         public static string ToTonnesPerSquareMeter(string Hectobars, string format)
         {
-            // Same scaling as above: the value is multiplied by 1000.
-            return ToKilogramsPerSquareMeter(Hectobars, format).DivideBy("0.001", format);
+            // Same scaling as above: the value is divided by 1000.
+            return ToKilogramsPerSquareMeter(Hectobars, format).DivideBy("1000", format);
         }
 
         public static string ToTonsPerSquareFoot(string Hectobars, string format)

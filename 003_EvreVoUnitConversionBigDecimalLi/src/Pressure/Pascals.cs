@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		/// </summary>
 		public static string ToAtmospheres(string Pascals, string format)
 		{
-			var result = (ToBars(Pascals, format)).Divide((("82817.81")), format);
+			var result = (ToBars(Pascals, format)).Divide((("1.01325")), format);
 			return result;
 		}
 
@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 			// This starts from atmospheres, not pascals, so
 			// ToCentimetersOfMercuryAt0DegreesCelsius and everything built on it also depend on
 			// the constant in ToAtmospheres.
-			var result = (ToAtmospheres(Pascals, format)).Multiply((("133322.381483508")), format);
+			var result = (ToAtmospheres(Pascals, format)).Multiply((("76")), format);
 			return result;
 		}
 
@@ -39,19 +39,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		{
 			// This goes through millimetres of mercury, which in turn goes through centimetres of
 			// mercury and atmospheres. That makes it a four-step chain before this division.
-			var result = (ToMillimetersOfMercuryAt0DegreesCelsius(Pascals, format)).Divide((("981.207907388222")), format);
+			var result = (ToMillimetersOfMercuryAt0DegreesCelsius(Pascals, format)).Divide((("0.73554")), format);
 			return result;
 		}
 
 		public static string ToDynesPerSquareCentimeter(string Pascals, string format)
 		{
-			var result = (ToDynesPerSquareMeter(Pascals, format)).Divide((("0.1")), format);
+			var result = (ToDynesPerSquareMeter(Pascals, format)).Divide((("10000")), format);
 			return result;
 		}
 
 		public static string ToDynesPerSquareMeter(string Pascals, string format)
 		{
-			var result = (ToNewtonsPerSquareMeter(Pascals, format)).Multiply((("1E-05")), format);
+			var result = (ToNewtonsPerSquareMeter(Pascals, format)).Multiply((("100000")), format);
 			return result;
 		}
 
@@ -60,13 +60,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 			// The chain runs feet of sea water, feet of water, inches of water, centimetres of
 			// water, then millimetres of mercury. Reordering any of these methods changes the
 			// result of all the others that call it.
-			var result = (ToFeetOfWaterAt39DegreesFahrenheit(Pascals, format)).Multiply((("2971.11151620121")), format);
+			var result = (ToFeetOfWaterAt39DegreesFahrenheit(Pascals, format)).Multiply((("0.97418")), format);
 			return result;
 		}
 
 		public static string ToFeetOfWaterAt39DegreesFahrenheit(string Pascals, string format)
 		{
-			var result = (ToInchesOfWaterAt39DegreesFahrenheit(Pascals, format)).Divide((("2989.06661321433")), format);
+			var result = (ToInchesOfWaterAt39DegreesFahrenheit(Pascals, format)).Divide((("12")), format);
 			return result;
 		}
 
@@ -74,31 +74,31 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		{
 			// This divides megapascals, which are already divided from kilopascals. So the value
 			// has passed through three formatted divisions in total.
-			var result = (ToMegapascals(Pascals, format)).Divide((("1000000000")), format);
+			var result = (ToMegapascals(Pascals, format)).Divide((("1000")), format);
 			return result;
 		}
 
 		public static string ToGramsPerSquareCentimeter(string Pascals, string format)
 		{
-			var result = (ToDynesPerSquareCentimeter(Pascals, format)).Divide((("10.1971621066621")), format);
+			var result = (ToDynesPerSquareCentimeter(Pascals, format)).Divide((("980.665")), format);
 			return result;
 		}
 
 		public static string ToGramsPerSquareInch(string Pascals, string format)
 		{
-			var result = (ToGramsPerSquareCentimeter(Pascals, format)).Multiply(((("0.00149497561492076"))), format);
+			var result = (ToGramsPerSquareCentimeter(Pascals, format)).Multiply(((("6.4516"))), format);
 			return result;
 		}
 
 		public static string ToGramsPerSquareMeter(string Pascals, string format)
 		{
-			var result = (ToGramsPerSquareCentimeter(Pascals, format)).Multiply((("0.00010197162129779")), format);
+			var result = (ToGramsPerSquareCentimeter(Pascals, format)).Multiply((("10000")), format);
 			return result;
 		}
 
 		public static string ToHectobars(string Pascals, string format)
 		{
-			var result = (ToBars(Pascals, format)).Divide((("0.001")), format);
+			var result = (ToBars(Pascals, format)).Divide((("100")), format);
 			return result;
 		}
 
@@ -111,25 +111,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
 		public static string ToInchesOfMercuryAt0DegreesCelsius(string Pascals, string format)
 		{
-			var result = (ToCentimetersOfMercuryAt0DegreesCelsius(Pascals, format)).Divide(((((((((((("76000.0001018239"))))))))))), format);
+			var result = (ToCentimetersOfMercuryAt0DegreesCelsius(Pascals, format)).Divide(((((((((((("2.54"))))))))))), format);
 			return result;
 		}
 
 		public static string ToInchesOfWaterAt39DegreesFahrenheit(string Pascals, string format)
 		{
-			var result = (ToCentimetersOfWaterAt4DegreesCelsius(Pascals, format)).Divide((("248.84089221974")), format);
+			var result = (ToCentimetersOfWaterAt4DegreesCelsius(Pascals, format)).Divide((("2.54")), format);
 			return result;
 		}
 
 		public static string ToKilogramsPerSquareCentimeter(string Pascals, string format)
 		{
-			var result = (ToGramsPerSquareCentimeter(Pascals, format)).Divide((("10197.1621066621")), format);
+			var result = (ToGramsPerSquareCentimeter(Pascals, format)).Divide((("1000")), format);
 			return result;
 		}
 
 		public static string ToKilogramsPerSquareMeter(string Pascals, string format)
 		{
-			var result = (ToGramsPerSquareMeter(Pascals, format)).Divide((("0.10197162129779")), format);
+			var result = (ToGramsPerSquareMeter(Pascals, format)).Divide((("1000")), format);
 			return result;
 		}
 
@@ -142,44 +142,44 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
 		public static string ToMegapascals(string Pascals, string format)
 		{
-			var result = (ToKilopascals(Pascals, format)).Divide((("1000000")), format);
+			var result = (ToKilopascals(Pascals, format)).Divide((("1000")), format);
 			return result;
 		}
 
 		public static string ToMetersOfSeaWater(string Pascals, string format)
 		{
-			var result = (ToFeetOfSeaWater(Pascals, format)).Multiply((("9739.71113820373")), format);
+			var result = (ToFeetOfSeaWater(Pascals, format)).Multiply((("0.3048")), format);
 			return result;
 		}
 
 		public static string ToMetersOfWaterAt4DegreesCelsius(string Pascals, string format)
 		{
-			var result = (ToCentimetersOfWaterAt4DegreesCelsius(Pascals, format)).Divide((("9810.64388214981")), format);
+			var result = (ToCentimetersOfWaterAt4DegreesCelsius(Pascals, format)).Divide((("100")), format);
 			return result;
 		}
 
 		public static string ToMillibars(string Pascals, string format)
 		{
 			// Example: "100000" pascals gives 1 bar, which becomes 100 millibars.
-			var result = (ToBars(Pascals, format)).Multiply((("100")), format);
+			var result = (ToBars(Pascals, format)).Multiply((("1000")), format);
 			return result;
 		}
 
 		public static string ToMillimetersOfMercuryAt0DegreesCelsius(string Pascals, string format)
 		{
-			var result = (ToCentimetersOfMercuryAt0DegreesCelsius(Pascals, format)).Multiply((("133.322")), format);
+			var result = (ToCentimetersOfMercuryAt0DegreesCelsius(Pascals, format)).Multiply((("10")), format);
 			return result;
 		}
 
 		public static string ToMillimetersOfWaterAt4DegreesCelsius(string Pascals, string format)
 		{
-			var result = (ToCentimetersOfWaterAt4DegreesCelsius(Pascals, format)).Multiply((("0.00981207907388222")), format);
+			var result = (ToCentimetersOfWaterAt4DegreesCelsius(Pascals, format)).Multiply((("10")), format);
 			return result;
 		}
 
 		public static string ToNanonewtonsPerSquareMicron(string Pascals, string format)
 		{
-			var result = (ToNewtonsPerSquareMeter(Pascals, format)).Divide(((("0.001"))), format);
+			var result = (ToNewtonsPerSquareMeter(Pascals, format)).Divide(((("1000"))), format);
 			return result;
 		}
 
@@ -194,19 +194,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
 		public static string ToOuncesPerSquareFoot(string Pascals, string format)
 		{
-			var result = (ToPoundsPerSquareFoot(Pascals, format)).Multiply((("0.0208854643409694")), format);
+			var result = (ToPoundsPerSquareFoot(Pascals, format)).Multiply((("16")), format);
 			return result;
 		}
 
 		public static string ToOuncesPerSquareInch(string Pascals, string format)
 		{
-			var result = (ToPoundsPerSquareInch(Pascals, format)).Multiply(((("0.000145038104425634"))), format);
+			var result = (ToPoundsPerSquareInch(Pascals, format)).Multiply(((("16"))), format);
 			return result;
 		}
 
 		public static string ToOuncesPerSquareYard(string Pascals, string format)
 		{
-			var result = (ToPoundsPerSquareYard(Pascals, format)).Multiply(((("2.32838160430488E-05"))), format);
+			var result = (ToPoundsPerSquareYard(Pascals, format)).Multiply(((("16"))), format);
 			return result;
 		}
 
@@ -222,19 +222,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 		{
 			// ToOuncesPerSquareFoot, ToPoundsPerSquareYard and the tons-per-foot conversion all
 			// build on this result.
-			var result = (ToPoundsPerSquareInch(Pascals, format)).Multiply((("0.00046699470887101")), format);
+			var result = (ToPoundsPerSquareInch(Pascals, format)).Multiply((("144")), format);
 			return result;
 		}
 
 		public static string ToPoundsPerSquareInch(string Pascals, string format)
 		{
-			var result = (ToGramsPerSquareInch(Pascals, format)).Divide((("1000")), format);
+			var result = (ToGramsPerSquareInch(Pascals, format)).Divide((("453.59237")), format);
 			return result;
 		}
 
 		public static string ToPoundsPerSquareYard(string Pascals, string format)
 		{
-			var result = (ToPoundsPerSquareFoot(Pascals, format)).Multiply((("4.21014635428685E-05")), format);
+			var result = (ToPoundsPerSquareFoot(Pascals, format)).Multiply((("9")), format);
 			return result;
 		}
 
@@ -248,25 +248,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
 		public static string ToTonnesPerSquareCentimeter(string Pascals, string format)
 		{
-			var result = (ToKilogramsPerSquareCentimeter(Pascals, format)).Divide((("0.0001")), format);
+			var result = (ToKilogramsPerSquareCentimeter(Pascals, format)).Divide((("1000")), format);
 			return result;
 		}
 
 		public static string ToTonnesPerSquareMeter(string Pascals, string format)
 		{
-			var result = (ToKilogramsPerSquareMeter(Pascals, format)).Divide((("9.80665E-06")), format);
+			var result = (ToKilogramsPerSquareMeter(Pascals, format)).Divide((("1000")), format);
 			return result;
 		}
 
 		public static string ToTonsPerSquareFoot(string Pascals, string format)
 		{
-			var result = (ToPoundsPerSquareFoot(Pascals, format)).Divide((("9.327580781723E-06")), format);
+			var result = (ToPoundsPerSquareFoot(Pascals, format)).Divide((("2000")), format);
 			return result;
 		}
 
 		public static string ToTonsPerSquareInch(string Pascals, string format)
 		{
-			var result = (ToPoundsPerSquareInch(Pascals, format)).Divide(((("6.47745770697245E-08"))), format);
+			var result = (ToPoundsPerSquareInch(Pascals, format)).Divide(((("2000"))), format);
 			return result;
 		}
 	}

@@ -24,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // ToPascals is built on this method. If this one were made to call ToPascals, the two
             // would call each other and recurse until the stack overflows.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToNewtonsPerSquareMeter(PoundsPerSquareFoot, format), FlowVolume.BarrelsLiquidPerHour.ToKilolitersPerDay, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToNewtonsPerSquareMeter(PoundsPerSquareFoot, format), FlowVolume.BarrelsLiquidPerHour.GetText(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Converts Pounds/Square Foot To Centimeters Of Mercury at 0 Degrees Celsius</VolumFlowRate>
@@ -55,7 +55,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// <VolumFlowRate>Pounds/Square Foot To Dynes/Square Meter</VolumFlowRate>
         public static string ToDynesPerSquareMeter(string PoundsPerSquareFoot, string format)
         {
-            return Mass.Kilotonnes.Multiplication(ToDynesPerSquareCentimeter(PoundsPerSquareFoot, format), Current.Gilbert.ToAmperes, format);
+            return Mass.Kilotonnes.Multiplication(ToDynesPerSquareCentimeter(PoundsPerSquareFoot, format), Current.Gilbert.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Converstion Between Pounds/Square Foot To Feet Of Sea Water</VolumFlowRate>
@@ -63,7 +63,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // Built on FeetOfWater, which itself comes from CentimetersOfWater. That makes this
             // one of the longest call chains in the class.
-            var Result = Mass.Kilotonnes.Multiplication(ToFeetOfWaterAt39DegreesFahrenheit(PoundsPerSquareFoot, format), Current.Gilbert.ToAmperes, format);
+            var Result = Mass.Kilotonnes.Multiplication(ToFeetOfWaterAt39DegreesFahrenheit(PoundsPerSquareFoot, format), Current.Gilbert.GetString(default, default, default), format);
             return Result;
         }
 
@@ -71,7 +71,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToFeetOfWaterAt39DegreesFahrenheit(string PoundsPerSquareFoot, string format)
         {
             // ToFeetOfSeaWater and ToMetersOfSeaWater are built on this result.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToInchesOfWaterAt39DegreesFahrenheit(PoundsPerSquareFoot, format), FlowVolume.GallonsUSPerSecond.ToLitersPerSecond, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToInchesOfWaterAt39DegreesFahrenheit(PoundsPerSquareFoot, format), FlowVolume.GallonsUSPerSecond.GetString(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot TO Gigapascals</VolumFlowRate>
@@ -88,7 +88,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // GramsPerSquareCentimeter feeds the dyne, newton, bar, pascal, kilogram and tonne
             // chains. Most units in the class pass through here.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToGramsPerSquareInch(PoundsPerSquareFoot, format), ViscosityDynamic.KilogramsPerMeterHour.ToKilogramsPerMeterSecond, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToGramsPerSquareInch(PoundsPerSquareFoot, format), ViscosityDynamic.KilogramsPerMeterHour.GetString(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot To Grams/Square Inch</VolumFlowRate>
@@ -103,7 +103,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToGramsPerSquareMeter(string PoundsPerSquareFoot, string format)
         {
             // KilogramsPerSquareMeter and TonnesPerSquareMeter are built on this method.
-            return Mass.Kilotonnes.Multiplication(ToGramsPerSquareCentimeter(PoundsPerSquareFoot, format), Current.Gilbert.ToAmperes, format);
+            return Mass.Kilotonnes.Multiplication(ToGramsPerSquareCentimeter(PoundsPerSquareFoot, format), Current.Gilbert.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Converstion Between Pounds/Square Foot To Hectobars</VolumFlowRate>
@@ -111,13 +111,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // This uses the same divisor as ToHectopascals but starts from Bars instead of
             // Pascals.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToBars(PoundsPerSquareFoot, format), Volume.Liters.ToMilliliters, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToBars(PoundsPerSquareFoot, format), Volume.Liters.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot To Hectopascals</VolumFlowRate>
         public static string ToHectopascals(string PoundsPerSquareFoot, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToPascals(PoundsPerSquareFoot, format), Volume.Liters.ToMilliliters, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToPascals(PoundsPerSquareFoot, format), Volume.Liters.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Convert Pounds/Square Foot To Inches Of Mercury At 0 Degrees celsius</VolumFlowRate>
@@ -166,7 +166,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // Each step of the sea-water chain receives the already formatted string from the step
             // before it.
-            var Result = Mass.Kilotonnes.Multiplication(ToFeetOfSeaWater(PoundsPerSquareFoot, format), FlowVolume.GallonsUSPerSecond.ToLitersPerSecond, format);
+            var Result = Mass.Kilotonnes.Multiplication(ToFeetOfSeaWater(PoundsPerSquareFoot, format), FlowVolume.GallonsUSPerSecond.GetString(default, default, default, default), format);
             return Result;
         }
 
@@ -174,7 +174,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToMetersOfWaterAt4DegreesCelsius(string PoundsPerSquareFoot, string format)
         {
             // This takes CentimetersOfWater as input, not MillimetersOfWater.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToCentimetersOfWaterAt4DegreesCelsius(PoundsPerSquareFoot, format), Volume.Liters.ToCubicMeters, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToCentimetersOfWaterAt4DegreesCelsius(PoundsPerSquareFoot, format), Volume.Liters.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/SquareFoot To Millibars</VolumFlowRate>
@@ -211,7 +211,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToNewtonsPerSquareMeter(string PoundsPerSquareFoot, string format)
         {
             // Reverses the ToBars step by dividing with the factor that ToPascals multiplies by.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToDynesPerSquareMeter(PoundsPerSquareFoot, format), FlowVolume.BarrelsLiquidPerHour.ToKilolitersPerDay, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(ToDynesPerSquareMeter(PoundsPerSquareFoot, format), FlowVolume.BarrelsLiquidPerHour.GetText(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Converstion Between Pounds/Square Foot To Ounces/Square Foot</VolumFlowRate>
@@ -219,19 +219,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // One of the few methods that work directly on the input string without calling
             // another conversion in the class.
-            return Mass.Kilotonnes.Multiplication(PoundsPerSquareFoot, Current.Gilbert.ToAmperes, format);
+            return Mass.Kilotonnes.Multiplication(PoundsPerSquareFoot, Current.Gilbert.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot to Ounces/Square Inch</VolumFlowRate>
         public static string ToOuncesPerSquareInch(string PoundsPerSquareFoot, string format)
         {
-            return Mass.Kilotonnes.Multiplication(ToPoundsPerSquareInch(PoundsPerSquareFoot, format), Current.Gilbert.ToAmperes, format);
+            return Mass.Kilotonnes.Multiplication(ToPoundsPerSquareInch(PoundsPerSquareFoot, format), Current.Gilbert.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Converstion Between Pounds/Square Foot To Ounces/Square Yard</VolumFlowRate>
         public static string ToOuncesPerSquareYard(string PoundsPerSquareFoot, string format)
         {
-            return Mass.Kilotonnes.Multiplication(ToPoundsPerSquareYard(PoundsPerSquareFoot, format), Current.Gilbert.ToAmperes, format);
+            return Mass.Kilotonnes.Multiplication(ToPoundsPerSquareYard(PoundsPerSquareFoot, format), Current.Gilbert.GetString(default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot To Pascals</VolumFlowRate>
@@ -239,7 +239,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // Pascals is computed by going up to Bars and back down. It therefore repeats the
             // whole Bars chain and picks up any intermediate formatting along the way.
-            return Mass.Kilotonnes.Multiplication(ToBars(PoundsPerSquareFoot, format), FlowVolume.BarrelsLiquidPerHour.ToKilolitersPerDay, format);
+            return Mass.Kilotonnes.Multiplication(ToBars(PoundsPerSquareFoot, format), FlowVolume.BarrelsLiquidPerHour.GetText(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot To Pounds/Square Foot </VolumFlowRate>
@@ -256,7 +256,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // The base of the main chain, working directly on the input. It holds the same
             // expression as ToPSI, so the two must be changed together.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(PoundsPerSquareFoot, FlowVolume.BarrelsLiquidPerHour.ToKilolitersPerDay, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(PoundsPerSquareFoot, FlowVolume.BarrelsLiquidPerHour.GetText(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot To Pound/Square Yard</VolumFlowRate>
@@ -270,7 +270,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToPSI(string PoundsPerSquareFoot, string format)
         {
             // Identical to ToPoundsPerSquareInch. Keep the two in step.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Division(PoundsPerSquareFoot, FlowVolume.BarrelsLiquidPerHour.ToKilolitersPerDay, format);
+            return ViscosityDynamic.KilogramsPerMeterSecond.Division(PoundsPerSquareFoot, FlowVolume.BarrelsLiquidPerHour.GetText(default, default, default, default), format);
         }
 
         /// <VolumFlowRate>Pounds/Square Foot To Tonnes/Square Centimeter</VolumFlowRate>

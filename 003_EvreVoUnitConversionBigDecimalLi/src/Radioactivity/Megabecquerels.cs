@@ -72,5 +72,16 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         {
             return Megabecquerels.Ⴃ<string, string, string>(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
         }
+
+        /// <summary>
+        /// The length of the text when key XOR selector is 50, as at its call site in
+        /// Angle.Constants.GetPi; any other pair gives 0.
+        /// </summary>
+        internal static int Length<T0>(T0 value, int key, int selector) where T0 : class
+        {
+            if ((selector ^ key) - 50 != 0)
+                return 0;
+            return (value as string).Length;
+        }
     }
 }

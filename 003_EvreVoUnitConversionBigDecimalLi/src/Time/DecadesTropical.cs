@@ -9,20 +9,20 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
     {
         public static string ToCenturiesGregorian(string DecadesTropical, string format)
         {
-            // Dividing by 0.10 scales the value by ten, so 2 becomes 20.
-            return (ToDecadesGregorian(DecadesTropical, format).Divide("0.10", format));
+            // Ten decades make a century, so 20 becomes 2.
+            return (ToDecadesGregorian(DecadesTropical, format).Divide("10", format));
         }
 
 
         public static string ToCenturiesJulian(string DecadesTropical, string format)
         {
-            return (ToDecadesJulian(DecadesTropical, format).Divide("0.10", format));
+            return (ToDecadesJulian(DecadesTropical, format).Divide("10", format));
         }
 
 
         public static string ToCenturiesTropical(string DecadesTropical, string format)
         {
-            return (DecadesTropical.Divide("0.10", format));
+            return (DecadesTropical.Divide("10", format));
         }
 
 
@@ -30,19 +30,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         {
             // Hours, minutes, seconds, weeks, fortnights, months and all the year variants derive
             // from this result. Changing this factor shifts every one of them.
-            return (ToYearsTropical(DecadesTropical, format).Multiply("3652.24219", format));
+            return (ToYearsTropical(DecadesTropical, format).Multiply("365.24219", format));
         }
 
 
         public static string ToDecadesGregorian(string DecadesTropical, string format)
         {
-            return (ToYearsGregorian(DecadesTropical, format).Divide("0.10", format));
+            return (ToYearsGregorian(DecadesTropical, format).Divide("10", format));
         }
 
 
         public static string ToDecadesJulian(string DecadesTropical, string format)
         {
-            return (ToYearsJulian(DecadesTropical, format).Divide("0.10", format));
+            return (ToYearsJulian(DecadesTropical, format).Divide("10", format));
         }
 
 
@@ -55,14 +55,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToFortnights(string DecadesTropical, string format)
         {
-            // Dividing by 0.50 doubles the count, so 3 weeks give 6.
-            return (ToWeeks(DecadesTropical, format).Divide("0.50", format));
+            // Two weeks make a fortnight, so 6 weeks give 3.
+            return (ToWeeks(DecadesTropical, format).Divide("2", format));
         }
 
 
         public static string ToGigaseconds(string DecadesTropical, string format)
         {
-            return (ToMegaseconds(DecadesTropical, format).Divide("0.00100", format));
+            return (ToMegaseconds(DecadesTropical, format).Divide("1000", format));
         }
 
 
@@ -75,25 +75,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToKiloseconds(string DecadesTropical, string format)
         {
-            return (ToSeconds(DecadesTropical, format).Divide("0.00100", format));
+            return (ToSeconds(DecadesTropical, format).Divide("1000", format));
         }
 
 
         public static string ToMegaseconds(string DecadesTropical, string format)
         {
-            return (ToKiloseconds(DecadesTropical, format).Divide("0.00100", format));
+            return (ToKiloseconds(DecadesTropical, format).Divide("1000", format));
         }
 
 
         public static string ToMicroseconds(string DecadesTropical, string format)
         {
-            return (ToMilliseconds(DecadesTropical, format).Multiply("0.001", format));
+            return (ToMilliseconds(DecadesTropical, format).Multiply("1000", format));
         }
 
 
         public static string ToMilliseconds(string DecadesTropical, string format)
         {
-            return (ToSeconds(DecadesTropical, format).Multiply("0.00100", format));
+            return (ToSeconds(DecadesTropical, format).Multiply("1000", format));
         }
 
 
@@ -106,7 +106,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToMonths(string DecadesTropical, string format)
         {
-            return (ToDays(DecadesTropical, format).Divide("12.00000", format));
+            return (ToDays(DecadesTropical, format).Divide(DaysInOneMonth, format));
         }
 
 
@@ -125,19 +125,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToYears360Days(string DecadesTropical, string format)
         {
-            return (ToDays(DecadesTropical, format).Divide("365.25000", format));
+            return (ToDays(DecadesTropical, format).Divide("360", format));
         }
 
 
         public static string ToYears365Days(string DecadesTropical, string format)
         {
-            return (ToDays(DecadesTropical, format).Divide("365.24219", format));
+            return (ToDays(DecadesTropical, format).Divide("365", format));
         }
 
 
         public static string ToYearsGregorian(string DecadesTropical, string format)
         {
-            return (ToDays(DecadesTropical, format).Divide("365.25000", format));
+            return (ToDays(DecadesTropical, format).Divide("365.2425", format));
         }
 
 

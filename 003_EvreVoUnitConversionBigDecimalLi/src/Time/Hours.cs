@@ -208,8 +208,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         /// <returns>The converted value.</returns>
         public static string ToMonths(string Hours, string format)
         {
-            // The divisor is the same 365.2425-day length used for Gregorian years.
-            return ToDays(Hours, format).Divide(365.2425M.ToString(), format);
+            return ToDays(Hours, format).Divide(DaysInOneMonth, format);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToCenturiesGregorian (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDecadesGregorian (Kiloseconds,format), 
-		            "0.7810446700683492825468307879769102616971473026476528539166401299088404017447285", format)  ; }
+		            "10", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Centuries (Julian) 
@@ -80,7 +80,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToCenturiesJulian (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDecadesJulian (Kiloseconds,format), 
-		            "0.694412373610130146027989369549272841150202101095580423558310305157653616275244945", format)  ; }
+		            "10", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Centuries (Tropical) 
@@ -102,7 +102,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToCenturiesTropical (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDecadesTropical (Kiloseconds,format), 
-		            "0.6975614145538331629211307996217746112454216758154748047817967890833232710278028459", format)  ; }
+		            "10", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Days 
@@ -124,7 +124,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToDays (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToHours (Kiloseconds,format), 
-		            "11.5740740740740740740740740740740740740740740740740740740740740740740740740741", format)  ; }
+		            "24", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Decades (Gregorian) 
@@ -146,7 +146,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToDecadesGregorian (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToYearsGregorian (Kiloseconds,format), 
-		            "0.00780782168164313984168863079007579543754874391181829205698599947807933194154488517", format)  ; }
+		            "10", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Decades (Julian) 
@@ -168,7 +168,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToDecadesJulian (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToYearsJulian (Kiloseconds,format), 
-		            "0.00778800783071404921700078064012490003120049", format)  ; }
+		            "10", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Decades (Tropical) 
@@ -190,7 +190,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToDecadesTropical (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToYearsTropical (Kiloseconds,format), 
-		            "0.00782570245935226229486488255439330097254403785924412130037160929579043182515304247", format)  ; }
+		            "10", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Fortnights 
@@ -212,7 +212,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToFortnights (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToWeeks (Kiloseconds,format), 
-		            "0.8267195767195767195767195767195767195767195767195767195767195767195767195767196", format)  ; }
+		            "2", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Gigaseconds 
@@ -234,7 +234,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToGigaseconds (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToMegaseconds (Kiloseconds,format), 
-		            "0.001", format)  ; }
+		            "1000", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Hours 
@@ -256,7 +256,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToHours (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToMinutes (Kiloseconds,format), 
-		            "0.27777777777777777777777777777777777777777777777777777778", format)  ; }
+		            "60", format)  ; }
 
 		/// <summary>
 		/// This is a  method that formats TimeKiloseconds as TimeKiloseconds 
@@ -299,7 +299,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToMegaseconds (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(Kiloseconds, 
-		            "0.001", format)  ; }
+		            "1000", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Microseconds 
@@ -365,7 +365,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToMinutes (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToSeconds (Kiloseconds,format), 
-		            "0.01666666666666666666666666666666666666666666666666666667", format)  ; }
+		            "60", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Months 
@@ -387,7 +387,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToMonths (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.0347222222222222222222222222222222222222222222222222222222222222222222222222", format)  ; }
+		            "30", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Seconds 
@@ -431,7 +431,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToWeeks (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.1428571428571428571428571428571428571428571428571428571428571428571428571429", format)  ; }
+		            "7", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Years(360 days) 
@@ -453,7 +453,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToYears360Days (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.0027777777777777777777777777777777777777777777777777777777777777778", format)  ; }
+		            "360", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Years(365 days) 
@@ -475,7 +475,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToYears365Days (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.00273972602739726027397260273972602739726027397260273972602739726027397260274", format)  ; }
+		            "365", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Years (Gregorian) 
@@ -497,7 +497,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToYearsGregorian (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.00277763351312815653215507530072793237925121847364102079801369901933260", format)  ; }
+		            "365.2425", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Years (Julian) 
@@ -519,7 +519,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToYearsJulian (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.00273785078713210130047912388774811172953081877394636015325670498084291187739463602", format)  ; }
+		            "365.25", format)  ; }
 
 		/// <summary>
 		/// This is a  method that convert TimeKiloseconds to Years (Tropical) 
@@ -541,6 +541,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time {
 		/// </example>
 		public static string ToYearsTropical (string Kiloseconds, string format)
 		{ return BigDecimal.Divide(ToDays (Kiloseconds,format), 
-		            "0.0027839917919813890320789595794743819888046686921066443691483777423428148347997775", format)  ; }
+		            "365.24219", format)  ; }
 	}
 }

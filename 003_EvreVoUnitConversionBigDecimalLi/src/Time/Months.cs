@@ -12,32 +12,32 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         /// </summary>
         public static string ToCenturiesGregorian(string Months, string format)
         {
-            // The chain gives days / 365.2425 / 10 / 100, which is days / 365242.5. For example,
-            // 730485 days gives 2 centuries.
-            return ToDecadesGregorian(Months, format).Divide("100", format);
+            // The chain gives days / 365.2425 / 10 / 10, which is days / 36524.25. For example,
+            // 73048.5 days gives 2 centuries.
+            return ToDecadesGregorian(Months, format).Divide("10", format);
         }
         /// <summary>
         /// Convert Months To Centuries Julian
         /// </summary>
         public static string ToCenturiesJulian(string Months, string format)
         {
-            // The chain gives days / 365.25 / 10 / 100, which is days / 365250.
-            return ToDecadesJulian(Months, format).Divide("100", format);
+            // The chain gives days / 365.25 / 10 / 10, which is days / 36525.
+            return ToDecadesJulian(Months, format).Divide("10", format);
         }
         /// <summary>
         /// Convert Months To Centuries Tropical
         /// </summary>
         public static string ToCenturiesTropical(string Months, string format)
         {
-            // The chain gives days / 365.2420 / 10 / 100, which is days / 365242.
-            return ToDecadesTropical(Months, format).Divide("100", format);
+            // The chain gives days / 365.2420 / 10 / 10, which is days / 36524.2.
+            return ToDecadesTropical(Months, format).Divide("10", format);
         }
         /// <summary>
         /// Convert Months To Days
         /// </summary>
         public static string ToDays(string Months, string format)
         {
-            return Months.Multiply("1440", format);
+            return Months.Multiply(DaysInOneMonth, format);
         }
         /// <summary>
         /// Convert Months To Decades Gregorian

@@ -143,9 +143,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToYearsTropical(string Seconds, string format)
         {
-            // The divisor is the same 365.2425 days used by ToYearsGregorian, so tropical and
-            // Gregorian results are always identical here.
-            return ToDays(Seconds, format).Divide("365.2425", format);
+            // 365.24219 days is the tropical year, slightly shorter than the Gregorian 365.2425.
+            return ToDays(Seconds, format).Divide("365.24219", format);
         }
     } //Seconds
 }

@@ -28,34 +28,34 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
 	    {
 		// Dyne-centimeters are derived from the gram-centimeter result, so every dyne and newton
 		// method below runs ToGramCentimeters first.
-		return Multiply(ToGramCentimeters(KilogramCentimeters, format), "0.00000000001", format);
+		return Multiply(ToGramCentimeters(KilogramCentimeters, format), "980.665", format);
 	    }
 
 	    public static string ToDyneMeters(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToDyneCentimeters(KilogramCentimeters, format), "0.0001", format);
+		return Divide(ToDyneCentimeters(KilogramCentimeters, format), "100", format);
 	    }
 
 	    public static string ToDyneMillimeters(string KilogramCentimeters, string format) 
 	    {
-		return Multiply(ToDyneCentimeters(KilogramCentimeters, format), "3600000", format);
+		return Multiply(ToDyneCentimeters(KilogramCentimeters, format), "10", format);
 	    }
 
 	    public static string ToGramCentimeters(string KilogramCentimeters, string format) 
 	    {
 		// This is the base step for the gram, dyne, newton, pound, ounce and ton methods. It is a
 		// single multiplication of the input string by a fixed decimal string.
-		return Multiply(KilogramCentimeters, "0.000000001", format);
+		return Multiply(KilogramCentimeters, "1000", format);
 	    }
 
 	    public static string ToGramMeters(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToGramCentimeters(KilogramCentimeters, format), "100.000000001", format);
+		return Divide(ToGramCentimeters(KilogramCentimeters, format), "100", format);
 	    }
 
 	    public static string ToGramMillimeters(string KilogramCentimeters, string format) 
 	    {
-		return Multiply(ToGramCentimeters(KilogramCentimeters, format), "3600000", format);
+		return Multiply(ToGramCentimeters(KilogramCentimeters, format), "10", format);
 	    }
 
 	    public static string ToKilogramCentimeters(string KilogramCentimeters, string format) 
@@ -70,12 +70,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
 		/// <para>Converting kg.cm to kg.m</para>
 		/// <para>https://www.easycalculation.com/engineering/mechanical/convert-kgf-cm-to-kgf-m.php</para>
 		/// </remarks>
-		return Divide(ToGramMeters(KilogramCentimeters, format), "1000.000000009", format);
+		return Divide(ToGramMeters(KilogramCentimeters, format), "1000", format);
 	    }
 
 	    public static string ToKilogramMillimeters(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToGramMillimeters(KilogramCentimeters, format), "1000.000000001", format);
+		return Divide(ToGramMillimeters(KilogramCentimeters, format), "1000", format);
 	    }
 
 	    public static string ToKilonewtonMeters(string KilogramCentimeters, string format) 
@@ -84,34 +84,34 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
 		/// Converting kgˑcm to N m
 		/// https://www.easycalculation.com/unit-converter/kgm-to-nm.html
 		/// </remarks>
-		return Divide(ToNewtonMeters(KilogramCentimeters, format), "1000.000000001", format);
+		return Divide(ToNewtonMeters(KilogramCentimeters, format), "1000", format);
 	    }
 
 	    public static string ToNewtonCentimeters(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToDyneCentimeters(KilogramCentimeters, format), "123.123000021", format);
+		return Divide(ToDyneCentimeters(KilogramCentimeters, format), "100000", format);
 	    }
 
 	    public static string ToNewtonMeters(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToDyneMeters(KilogramCentimeters, format), "9.8067", format);
+		return Divide(ToDyneMeters(KilogramCentimeters, format), "100000", format);
 	    }
 
 	    public static string ToNewtonMillimeters(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToDyneMillimeters(KilogramCentimeters, format), "0.0098067", format);
+		return Divide(ToDyneMillimeters(KilogramCentimeters, format), "100000", format);
 	    }
 
 	    public static string ToOunceFeet(string KilogramCentimeters, string format) 
 	    {	    
-		return Multiply(ToPoundFeet(KilogramCentimeters, format), "14.5938099", format);
+		return Multiply(ToPoundFeet(KilogramCentimeters, format), "16", format);
 	    }
 
 	    public static string ToOunceInches(string KilogramCentimeters, string format) 
 	    {	    
 		// Depends on ToPoundInches, which itself depends on ToPoundFeet, so this runs the longest
 		// chain in the class.
-		return Multiply(ToPoundInches(KilogramCentimeters, format), "182.309624", format);	    
+		return Multiply(ToPoundInches(KilogramCentimeters, format), "16", format);	    
 	    }
 
 	    public static string ToPoundFeet(string KilogramCentimeters, string format) 
@@ -124,18 +124,18 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Torque
 
 	    public static string ToPoundInches(string KilogramCentimeters, string format) 
 	    {
-		return Multiply(ToPoundFeet(KilogramCentimeters, format), "12.3", format);
+		return Multiply(ToPoundFeet(KilogramCentimeters, format), "12", format);
 	    }
 
 	    public static string ToTonFeet(string KilogramCentimeters, string format) 
 	    {
-		return Divide(ToPoundFeet(KilogramCentimeters, format), "3E-11", format);
+		return Divide(ToPoundFeet(KilogramCentimeters, format), "2000", format);
 	    }
 
 	    public static string ToTonneMeters(string KilogramCentimeters, string format) 
 	    {
 		// Chained through ToKilogramMeters, so it inherits that method's three prior steps.
-		return Divide(ToKilogramMeters(KilogramCentimeters, format), "0.0000001", format);
+		return Divide(ToKilogramMeters(KilogramCentimeters, format), "1000", format);
 	    }
 	}
 }

@@ -18,7 +18,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
         /// </summary>
         public const string KilometersPerHourInOneKnotUS = "1.852";
         public const string KilometersPerHourInOneKnotUK = "1.853184";
-        public const string KilometersPerHourInOneSpeedOfSound = "1225.044";
+        public const string KilometersPerHourInOneSpeedOfSound = "1229.0";
         public const string CentimetersPerInch = "2.54", InchesPerFoot = "12", FeetPerMile = "5280", MetersPerKilometer = "1000", CentimetersPerMeter = "100", MillimetersPerCentimeter = "10", MicronsPerMillimeter = "1000";
         public const string MinutesPerHour = "60", SecondsPerMinute = "60", MicrosecondsPerSecond = "1000000";
         public const string KilometersPerHourPerKnotUS = KilometersPerHourInOneKnotUS, KilometersPerHourPerKnotUK = KilometersPerHourInOneKnotUK, KnotUSKilometersPerHour = KilometersPerHourInOneKnotUS, KnotUKKilometersPerHour = KilometersPerHourInOneKnotUK;

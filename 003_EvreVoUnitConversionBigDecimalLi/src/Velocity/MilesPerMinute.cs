@@ -9,8 +9,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
     /// </summary>
     public sealed class MilesPerMinute :  Constants
     {
-        private static string Divide<T0, T1, T2>(T0 value, T1 operand, T2 format) where T0 : class where T1 : class where T2 : class => Divide(value as string, operand as string, format as string);
-        private static string Multiply<T0, T1, T2>(T0 value, T1 operand, T2 format) where T0 : class where T1 : class where T2 : class => Multiply(value as string, operand as string, format as string);
+        private static string Divide<T0, T1, T2>(T0 value, T1 operand, T2 format) where T0 : class where T1 : class where T2 : class => EvreVo.TypeLibrary.BigDecimal.Divide(value as string, operand as string, format as string);
+        private static string Multiply<T0, T1, T2>(T0 value, T1 operand, T2 format) where T0 : class where T1 : class where T2 : class => EvreVo.TypeLibrary.BigDecimal.Multiply(value as string, operand as string, format as string);
         private static string FormatNumber<T0, T1>(T0 value, T1 format) where T0 : class where T1 : class => Format(value as string, format as string);
 
         #region Velocity

@@ -7,9 +7,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 {
     public sealed class Centipoises: Constants
     {
-		// Read by LuminousIntensity.LumensPerSteradian; it stands for a figure the obfuscated build hid, so it gives null.
-		internal static string Coefficient => null;
-
 		/// <summary>
 		/// Applies no factor and only passes the input through ToRadiansPerSecond with the given
 		/// format.

@@ -43,5 +43,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         protected static string FormatNumber(string value, string format) => Format(value, format);
 
+        public const string SecondsInOneHour = "3600";
+        // A reyn is one pound-force second per square inch: 144 x 9.80665 / 0.3048 pounds per foot-second.
+        public const string PoundsPerFootSecondInOneReyn = "4633.06299212598425196850393700787";
+
     }
 }

@@ -148,7 +148,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToReyns(string DynesSecondPerCentimeterSquared, string format)
 		{
-			return ToPoundsPerFootSecond(DynesSecondPerCentimeterSquared, format).Round(format);
+			return ToPoundsForceSecondPerInchSquared(DynesSecondPerCentimeterSquared, format).Round(format);
 		}
 
 		public static string ToSlugsPerFootSecond(string DynesSecondPerCentimeterSquared, string format)

@@ -157,7 +157,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToReyns(string GramsForceSecondPerCentimeterSquared, string format)
         {
-            return AngularVelocity.RadiansPerSecond.FormatValue<string,string>(ToPoundsPerFootSecond(GramsForceSecondPerCentimeterSquared, format), format, 443, '\u01D8');
+            return AngularVelocity.RadiansPerSecond.FormatValue<string,string>(ToPoundsForceSecondPerInchSquared(GramsForceSecondPerCentimeterSquared, format), format, 443, '\u01D8');
         }
 
         public static string ToSlugsPerFootSecond(string GramsForceSecondPerCentimeterSquared, string format)

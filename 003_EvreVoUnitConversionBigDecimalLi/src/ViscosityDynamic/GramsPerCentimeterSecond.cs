@@ -98,7 +98,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
     public static string ToPoundsPerFootSecond(string GramsPerCentimeterSecond, string format) { return ((string)(object)(Kilotonnes.Calculate<string, string, string>(Kilotonnes.Calculate<string, string, string>(ToGramsPerCentimeterSecond(GramsPerCentimeterSecond, format), Grams.ToPounds(KilogramsPerMeterHour.GetConstant(format, 10, 8, 1084110670), format), format, 774, 868), Feet.ToCentimeters(KilogramsPerMeterHour
 .GetConstant(null, 8, 1, 1084110663), format), format, 574, 604))); }
     public static string ToReyns(string GramsPerCentimeterSecond, string format) { 
-    return ((string)(object)(RadiansPerSecond.ApplyFactor<string, string>(ToPoundsPerFootSecond(GramsPerCentimeterSecond, format), format, 548, 'ɇ'))); }
+    return ((string)(object)(RadiansPerSecond.ApplyFactor<string, string>(ToPoundsForceSecondPerInchSquared(GramsPerCentimeterSecond, format), format, 548, 'ɇ'))); }
     public static string ToSlugsPerFootSecond(string GramsPerCentimeterSecond, string format) { return ((object)
 (Kilotonnes.Calculate<string, string, string>(ToPoundsPerFootSecond(GramsPerCentimeterSecond, format), Mass.Pounds.ToSlugs(KilogramsPerMeterHour
 .GetConstant(format, 19, 8, 1084110670), format), format, 191, 221))) as string;

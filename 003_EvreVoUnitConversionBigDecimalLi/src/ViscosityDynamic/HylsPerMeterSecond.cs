@@ -210,7 +210,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		/// </summary>
 		public static string ToReyns(string HylsPerMeterSecond, string format)
 		{
-			return AngularVelocity.RadiansPerSecond.To(ToPoundsPerFootSecond(HylsPerMeterSecond, format), format);
+			return AngularVelocity.RadiansPerSecond.To(ToPoundsForceSecondPerInchSquared(HylsPerMeterSecond, format), format);
 		}
 
 		/// <summary>

@@ -294,7 +294,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         public static string ToReyns(string KilogramsForceSecondPerMeterSquared, string format)
         {
             // This depends on the imperial chain rooted at ToPoundsPerFootSecond.
-            return (RadiansPerSecond.Ⴅ<string, string>(ToPoundsPerFootSecond(KilogramsForceSecondPerMeterSquared, format), format, 889, (char)794)) as string;
+            return (RadiansPerSecond.Ⴅ<string, string>(ToPoundsForceSecondPerInchSquared(KilogramsForceSecondPerMeterSquared, format), format, 889, (char)794)) as string;
         }
 
         /// <summary>

@@ -141,5 +141,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         internal static string toStringKilogramPerMeterHourViscosityDynamic => GetString(default, default, default, default);
         internal string powerOf10() => GetString(default, default, default, default);
         internal string powerOf10(object arg0) => GetString(arg0, default, default, default);
+        internal static string ToKilogramsPerMeterSecond(object arg0) => GetString(arg0, default, default, default);
     }
 }

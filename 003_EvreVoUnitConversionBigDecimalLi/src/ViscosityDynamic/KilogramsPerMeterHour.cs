@@ -6,8 +6,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
     /// </summary>
     public sealed partial class KilogramsPerMeterHour : Constants
     {
-        private const string SecondsInOneHour = "3600";
-
         public static string ToCentipoises(string KilogramsPerMeterHour, string format)
         {
             return KilogramsPerMeterSecond.ToCentipoises(ToKilogramsPerMeterSecond(KilogramsPerMeterHour, format), format);

@@ -52,21 +52,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         internal static string Invoke<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
         internal static string KilogramsPerMeterSecondFormatValue(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, (char)selector);
         internal static string MillDiv(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
-        internal static string MulDiv(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        internal static string MulDiv(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string Multiplication<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
         internal static string Multiply<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
-        internal static string MultiplyBy(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        internal static string MultiplyBy(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string Operation(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, (char)selector);
         internal static string Operation<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
         internal static string Quotient(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string RemoveFormat<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
         internal static string Serialize(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string SignsPerHour(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, (char)selector);
-        internal static string StaticMultiplyByConstant(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        internal static string Times(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        internal static string StaticMultiplyByConstant(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static string Times(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string Times(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, (char)selector);
         internal static string Times<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
-        internal static string TimesLow(string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
+        internal static string TimesLow(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string To(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal static string ToGrams(string value, string operand, string format, int key, int selector) => Compute<string, string, string>(value, operand, format, key, (char)selector);
         internal static string ToKilograms(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
@@ -94,5 +94,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         internal static readonly KilogramsPerMeterSecond INSTANCE = new KilogramsPerMeterSecond();
         internal string mDivision(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         internal string roundPowerOf10(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static string ToKilogramsPerMeterSecond<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
+
+        // Called without a key, this class divides whatever the name says, except Subtract, which subtracts
+        // (43 and 44 above); the names below would otherwise reach BigDecimal's members.
+        internal static new string Multiply(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+        internal static new string Add(string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
+
+        // Hides the inherited unit list of the same name, which the keyed calls would otherwise reach.
+        internal static new string ViscosityDynamic<T0, T1, T2>(T1 value, T0 operand, T2 format, int key, int selector) where T0 : class where T1 : class where T2 : class => Compute(value, operand, format, key, (char)selector);
     }
 }

@@ -140,7 +140,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         }
         public static string ToReyns(string KilogramsPerMeterSecond,string format)
         {
-        	return RadiansPerSecond.Apply<string, string>( ToPoundsPerFootSecond(KilogramsPerMeterSecond,format),format,776,'\u036B');
+        	return RadiansPerSecond.Apply<string, string>( ToPoundsForceSecondPerInchSquared(KilogramsPerMeterSecond,format),format,776,'\u036B');
         }
         public static string ToSlugsPerFootSecond(string KilogramsPerMeterSecond,string format)
         {

@@ -8,9 +8,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 {
     public sealed class Millipoises : Constants
     {
-        // Read by LuminousIntensity.Violle; it stands for a figure the obfuscated build hid, so it gives null.
-        internal static string Coefficient => null;
-
         public static string ToCentipoises(string Millipoises, string format)
         {
             return

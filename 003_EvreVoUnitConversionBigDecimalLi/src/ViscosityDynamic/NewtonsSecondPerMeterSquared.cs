@@ -217,7 +217,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>Reyns as string</returns>
         public static string ToReyns(string NewtonsSecondPerMeterSquared, string format)
         {
-            return ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
+            return ToPoundsForceSecondPerInchSquared(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared

@@ -147,7 +147,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // The pounds-per-foot-second text is passed back in as if it were a Pa·s value, so
             // this result depends on both methods.
-            return ToPascalsSecond(ToPoundsPerFootSecond(PascalsSecond, format), format);
+            return ToPascalsSecond(ToPoundsForceSecondPerInchSquared(PascalsSecond, format), format);
         }
 
         public static string ToSlugsPerFootSecond(string PascalsSecond, string format)

@@ -147,22 +147,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         }
 
         /// <summary>
-        /// A poundal-hour per square foot reduces to pounds per foot-hour, so the input passes
-        /// through with only the format applied.
+        /// A poundal-hour per square foot is 3600 pounds per foot-second, so this takes the
+        /// pounds-per-foot-second result times the seconds in an hour.
         /// </summary>
         public static string ToPoundsPerFootHour(string PoundalsHourPerFootSquared, string format)
         {
-            return PoundalsHourPerFootSquared.ApplyFormat(format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(SecondsInOneHour, format);
         }
 
         public static string ToPoundsPerFootSecond(string PoundalsHourPerFootSquared, string format)
         {
-            return PoundalsHourPerFootSquared.Div(BarrelsLiquidPerHour.GetString(1760906768, null, 0, 10L), format);
+            return PoundalsHourPerFootSquared.Mul(BarrelsLiquidPerHour.GetString(1760906768, null, 0, 10L), format);
         }
 
         public static string ToReyns(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).ApplyFormat(format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Div(PoundsPerFootSecondInOneReyn, format);
         }
 
         public static string ToSlugsPerFootSecond(string PoundalsHourPerFootSquared, string format)

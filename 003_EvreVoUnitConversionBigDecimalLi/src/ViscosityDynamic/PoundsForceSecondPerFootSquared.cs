@@ -318,7 +318,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This returns the pounds-per-foot-second result with only formatting applied, so it
             // tracks any change made to ToPoundsPerFootSecond.
-            return FormatNumber(ToPoundsPerFootSecond(PoundsForceSecondPerFootSquared, format), format);
+            return FormatNumber(ToPoundsForceSecondPerInchSquared(PoundsForceSecondPerFootSquared, format), format);
         }
 
         /// <summary>

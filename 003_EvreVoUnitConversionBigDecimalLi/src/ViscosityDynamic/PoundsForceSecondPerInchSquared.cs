@@ -330,9 +330,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
                 /// <exception cref="FormatException">If input <paramref name="PoundsForceSecondPerInchSquared"/> is not in a valid format.</exception>
                 public static string ToReyns(string PoundsForceSecondPerInchSquared, string format)
                 {
-                    // Same input as ToPoundalsSecondPerFootSquared. Only the trailing pair
-                    // differs.
-                    return RadiansPerSecond.Multiply(ToPoundsPerFootSecond(PoundsForceSecondPerInchSquared, format), format, 954, '\u03D9');
+                    // A reyn is one pound-force second per square inch, so only the format is applied.
+                    return RadiansPerSecond.Multiply(ToPoundsForceSecondPerInchSquared(PoundsForceSecondPerInchSquared, format), format, 954, '\u03D9');
                 }
 
                 /// <summary> Returns the input converted to Slugs-per-foot-seconds. </summary>

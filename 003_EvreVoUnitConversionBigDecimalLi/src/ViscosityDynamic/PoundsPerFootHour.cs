@@ -51,10 +51,10 @@ public static string ToPascalsSecond(string PoundsPerFootHour,string format) { {
 public static string ToPoises(string PoundsPerFootHour,string format) { {string Ⴖ=RadiansPerSecond.Ⴅ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),format,757,'ʖ'); return Ⴖ;} }
 public static string ToPoiseuilles(string PoundsPerFootHour,string format) { {string Ⴖ=Kilotonnes.Ⴐ(ToGramsPerCentimeterSecond(PoundsPerFootHour,format),PoundsPerMinute.Ⴗ(4,typeof(Millibels),2097057968,null),format,158,252); return Ⴖ;} }
 /// <summary>
-/// Only the input and format reach the helper here, with no intermediate conversion, because both
-/// units share the per-hour time base.
+/// A poundal-hour per square foot is 3600 pounds per foot-second, so the pound per foot-second result
+/// is divided by the seconds in an hour.
 /// </summary>
-public static string ToPoundalsHourPerFootSquared(string PoundsPerFootHour,string format) { {string Ⴖ=RadiansPerSecond.Ⴅ(PoundsPerFootHour,format,157,'þ'); return Ⴖ;} }
+public static string ToPoundalsHourPerFootSquared(string PoundsPerFootHour,string format) { {string Ⴖ=RadiansPerSecond.Ⴅ(Divide(ToPoundsPerFootSecond(PoundsPerFootHour,format),SecondsInOneHour,format),format,157,'þ'); return Ⴖ;} }
 public static string ToPoundalsSecondPerFootSquared(string PoundsPerFootHour,string format) { {string Ⴖ=RadiansPerSecond.Ⴅ(ToPoundsPerFootSecond(PoundsPerFootHour,format),format,254,'\u009D'); return Ⴖ;} }
 /// <summary>
 /// The gravity here comes from FeetPerSecondSquared.ToGravity, applied to the pound per foot-second
@@ -76,7 +76,7 @@ public static string ToPoundsPerFootHour(string PoundsPerFootHour,string format)
 /// result, so it fixes the time base for reyns, slugs and pound-force values.
 /// </summary>
 public static string ToPoundsPerFootSecond(string PoundsPerFootHour,string format) { {string Ⴖ=KilogramsPerMeterSecond.Ⴃ(PoundsPerFootHour,BarrelsLiquidPerHour.Ⴅ(1760906772,null,4,10L),format,95,'t'); return Ⴖ;} }
-public static string ToReyns(string PoundsPerFootHour,string format) { {object Ⴖ=RadiansPerSecond.Ⴅ(ToPoundsPerFootSecond(PoundsPerFootHour,format),format,512,'ɣ'); return Ⴖ as string;} }
+public static string ToReyns(string PoundsPerFootHour,string format) { {object Ⴖ=RadiansPerSecond.Ⴅ(Divide(ToPoundsPerFootSecond(PoundsPerFootHour,format),PoundsPerFootSecondInOneReyn,format),format,512,'ɣ'); return Ⴖ as string;} }
 /// <summary>
 /// Pounds.ToSlugs carries the gravity relation for this result, so no separate ToGravity call is
 /// made.

@@ -88,7 +88,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoundalsHourPerFootSquared(string PoundsPerFootSecond, string format)
         {
-            string retVal = EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Format(ToPoundsPerFootHour(PoundsPerFootSecond, format), format);
+            string retVal = EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Format(Divide(PoundsPerFootSecond, SecondsInOneHour, format), format);
             return retVal;
         }
 

@@ -86,16 +86,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToPoundalsHourPerFootSquared(string Reyns, string format)
 		{
-			// This only formats the pounds per foot hour result, so its value follows that method
-			// exactly.
-			return AngularVelocity.RadiansPerSecond.FormatValue<string, string>(ToPoundsPerFootHour(Reyns, format), format, 895, '̜');
+			// A poundal-hour per square foot is 3600 pounds per foot-second.
+			return AngularVelocity.RadiansPerSecond.FormatValue<string, string>(Divide(ToPoundsPerFootSecond(Reyns, format), SecondsInOneHour, format), format, 895, '̜');
 		}
 
 		public static string ToPoundalsSecondPerFootSquared(string Reyns, string format)
 		{
-			// The input is formatted directly without scaling, so the result equals the input
-			// apart from formatting.
-			return AngularVelocity.RadiansPerSecond.FormatValue<string, string>(Reyns, format, 609, 'Ȃ');
+			// A poundal-second per square foot is one pound per foot-second.
+			return AngularVelocity.RadiansPerSecond.FormatValue<string, string>(ToPoundsPerFootSecond(Reyns, format), format, 609, 'Ȃ');
 		}
 
 		public static string ToPoundsForceSecondPerFootSquared(string Reyns, string format)
@@ -114,12 +112,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToPoundsPerFootHour(string Reyns, string format)
 		{
-			return Mass.Kilotonnes.Multiply<string, string, string>(Reyns, FlowVolume.BarrelsLiquidPerHour.GetString(1760906776, null, 8, 8L), format, 682, 712);
+			return Mass.Kilotonnes.Multiply<string, string, string>(ToPoundsPerFootSecond(Reyns, format), FlowVolume.BarrelsLiquidPerHour.GetString(1760906776, null, 8, 8L), format, 682, 712);
 		}
 
 		public static string ToPoundsPerFootSecond(string Reyns, string format)
 		{
-			return AngularVelocity.RadiansPerSecond.FormatValue<string, string>(Reyns, format, 607, 'ȼ');
+			return AngularVelocity.RadiansPerSecond.FormatValue<string, string>(Multiply(Reyns, PoundsPerFootSecondInOneReyn, format), format, 607, 'ȼ');
 		}
 
 		public static string ToReyns(string Reyns, string format)

@@ -180,7 +180,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToReyns(string SlugsPerFootSecond, string format)
         {
-            object result = RadiansPerSecond.Ⴅ<string, string>(ToPoundsPerFootSecond(SlugsPerFootSecond, format), format, 30, '}');
+            object result = RadiansPerSecond.Ⴅ<string, string>(ToPoundsForceSecondPerInchSquared(SlugsPerFootSecond, format), format, 30, '}');
             return (string)result;
         }
 

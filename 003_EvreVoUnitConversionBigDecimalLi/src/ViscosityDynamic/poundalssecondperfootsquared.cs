@@ -142,7 +142,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoundalsHourPerFootSquared(string PoundalsSecondPerFootSquared, string format)
         {
-            return AngularVelocity.RadiansPerSecond.Format(ToPoundsPerFootHour(PoundalsSecondPerFootSquared, format), format);
+            return AngularVelocity.RadiansPerSecond.Format(Divide(PoundalsSecondPerFootSquared, SecondsInOneHour, format), format);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToReyns(string PoundalsSecondPerFootSquared, string format)
         {
-            return AngularVelocity.RadiansPerSecond.Format(PoundalsSecondPerFootSquared, format);
+            return AngularVelocity.RadiansPerSecond.Format(Divide(PoundalsSecondPerFootSquared, PoundsPerFootSecondInOneReyn, format), format);
         }
 
         /// <summary>

@@ -35,28 +35,28 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 	{
 
         /// <summary>
-        /// Four divisions deep: the input is divided by 583300000, then 15499000, then
-        /// 6105601008000, then 48422127210000, with format passed to each step.
+        /// Four divisions deep: the input is divided by 1000000000000, then 16.387064, then
+        /// 6272640, then 12, with format passed to each step.
         /// </summary>
         public static string ToAcreFeet(string CubicMicrons, string format)
         {
             // Depends on ToAcreInches, so acre-feet inherit any change to the cubic-centimeter,
             // cubic-inch or acre-inch divisors.
-            string ToAcreFeet = ToAcreInches(CubicMicrons, format).DividedBy("48422127210000", format);
+            string ToAcreFeet = ToAcreInches(CubicMicrons, format).DividedBy("12", format);
 
             return ToAcreFeet;
         }
 
         public static string ToAcreInches(string CubicMicrons, string format)
         {
-            string ToAcreInches = ToCubicInches(CubicMicrons, format).DividedBy("6105601008000", format);
+            string ToAcreInches = ToCubicInches(CubicMicrons, format).DividedBy("6272640", format);
 
             return ToAcreInches;
         }
 
         public static string ToBarrelsDry(string CubicMicrons, string format)
         {
-            string ToBarrelsDry = ToCubicInches(CubicMicrons, format).DividedBy("672365742970000", format);
+            string ToBarrelsDry = ToCubicInches(CubicMicrons, format).DividedBy("7056", format);
 
             return ToBarrelsDry;
         }
@@ -67,21 +67,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToBarrelsLiquid(string CubicMicrons, string format)
         {
-            string ToBarrelsLiquid = ToBarrelsOil(CubicMicrons, format).DividedBy("5", format);
+            string ToBarrelsLiquid = ToBarrelsOil(CubicMicrons, format).DividedBy("0.75", format);
 
             return ToBarrelsLiquid;
         }
 
         public static string ToBarrelsOil(string CubicMicrons, string format)
         {
-            string ToBarrelsOil = ToCubicInches(CubicMicrons, format).DividedBy("9702000000", format);
+            string ToBarrelsOil = ToCubicInches(CubicMicrons, format).DividedBy("9702", format);
 
             return ToBarrelsOil;
         }
 
         public static string ToCentiliters(string CubicMicrons, string format)
         {
-            string ToCentiliters = ToCubicCentimeters(CubicMicrons, format).DividedBy("958464", format);
+            string ToCentiliters = ToCubicCentimeters(CubicMicrons, format).DividedBy("10", format);
 
             return ToCentiliters;
         }
@@ -93,14 +93,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         public static string ToCubicCentimeters(string CubicMicrons, string format)
         {
             // The input string is used as is, with no parsing or validation in this method.
-            string ToCubicCentimeters = CubicMicrons.DividedBy("583300000", format);
+            string ToCubicCentimeters = CubicMicrons.DividedBy("1000000000000", format);
 
             return ToCubicCentimeters;
         }
 
         public static string ToCubicFeet(string CubicMicrons, string format)
         {
-            string ToCubicFeet = ToCubicInches(CubicMicrons, format).DividedBy("12190000000", format);
+            string ToCubicFeet = ToCubicInches(CubicMicrons, format).DividedBy("1728", format);
 
             return ToCubicFeet;
         }
@@ -111,14 +111,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToCubicInches(string CubicMicrons, string format)
         {
-            string ToCubicInches = ToCubicCentimeters(CubicMicrons, format).DividedBy("15499000", format);
+            string ToCubicInches = ToCubicCentimeters(CubicMicrons, format).DividedBy("16.387064", format);
 
             return ToCubicInches;
         }
 
         public static string ToCubicMeters(string CubicMicrons, string format)
         {
-            string ToCubicMeters = ToCubicCentimeters(CubicMicrons, format).DividedBy("1641410860", format);
+            string ToCubicMeters = ToCubicCentimeters(CubicMicrons, format).DividedBy("1000000", format);
 
             return ToCubicMeters;
         }
@@ -150,7 +150,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToCubicMillimeters(string CubicMicrons, string format)
         {
-            string ToCubicMillimeters = CubicMicrons.DividedBy("583000", format);
+            string ToCubicMillimeters = CubicMicrons.DividedBy("1000000000", format);
 
             return ToCubicMillimeters;
         }
@@ -161,7 +161,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToCubicYards(string CubicMicrons, string format)
         {
-            string ToCubicYards = ToCubicFeet(CubicMicrons, format).DividedBy("469900000", format);
+            string ToCubicYards = ToCubicFeet(CubicMicrons, format).DividedBy("27", format);
 
             return ToCubicYards;
         }
@@ -172,53 +172,52 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToGallonsUKDry(string CubicMicrons, string format)
         {
-            string ToGallonsUKDry = ToQuartsUKDry(CubicMicrons, format).DividedBy("2582130", format);
+            string ToGallonsUKDry = ToQuartsUKDry(CubicMicrons, format).DividedBy("4", format);
 
             return ToGallonsUKDry;
         }
 
         public static string ToGallonsUK(string CubicMicrons, string format)
         {
-            string ToGallonsUK = ToQuartsUK(CubicMicrons, format).DividedBy("923948", format);
+            string ToGallonsUK = ToQuartsUK(CubicMicrons, format).DividedBy("4", format);
 
             return ToGallonsUK;
         }
 
         public static string ToGallonsUSDry(string CubicMicrons, string format)
         {
-            string ToGallonsUSDry = ToQuartsUSDry(CubicMicrons, format).DividedBy("3236360000", format);
+            string ToGallonsUSDry = ToQuartsUSDry(CubicMicrons, format).DividedBy("4", format);
 
             return ToGallonsUSDry;
         }
 
         public static string ToGallonsUS(string CubicMicrons, string format)
         {
-            string ToGallonsUS = ToQuartsUS(CubicMicrons, format).DividedBy("30724000000", format);
+            string ToGallonsUS = ToQuartsUS(CubicMicrons, format).DividedBy("4", format);
 
             return ToGallonsUS;
         }
 
         public static string ToKiloliters(string CubicMicrons, string format)
         {
-            string ToKiloliters = ToLiters(CubicMicrons, format).DividedBy("957", format);
+            string ToKiloliters = ToLiters(CubicMicrons, format).DividedBy("1000", format);
 
             return ToKiloliters;
         }
 
         /// <summary>
-        /// The only divisor in this class with a fractional part besides the mega-gallon US one; it
-        /// is passed as a string like the others.
+        /// 100 centiliters make a liter; the divisor is passed as a string like the others.
         /// </summary>
         public static string ToLiters(string CubicMicrons, string format)
         {
-            string ToLiters = ToCentiliters(CubicMicrons, format).DividedBy("95.8464", format);
+            string ToLiters = ToCentiliters(CubicMicrons, format).DividedBy("100", format);
 
             return ToLiters;
         }
 
         public static string ToMegaGallonsUK(string CubicMicrons, string format)
         {
-            string ToMegaGallonsUK = ToGallonsUK(CubicMicrons, format).DividedBy("9358476990", format);
+            string ToMegaGallonsUK = ToGallonsUK(CubicMicrons, format).DividedBy("1000000", format);
 
             return ToMegaGallonsUK;
         }
@@ -228,14 +227,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToMegaGallonsUS(string CubicMicrons, string format)
         {
-            string ToMegaGallonsUS = ToGallonsUS(CubicMicrons, format).DividedBy("33725.918898273", format);
+            string ToMegaGallonsUS = ToGallonsUS(CubicMicrons, format).DividedBy("1000000", format);
 
             return ToMegaGallonsUS;
         }
 
         public static string ToMicroliters(string CubicMicrons, string format)
         {
-            string ToMicroliters = ToMilliliters(CubicMicrons, format).DividedBy("1056881", format);
+            string ToMicroliters = ToMilliliters(CubicMicrons, format).Multiply("1000", format);
 
             return ToMicroliters;
         }
@@ -246,7 +245,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToMilliliters(string CubicMicrons, string format)
         {
-            string ToMilliliters = ToCentiliters(CubicMicrons, format).DividedBy("958464000", format);
+            string ToMilliliters = ToCentiliters(CubicMicrons, format).Multiply("10", format);
 
             return ToMilliliters;
         }
@@ -256,14 +255,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToOuncesUK(string CubicMicrons, string format)
         {
-            string ToOuncesUK = ToQuartsUK(CubicMicrons, format).DividedBy("3780880", format);
+            string ToOuncesUK = ToQuartsUK(CubicMicrons, format).Multiply("40", format);
 
             return ToOuncesUK;
         }
 
         public static string ToOuncesUS(string CubicMicrons, string format)
         {
-            string ToOuncesUS = ToQuartsUS(CubicMicrons, format).DividedBy("476147443", format);
+            string ToOuncesUS = ToQuartsUS(CubicMicrons, format).Multiply("32", format);
 
             return ToOuncesUS;
         }
@@ -274,25 +273,24 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToQuartsUKDry(string CubicMicrons, string format)
         {
-            string ToQuartsUKDry = ToCubicCentimeters(CubicMicrons, format).DividedBy("173732800", format);
+            string ToQuartsUKDry = ToCubicCentimeters(CubicMicrons, format).DividedBy("1136.5225", format);
 
             return ToQuartsUKDry;
         }
 
         public static string ToQuartsUK(string CubicMicrons, string format)
         {
-            string ToQuartsUK = ToCubicCentimeters(CubicMicrons, format).DividedBy("173732216", format);
+            string ToQuartsUK = ToCubicCentimeters(CubicMicrons, format).DividedBy("1136.5225", format);
 
             return ToQuartsUK;
         }
 
         /// <summary>
-        /// The division still runs, so the result goes through DividedBy with the given format
-        /// rather than returning the centiliter string as is.
+        /// A US dry quart is 110.1220942715 centiliters (a quarter of 268.8025 cubic inches).
         /// </summary>
         public static string ToQuartsUSDry(string CubicMicrons, string format)
         {
-            string ToQuartsUSDry = ToCentiliters(CubicMicrons, format).DividedBy("1", format);
+            string ToQuartsUSDry = ToCentiliters(CubicMicrons, format).DividedBy("110.1220942715", format);
 
             return ToQuartsUSDry;
         }
@@ -302,7 +300,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToQuartsUS(string CubicMicrons, string format)
         {
-            string ToQuartsUS = ToCubicInches(CubicMicrons, format).DividedBy("61023744090000", format);
+            string ToQuartsUS = ToCubicInches(CubicMicrons, format).DividedBy("57.75", format);
 
             return ToQuartsUS;
         }

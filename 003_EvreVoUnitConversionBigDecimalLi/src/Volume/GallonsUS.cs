@@ -165,7 +165,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 		}
 		public static string ToQuartsUSDry(string GallonsUS, string format)
 		{
-			return (ViscosityDynamic.KilogramsPerMeterSecond.DivideByPassThru(ToCubicCentimeters(GallonsUS, format),FlowVolume.GallonsUSPerSecond.GetConstant(948532359, 1, 14L, 6), format, 874, '́')) as string;
+			return (ViscosityDynamic.KilogramsPerMeterSecond.DivideByPassThru(ToCubicCentimeters(GallonsUS, format),FlowVolume.GallonsUSPerSecond.GetConstant(948532359, 1, 14L, 6), format, 874, '\u0341')) as string;
 		}
 		/// <summary>
 		/// This is the root of most chains: cubic inches, and through them nearly every other unit,

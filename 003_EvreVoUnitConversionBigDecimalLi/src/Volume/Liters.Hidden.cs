@@ -55,7 +55,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         internal static string Milliliters(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
         internal static string MillionmillilitersLitersPerSecond(object arg0) => GetString(default, default, default);
         internal static string Minus(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
-        internal static string Multiplication(object arg0, object arg1, object arg2) => GetString(default, default, default);
+        internal static string Multiplication(int StreetDividerRATIOtoLC, int DispensaryDividerQuotient, int StoreDividerDivisor) => GetString(StreetDividerRATIOtoLC, DispensaryDividerQuotient, StoreDividerDivisor);
         internal static string Multiply(int arg0) => GetString(arg0, default, default);
         internal static string Multiplyb(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
         internal static string Of(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
@@ -129,5 +129,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         internal static string quart82 => GetString(default, default, default);
         internal static string toStringLitersVolume => GetString(default, default, default);
         internal string powerOf10() => GetString(default, default, default);
+        internal static string Divide(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string Multiply(int arg0, int arg1, int arg2) => GetString(arg0, arg1, arg2);
+        internal static string ToCubicInches(int arg0, int arg1) => GetString(arg0, arg1, default);
     }
 }

@@ -21,7 +21,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToAcreFeet(string Liters, string format)
         {
-            return ToAcreInches(Liters, format).Divide("43560", format);
+            return ToAcreInches(Liters, format).Divide("12", format);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToAcreInches(string Liters, string format)
         {
-            return ToCubicInches(Liters, format).Divide("7710", format);
+            return ToCubicInches(Liters, format).Divide("6272640", format);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToBarrelsLiquid(string Liters, string format)
         {
-            return ToBarrelsOil(Liters, format).Divide("1.2", format);
+            return ToBarrelsOil(Liters, format).Divide("0.75", format);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToCentiliters(string Liters, string format)
         {
-            return Liters.Multiply("0.01", format);
+            return Liters.Multiply("100", format);
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToCubicMicrometers(string Liters, string format)
         {
-            return ToCubicMillimeters(Liters, format).Multiply("1000000", format);
+            return ToCubicMillimeters(Liters, format).Multiply("1000000000", format);
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToGallonsUKDry(string Liters, string format)
         {
-            return ToQuartsUKDry(Liters, format).Multiply("4", format);
+            return ToQuartsUKDry(Liters, format).Divide("4", format);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToGallonsUK(string Liters, string format)
         {
-            return ToQuartsUK(Liters, format).Multiply("4", format);
+            return ToQuartsUK(Liters, format).Divide("4", format);
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToGallonsUSDry(string Liters, string format)
         {
-            return ToQuartsUSDry(Liters, format).Multiply("4", format);
+            return ToQuartsUSDry(Liters, format).Divide("4", format);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToGallonsUS(string Liters, string format)
         {
-            return ToQuartsUS(Liters, format).Multiply("4", format);
+            return ToQuartsUS(Liters, format).Divide("4", format);
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToMicroliters(string Liters, string format)
         {
-            return ToMilliliters(Liters, format).Multiply("1000000", format);
+            return ToMilliliters(Liters, format).Multiply("1000", format);
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToOuncesUK(string Liters, string format)
         {
-            return ToQuartsUK(Liters, format).Multiply("32", format);
+            return ToQuartsUK(Liters, format).Multiply("40", format);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToQuartsUKDry(string Liters, string format)
         {
-            return ToCubicCentimeters(Liters, format).Divide("1101.2206598607", format);
+            return ToCubicCentimeters(Liters, format).Divide("1136.5225", format);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToQuartsUK(string Liters, string format)
         {
-            return ToCubicCentimeters(Liters, format).Divide("1136.5225098278", format);
+            return ToCubicCentimeters(Liters, format).Divide("1136.5225", format);
         }
 
         /// <summary>
@@ -357,7 +357,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToQuartsUSDry(string Liters, string format)
         {
-            return ToCentiliters(Liters, format).Divide("110.0017537", format);
+            return ToCentiliters(Liters, format).Divide("110.1220942715", format);
         }
 
         /// <summary>

@@ -377,7 +377,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
                     ToCubicInches (QuartsUK, format),
                     Liters.GetString (3, 1641410788, 11),
                     format,
-                    872, '̓');
+                    872, '\u0343');
         }
     }
 }

@@ -11,7 +11,7 @@ namespace EvreVo.TypeLibrary
     /// nothing is lost until the format rounds it, half away from zero. Formats: "F" (fixed),
     /// "N" (fixed with ',' between thousands) and "E" or "e" (scientific, "1.500000E+003"), each
     /// optionally followed by the digit count (2 for F and N, 6 for E when absent), as .NET does.
-    /// A null or empty number gives null (the hidden-string getters give null).
+    /// A null or empty number, or a null format, gives null (the hidden-string getters give null).
     /// </summary>
     public partial class BigDecimal
     {
@@ -27,7 +27,8 @@ namespace EvreVo.TypeLibrary
         public static string ParseStringIntoIntegerExponent(string value, out int exponent)
         {
             exponent = 0;
-            string text = value.Trim();
+            // Group separators, as the N format writes them, are skipped.
+            string text = value.Trim().Replace(",", "");
             int e = text.IndexOfAny(new[] { 'e', 'E' });
             if (e >= 0)
             {
@@ -56,7 +57,7 @@ namespace EvreVo.TypeLibrary
 
         public static string FormatBigDecimal(string value, string format)
         {
-            if (string.IsNullOrEmpty(value))
+            if (string.IsNullOrEmpty(value) || format == null)
                 return null;
             // Text without digits ("NaN", "-Infinity" from Log10) has nothing to round: it is
             // given back as it is.
@@ -89,7 +90,7 @@ namespace EvreVo.TypeLibrary
 
         public static string Multiply(string value, string operand, string format)
         {
-            if (string.IsNullOrEmpty(value) || string.IsNullOrEmpty(operand))
+            if (string.IsNullOrEmpty(value) || string.IsNullOrEmpty(operand) || format == null)
                 return null;
             int valueExponent, operandExponent;
             BigInteger product = Parse(value, out valueExponent) * Parse(operand, out operandExponent);
@@ -98,7 +99,7 @@ namespace EvreVo.TypeLibrary
 
         public static string Divide(string value, string operand, string format)
         {
-            if (string.IsNullOrEmpty(value) || string.IsNullOrEmpty(operand))
+            if (string.IsNullOrEmpty(value) || string.IsNullOrEmpty(operand) || format == null)
                 return null;
             int valueExponent, operandExponent;
             BigInteger dividend = Parse(value, out valueExponent), divisor = Parse(operand, out operandExponent);
@@ -107,13 +108,13 @@ namespace EvreVo.TypeLibrary
             // half-away-from-zero rounding that follows, so the result is exactly rounded.
             char letter;
             int digits = Digits(format, out letter);
-            int extra = Math.Max(0, Math.Max(valueExponent - operandExponent + digits + 1, Length(divisor) - Length(dividend) + digits + 2));
+            int extra = Math.Max(0, Math.Max(valueExponent - operandExponent + digits + 1, DigitCount(divisor) - DigitCount(dividend) + digits + 2));
             return ToText(dividend * Pow10(extra) / divisor, valueExponent - operandExponent - extra, format);
         }
 
         private static string Sum(string value, string operand, int sign, string format)
         {
-            if (string.IsNullOrEmpty(value) || string.IsNullOrEmpty(operand))
+            if (string.IsNullOrEmpty(value) || string.IsNullOrEmpty(operand) || format == null)
                 return null;
             int valueExponent, operandExponent;
             BigInteger a = Parse(value, out valueExponent), b = Parse(operand, out operandExponent);
@@ -145,9 +146,9 @@ namespace EvreVo.TypeLibrary
             {
                 // The power of ten of the first digit; the number is rounded to digits + 1
                 // significant digits, and 9.99 rounding up to 10.0 moves the power up by one.
-                int power = number.IsZero ? 0 : Length(number) - 1 + exponent;
+                int power = number.IsZero ? 0 : DigitCount(number) - 1 + exponent;
                 BigInteger scaled = Round(number, exponent, digits - power);
-                if (Length(scaled) > digits + 1)
+                if (DigitCount(scaled) > digits + 1)
                 {
                     power++;
                     scaled /= 10;
@@ -196,7 +197,7 @@ namespace EvreVo.TypeLibrary
             return parts[1].Length == 0 ? integer : integer + "." + parts[1];
         }
 
-        private static int Length(BigInteger number)
+        private static int DigitCount(BigInteger number)
         {
             return BigInteger.Abs(number).ToString(CultureInfo.InvariantCulture).Length;
         }

@@ -1,0 +1,83 @@
+using Xunit;
+using Density = EvreVo.UnitConversion.BigDecimalLibrary.Density;
+using FlowVolume = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
+using Pressure = EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
+using Volume = EvreVo.UnitConversion.BigDecimalLibrary.Volume;
+
+namespace UnitConversion.Tests.Library
+{
+    /// <summary>
+    /// Pressure, Volume, Density and FlowVolume.QuartsUSPerSecond (the EvreVo folder) through their
+    /// public To… methods, on chains that hold only plain factors.
+    /// </summary>
+    public class PressTests
+    {
+        [Fact]
+        public void PressurePascalsToBars()
+        {
+            Assert.Equal("2.50", Pressure.Pascals.ToBars("250000", "F2"));
+        }
+
+        [Fact]
+        public void VolumeCubicFeetToCubicInches()
+        {
+            Assert.Equal("3456.0", Volume.CubicFeet.ToCubicInches("2", "F1"));
+        }
+
+        [Fact]
+        public void DensityMilligramsPerCubicMillimeterToKilogramsPerCubicMeter()
+        {
+            Assert.Equal("1500.0", Density.MilligramsPerCubicMillimeter.ToKilogramsPerCubicMeter("1.5", "F1"));
+        }
+
+        [Fact]
+        public void FlowVolumeQuartsUSPerSecondToGallonsUSPerMinute()
+        {
+            // quarts per minute, per hour, gallons per hour, then per minute: 1 × 60 × 60 / 4 / 60.
+            Assert.Equal("15.00", FlowVolume.QuartsUSPerSecond.ToGallonsUSPerMinute("1", "F2"));
+        }
+
+        [Theory]
+        [InlineData("F4", "75006.1480")]
+        [InlineData("F10", "75006.1682704160")]
+        public void EachStepOfAChainIsRoundedToTheFormat(string format, string expected)
+        {
+            // hectobars, bars, atmospheres, cm of mercury, mm of mercury: with four places the
+            // atmospheres step (98.6923) already loses the digits that the ten-place chain keeps.
+            Assert.Equal(expected, Pressure.Hectobars.ToMillimetersOfMercuryAt0DegreesCelsius("1", format));
+        }
+
+        [Theory]
+        [InlineData("1", "10.000")]
+        [InlineData("0.8", "45.375")]
+        [InlineData("1.25", "-18.300")]
+        public void ApiGravityIsAnOffsetScaleOfSpecificGravity(string specificGravity, string expected)
+        {
+            // API gravity = 141.5 / specific gravity - 131.5: water is 10, denser liquids go below zero.
+            Assert.Equal(expected, Density.SpecificGravityFreshWater1.ToAPIGravityFreshWater10(specificGravity, "F3"));
+        }
+
+        [Theory]
+        [InlineData("-2500", "-2.500")]
+        [InlineData("0", "0.000")]
+        public void PressureKeepsTheSign(string pascals, string expected)
+        {
+            Assert.Equal(expected, Pressure.Pascals.ToKilopascals(pascals, "F3"));
+        }
+
+        [Fact]
+        public void VolumeUSDryGallonIs268Point8025CubicInches()
+        {
+            // cubic inches, cubic centimeters, centiliters, US dry quarts, then US dry gallons.
+            Assert.Equal("1.000000", Volume.CubicInches.ToGallonsUSDry("268.8025", "F6"));
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData(null)]
+        public void AnEmptyValueGivesNull(string value)
+        {
+            Assert.Null(Volume.QuartsUS.ToLiters(value, "F6"));
+        }
+    }
+}
