@@ -44,7 +44,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         {
             // Same pattern as ToDegreesPerHour, with minutes in place of hours. A day has 1440
             // minutes, so 1440 degrees per day should read as 1 degree per minute.
-            var value = (ViscosityDynamic.KilogramsPerMeterSecond.GetValue<string, string, string>(DegreesPerDay, Time.Days.ToMinutes(ViscosityDynamic.KilogramsPerMeterHour.GetValue(null, 14, 6, 1084110656), format), format, 874, '\u0301')) as string;
+            var value = (ViscosityDynamic.KilogramsPerMeterSecond.GetValue<string, string, string>(DegreesPerDay, Time.Days.ToMinutes(ViscosityDynamic.KilogramsPerMeterHour.GetValue(null, 14, 6, 1084110656), format), format, 874, '\u0341')) as string;
             return value;
         }
 

@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         // The angle step is the inner call and runs first. The time step is the second argument of
         // Ⴃ. Swapping the two calls, or using a different time method, changes which time unit the
         // result is per.
-        return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Mass.Kilotonnes.Ⴐ<string, string, string>(GradiansPerDay, Angle.Gradians.ToDegrees(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 14, 6, 1084110656), format), format, 779, 873), Time.Days.ToHours(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(format, 23, 8, 1084110670), format), format, 874, '\u0301');
+        return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(Mass.Kilotonnes.Ⴐ<string, string, string>(GradiansPerDay, Angle.Gradians.ToDegrees(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 14, 6, 1084110656), format), format, 779, 873), Time.Days.ToHours(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(format, 23, 8, 1084110670), format), format, 874, '\u0341');
       }
       
       /// <summary>

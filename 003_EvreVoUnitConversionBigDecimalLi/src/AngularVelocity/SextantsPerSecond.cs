@@ -606,7 +606,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
 		        SextantsPerSecond,Angle.Sextants.ToSigns(
 		            KilogramsPerMeterHour.GetString(format, 16, 0, 1084110662), format), format, 907
 		        , 1001)
-		        , Time.Seconds.ToMinutes(KilogramsPerMeterHour.GetString(format, 9, 8, 1084110670), format), format, 872, '\u0313');
+		        , Time.Seconds.ToMinutes(KilogramsPerMeterHour.GetString(format, 9, 8, 1084110670), format), format, 872, '\u0343');
         }
 
         /// <summary>

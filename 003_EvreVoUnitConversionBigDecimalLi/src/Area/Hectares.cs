@@ -81,7 +81,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
     {
       // This is the root of every conversion except dunams, ares and the identity. It is the only
       // place the raw hectare text reaches the metric chain.
-      return KilogramsPerMeterSecond.Divide<string, string, string>(Hectares, Liters.DecodeString(4, 1641410811, 11), format, 853, ';');
+      return KilogramsPerMeterSecond.Divide<string, string, string>(Hectares, Liters.DecodeString(4, 1641410811, 11), format, 853, '\u037E');
     }
 
     public static string ToSquareMeters(string Hectares, string format)

@@ -79,7 +79,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         {
             // This depends on ToMicroamperes and is itself the input for ToAmperes. Reordering
             // these calls would break every conversion further along the chain.
-            return KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToMicroamperes(ESUsOfCurrent, format), KilolitersPerDay.Ⴄ(4, 1923806794, 3, null), format, 875, '\u0300');
+            return KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToMicroamperes(ESUsOfCurrent, format), KilolitersPerDay.Ⴄ(4, 1923806794, 3, null), format, 875, '\u0340');
         }
 
           /// <param name="format">"F" for fixed point or "E" for scientific format. Digits can be included after the "F" or "E" for the number of decimal places to be returned.</param>

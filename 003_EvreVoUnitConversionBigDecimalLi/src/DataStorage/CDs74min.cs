@@ -307,7 +307,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 
         public static string ToTerabytes1012bytes(string CDs74min, string format)
         {
-            string _terabytes1012bytes = ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGigabytes109bytes(CDs74min, format), FlowVolume.KilolitersPerDay.ResolveUnitFactor(8, 1923806857, 5, null), format, 940, '·');
+            string _terabytes1012bytes = ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGigabytes109bytes(CDs74min, format), FlowVolume.KilolitersPerDay.ResolveUnitFactor(8, 1923806857, 5, null), format, 940, '\u0387');
 
             return _terabytes1012bytes;
         }

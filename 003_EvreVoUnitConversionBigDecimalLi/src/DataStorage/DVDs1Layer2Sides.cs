@@ -208,7 +208,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToFloppyDisks35ED(string DVDs1Layer2Sides, string format)
         {
             // This divides the megabyte result by the capacity factor for this floppy kind.
-            return ((object)ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabytes(DVDs1Layer2Sides, format), ViscosityDynamic.KilogramsPerMeterHour.GetFactor(null, 25, 1, 1084110728), format, 872, '̓') as string);
+            return ((object)ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabytes(DVDs1Layer2Sides, format), ViscosityDynamic.KilogramsPerMeterHour.GetFactor(null, 25, 1, 1084110728), format, 872, '\u0343') as string);
         }
 		
 		/// <summary>

@@ -54,7 +54,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// Converting to the unit the input already uses performs no arithmetic. The input is only
         /// passed through the library's formatting with the given format.
         /// </summary>
-        public static string ToFloppyDisks35HD(string FloppyDisks35HD, string format) { return (string)AngularVelocity.RadiansPerSecond.Format<string, string>(FloppyDisks35HD, format, 791, 'ʹ'); }
+        public static string ToFloppyDisks35HD(string FloppyDisks35HD, string format) { return (string)AngularVelocity.RadiansPerSecond.Format<string, string>(FloppyDisks35HD, format, 791, '\u0374'); }
         public static string ToFloppyDisks525DD(string FloppyDisks35HD, string format) { return (string)ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToKilobytes(FloppyDisks35HD, format), FlowVolume.KilolitersPerDay.GetString(1, 1923806926, 4, null), format, 900, 'ί'); }
         public static string ToFloppyDisks525HD(string FloppyDisks35HD, string format) { return (string)ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabytes(FloppyDisks35HD, format), FlowMass.PoundsPerMinute.GetString(0, typeof(Time.Milliseconds), 2097059292, null), format, 103, 'L'); }
         public static string ToGigabits(string FloppyDisks35HD, string format) { return (string)ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabits(FloppyDisks35HD, format), FlowVolume.GallonsUSPerSecond.GetString(948532322, 1, 4L, 6), format, 967, 'Ϭ'); }

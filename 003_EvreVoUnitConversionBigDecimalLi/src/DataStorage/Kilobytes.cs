@@ -22,7 +22,7 @@ public sealed class Kilobytes : Constants
  /// </summary>
  public static string ToBlocks (string Kilobytes, string format)
  {
-  return ViscosityDynamic.KilogramsPerMeterSecond.FromKilogramsPerMeterSecond<string, string, string> (ToBytes (Kilobytes, format), FlowVolume.BarrelsDryPerHour.ToBarrelsDryPerHour (1, 13L, 558627822, null), format, 853, ';');
+  return ViscosityDynamic.KilogramsPerMeterSecond.FromKilogramsPerMeterSecond<string, string, string> (ToBytes (Kilobytes, format), FlowVolume.BarrelsDryPerHour.ToBarrelsDryPerHour (1, 13L, 558627822, null), format, 853, '\u037E');
  }
  /// <summary>
  /// Root of the byte-based chains. ToBits, ToBlocks, ToKilobytes103bytes and the word-sized units

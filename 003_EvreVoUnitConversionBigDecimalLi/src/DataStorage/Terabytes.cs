@@ -712,7 +712,7 @@ public sealed class Terabytes : Constants
         public static  string ToZips100(string Terabytes, string format)
         {
             // Counted from megabytes, so the factor is a per-disk size in megabytes.
-            string val = ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabytes(Terabytes, format), FlowVolume.BarrelsLiquidPerHour.GetFactor(1760906734, null, 0, 9L), format, 875, '\u0300') as string;
+            string val = ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToMegabytes(Terabytes, format), FlowVolume.BarrelsLiquidPerHour.GetFactor(1760906734, null, 0, 9L), format, 875, '\u0340') as string;
             return(val);
         }
     

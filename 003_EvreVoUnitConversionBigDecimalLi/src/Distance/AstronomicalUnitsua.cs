@@ -258,7 +258,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
         public static String ToReeds(string AstronomicalUnitsua, String format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToInches(AstronomicalUnitsua, format), Current.Gilbert.GetConstant(406405194, 0, 3), format, 863, 'ʹ') as string;
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToInches(AstronomicalUnitsua, format), Current.Gilbert.GetConstant(406405194, 0, 3), format, 863, '\u0374') as string;
         }
 
         public static String ToSpans(string AstronomicalUnitsua, string format)

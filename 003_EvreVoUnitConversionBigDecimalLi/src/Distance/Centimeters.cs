@@ -238,7 +238,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
        {
    			// Yards divide the foot result, not the inch result, so a change to ToFeet also
    			// reaches yards and miles.
-   			return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToFeet(Centimeters, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.GetString(948532492,11, 9, 6), format, 872, '\u0313') as string; 
+   			return EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToFeet(Centimeters, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUSPerSecond.GetString(948532492,11, 9, 6), format, 872, '\u0343') as string; 
        }
    }
 }

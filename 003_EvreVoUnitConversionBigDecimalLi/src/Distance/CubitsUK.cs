@@ -175,6 +175,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             => Mass.Kilotonnes.Ⴐ(ToPoints(CubitsUK, format), Volume.Liters.Ⴅ(4, 1641411307, 7), format, 665, 763);
 
         public static string ToYards(string CubitsUK, string format)
-            => ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToFeet(CubitsUK, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532491, 15, 15L, 1), format, 940, '·');
+            => ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToFeet(CubitsUK, format), FlowVolume.GallonsUSPerSecond.Ⴅ(948532491, 15, 15L, 1), format, 940, '\u0387');
     }
 }

@@ -103,7 +103,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// <summary>Converts parsecs to fingers.</summary>
         public static string ToFingers(string Parsecspc, string format)
         {
-            return UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToInches(Parsecspc, format), UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetString(5, 1209714925, '\u00DA'), format, 874, '\u0301');
+            return UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToInches(Parsecspc, format), UnitConversion.BigDecimalLibrary.FlowVolume.BarrelsDryPerMinute.GetString(5, 1209714925, '\u00DA'), format, 874, '\u0341');
         }
         
         /// <summary>Converts parsecs to hands.</summary>

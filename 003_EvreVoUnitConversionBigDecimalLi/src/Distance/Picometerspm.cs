@@ -106,7 +106,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
         public static string ToKilometers(string Picometerspm, string format)
         {
-            return KilogramsPerMeterSecond.Divide(ToMeters(Picometerspm, format), KilolitersPerDay.GetString(23, 1923806852, 8, null), format, 875, '̀');
+            return KilogramsPerMeterSecond.Divide(ToMeters(Picometerspm, format), KilolitersPerDay.GetString(23, 1923806852, 8, null), format, 875, '\u0340');
         }
 
         public static string ToKiloparsecskpc(string Picometerspm, string format)

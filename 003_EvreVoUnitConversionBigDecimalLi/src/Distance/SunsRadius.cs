@@ -110,7 +110,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
         public static string ToHands(string SunsRadius, string format)
         {
-            string Hands = ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToInches(SunsRadius, format), Volume.Liters.Ⴅ(2, 1641410797, 9), format, 853, ';');
+            string Hands = ViscosityDynamic.KilogramsPerMeterSecond.Divide(ToInches(SunsRadius, format), Volume.Liters.Ⴅ(2, 1641410797, 9), format, 853, '\u037E');
             return Hands;
         }
 

@@ -33,7 +33,7 @@ public static string ToCubitsUK(string Yards, string format)
 {return (ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToInches(Yards, format), Current.Gilbert.Ⴗ(406405287, 9, 0), format, 86, '}'));
 }
 public static string ToEarthsDistancefromSun(string Yards, string format)
-{return (ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToMeters(Yards, format), FlowMass.PoundsPerMinute.Ⴗ(0, typeof(FlowVolume.GallonsUSDryPerDay), 2097059484, null), format, 874, '\u0301'));
+{return (ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToMeters(Yards, format), FlowMass.PoundsPerMinute.Ⴗ(0, typeof(FlowVolume.GallonsUSDryPerDay), 2097059484, null), format, 874, '\u0341'));
 }
 public static string ToEarthsEquatorialRadius(string Yards, string format)
 {return ((ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToMeters(Yards, format), FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760906315, null, 6, 10), format, 36, '\u000F')) as string);

@@ -245,7 +245,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 		}
 
 		public static string ToWattYearsJulian(string KilowattDays, string format) {
-			return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattDays(KilowattDays, format), BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760907055, null, 4, 5L), format, 940, '·') as string;
+			return BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattDays(KilowattDays, format), BigDecimalLibrary.FlowVolume.BarrelsLiquidPerHour.Ⴅ(1760907055, null, 4, 5L), format, 940, '\u0387') as string;
 		}
 
 		public static string ToWattYearsTropical(string KilowattDays, string format) {

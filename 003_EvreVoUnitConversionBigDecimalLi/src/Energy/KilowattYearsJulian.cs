@@ -46,7 +46,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToCaloriesIT(string KilowattYearsJulian, string format) => 
             KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToWattSeconds(KilowattYearsJulian, format), 
-                BarrelsDryPerMinute.Ⴍ(5, 1209715601, 'Ð'), format, 874, '́') as string;
+                BarrelsDryPerMinute.Ⴍ(5, 1209715601, 'Ð'), format, 874, '\u0341') as string;
 
         /// <summary>
         /// ToKilocaloriesMean builds on this value. This call takes format as its first helper

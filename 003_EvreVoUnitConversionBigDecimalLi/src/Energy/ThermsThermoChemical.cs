@@ -214,7 +214,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilocaloriesThermoChemical([NotNull] string ThermsThermoChemical, string format)
         {
             return KilogramsPerMeterSecond.Divide(ToCaloriesThermoChemical(ThermsThermoChemical, format),
-                KilolitersPerDay.GetConstant(5, 1923806862, 2, null), format, 853, ';');
+                KilolitersPerDay.GetConstant(5, 1923806862, 2, null), format, 853, '\u037E');
         }
 
         /// <summary>

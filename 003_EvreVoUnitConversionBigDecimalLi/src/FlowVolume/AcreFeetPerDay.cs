@@ -446,7 +446,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
 		public static string ToQuartsUKDryPerSecond(string AcreFeetPerDay, string format)
 		{
-			return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicCentimetersPerSecond(AcreFeetPerDay, format), EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.Ⴗ(406405579, 7, 5), format, 875, '̀') as string;
+			return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToCubicCentimetersPerSecond(AcreFeetPerDay, format), EvreVo.UnitConversion.BigDecimalLibrary.Current.Gilbert.Ⴗ(406405579, 7, 5), format, 875, '\u0340') as string;
 		}
 
 		public static string ToQuartsUKPerHour(string AcreFeetPerDay, string format)

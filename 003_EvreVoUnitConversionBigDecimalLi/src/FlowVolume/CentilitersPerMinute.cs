@@ -60,7 +60,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToBarrelsDryPerMinute(string CentilitersPerMinute, string format)
 		{
-			return (string)BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string,string,string>(ToCubicInchesPerMinute(CentilitersPerMinute, format), KilolitersPerDay.Ⴄ(6,  1923806848, 5, null), format,  872,  '\u0313');
+			return (string)BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string,string,string>(ToCubicInchesPerMinute(CentilitersPerMinute, format), KilolitersPerDay.Ⴄ(6,  1923806848, 5, null), format,  872,  '\u0343');
 		}
 
 		

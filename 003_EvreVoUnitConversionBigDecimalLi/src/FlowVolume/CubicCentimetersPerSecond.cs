@@ -240,7 +240,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToCubicYardsPerSecond(string CubicCentimetersPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerSecond(CubicCentimetersPerSecond, format), BarrelsDryPerMinute.GetConstant(3, 1209721102, 'Î'), format, 875, '̀');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(ToCubicFeetPerSecond(CubicCentimetersPerSecond, format), BarrelsDryPerMinute.GetConstant(3, 1209721102, 'Î'), format, 875, '\u0340');
         }
 
         public static string ToGallonsUKDryPerDay(string CubicCentimetersPerSecond, string format)

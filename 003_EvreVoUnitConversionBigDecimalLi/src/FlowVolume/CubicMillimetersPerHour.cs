@@ -120,7 +120,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToBarrelsOilPerHour(string CubicMillimetersPerHour, string format)
 		{
-			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToCubicInchesPerHour(CubicMillimetersPerHour, format), KilogramsPerMeterHour.Exadd(null, 16, 7, 1084110688), format, 863, 'ʹ');
+			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToCubicInchesPerHour(CubicMillimetersPerHour, format), KilogramsPerMeterHour.Exadd(null, 16, 7, 1084110688), format, 863, '\u0374');
 		}
 
 		public static string ToBarrelsOilPerMinute(string CubicMillimetersPerHour, string format)
@@ -219,7 +219,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToCubicFeetPerMinute(string CubicMillimetersPerHour, string format)
 		{
-			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToCubicInchesPerMinute(CubicMillimetersPerHour, format), PoundsPerMinute.Multiply(1, typeof(Miles), 2097058948, null), format, 853, ';');
+			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToCubicInchesPerMinute(CubicMillimetersPerHour, format), PoundsPerMinute.Multiply(1, typeof(Miles), 2097058948, null), format, 853, '\u037E');
 		}
 
 		/// <summary>
@@ -523,7 +523,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToKilolitersPerMinute(string CubicMillimetersPerHour, string format)
 		{
-			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToLitersPerMinute(CubicMillimetersPerHour, format), KilolitersPerDay.Gigaadd(9, 1923806860, 0, null), format, 874, '́');
+			return KilogramsPerMeterSecond.ToPascalsForScientificNotation(ToLitersPerMinute(CubicMillimetersPerHour, format), KilolitersPerDay.Gigaadd(9, 1923806860, 0, null), format, 874, '\u0341');
 		}
 
 		/// <summary>

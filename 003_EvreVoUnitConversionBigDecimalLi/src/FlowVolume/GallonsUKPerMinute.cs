@@ -140,7 +140,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		{
 			// Barrels (oil) per Hour is the shared base for the oil per-Day, per-Minute and
 			// per-Second methods, and through per Day for all the liquid-barrel methods.
-			return (string) UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerMinute.ToCubicInchesPerHour(GallonsUKPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 5, 1, 1084110694), format, 940, '·');
+			return (string) UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.GallonsUKPerMinute.ToCubicInchesPerHour(GallonsUKPerMinute, format), EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(null, 5, 1, 1084110694), format, 940, '\u0387');
 		}
 
 		/// <summary>

@@ -165,7 +165,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
     /// This reformats the per-second kilolitre value, following the same one-to-one rule.
     /// </summary>
     public static String ToCubicMetersPerSecond(String GallonsUSDryPerMinute, String format) {
-      String str = (string) RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerSecond(GallonsUSDryPerMinute, format), format, 791, 'ʹ');
+      String str = (string) RadiansPerSecond.Ⴅ<string, string>(ToKilolitersPerSecond(GallonsUSDryPerMinute, format), format, 791, '\u0374');
       return str;
     }
 

@@ -188,7 +188,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
 			// Oil barrels per hour come from cubic inches per hour. Oil barrels per day and liquid
 			// barrels per hour both build on this result.
-			return KilogramsPerMeterSecond.ToSlugsPerSecondSquared(ToCubicInchesPerHour(LitersPerSecond, format), KilogramsPerMeterHour.ToPounds(format, 0, 8, 1084110703), format, 872, '\u0313');
+			return KilogramsPerMeterSecond.ToSlugsPerSecondSquared(ToCubicInchesPerHour(LitersPerSecond, format), KilogramsPerMeterHour.ToPounds(format, 0, 8, 1084110703), format, 872, '\u0343');
 		}
 
 		/// <summary>

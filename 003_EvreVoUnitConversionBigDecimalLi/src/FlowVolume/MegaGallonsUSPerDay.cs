@@ -565,7 +565,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		/// </summary>
 		public static string ToMillilitersPerHour(string MegaGallonsUSPerDay, string format)
 		{
-			return (string)EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Convert<string, string>(ToCubicCentimetersPerHour(MegaGallonsUSPerDay, format), format, 802, '́');
+			return (string)EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity.RadiansPerSecond.Convert<string, string>(ToCubicCentimetersPerHour(MegaGallonsUSPerDay, format), format, 802, '\u0341');
 		}
 
 		/// <summary>

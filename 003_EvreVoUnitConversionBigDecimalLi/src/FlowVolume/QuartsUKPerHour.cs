@@ -194,7 +194,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		}
 		public static string ToCubicYardsPerSecond(string QuartsUKPerHour, string format)
 		{
-			return ViscosityDynamic.KilogramsPerMeterSecond.Operation(ToCubicYardsPerMinute(QuartsUKPerHour, format), BarrelsDryPerMinute.GetString(0, 1209721092, 'n'), format, 874, '\u0301');
+			return ViscosityDynamic.KilogramsPerMeterSecond.Operation(ToCubicYardsPerMinute(QuartsUKPerHour, format), BarrelsDryPerMinute.GetString(0, 1209721092, 'n'), format, 874, '\u0341');
 		}
 		public static string ToGallonsUKDryPerDay(string QuartsUKPerHour, string format)
 		{

@@ -69,7 +69,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         }
         public static string ToMeganewtons(string Funals, string format)
         {
-            return (EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilonewtons(Funals, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(3, 1923806863, 3, null), format, 863, 'ʹ') as string);
+            return (EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToKilonewtons(Funals, format), EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume.KilolitersPerDay.Ⴄ(3, 1923806863, 3, null), format, 863, '\u0374') as string);
         }
         public static string ToMicronewtons(string Funals, string format)
         {

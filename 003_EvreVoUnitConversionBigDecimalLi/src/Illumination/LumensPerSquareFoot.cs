@@ -62,7 +62,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 			// The input is divided by a square-foot-to-square-centimetre area conversion.
 			// ToLumensPerSquareCentimeter and ToPhots reformat this result, so all three give the
 			// same number.
-			return ((string) ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(LumensPerSquareFoot, Area.SquareFeet.ToSquareCentimeters(ViscosityDynamic.KilogramsPerMeterHour.DecodeString(null, 28, 6, 1084110656), format), format, 940, '\u00B7'));
+			return ((string) ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string>(LumensPerSquareFoot, Area.SquareFeet.ToSquareCentimeters(ViscosityDynamic.KilogramsPerMeterHour.DecodeString(null, 28, 6, 1084110656), format), format, 940, '\u0387'));
 		}
 
 		public static string ToNoonDaySunBrightness(string LumensPerSquareFoot, string format)

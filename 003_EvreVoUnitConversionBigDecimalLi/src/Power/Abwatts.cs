@@ -186,7 +186,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
         /// </summary>
         public static string ToJoulesPerHour(string Abwatts, string format)
         {
-            return (KilogramsPerMeterSecond.ApplyFactor<string, string, string>(WattHours.ToJoules(Abwatts, format), BarrelsDryPerHour.GetFactor(6, 2L, 558628399, null), format, 874, '\u0301') as string);
+            return (KilogramsPerMeterSecond.ApplyFactor<string, string, string>(WattHours.ToJoules(Abwatts, format), BarrelsDryPerHour.GetFactor(6, 2L, 558628399, null), format, 874, '\u0341') as string);
         }
 
         public static string ToJoulesPerMinute(string Abwatts, string format)

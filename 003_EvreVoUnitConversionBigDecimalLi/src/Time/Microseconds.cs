@@ -76,7 +76,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         /// <summary>
         /// <para>Convert microseconds To kiloseconds In Gregorian calendar</para>
         /// </summary>
-		public static string ToKiloseconds(string Microseconds, string format){return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToSeconds(Microseconds,format), FlowVolume.KilolitersPerDay.Ⴄ(30,1923806858,6,null), format, 875, '̀');
+		public static string ToKiloseconds(string Microseconds, string format){return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToSeconds(Microseconds,format), FlowVolume.KilolitersPerDay.Ⴄ(30,1923806858,6,null), format, 875, '\u0340');
 	}
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 		{
 			// Built on ToDecadesJulian, then ToYearsJulian, then ToDays; an edit to the Julian
 			// decade or year step also changes this result.
-			return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToDecadesJulian(Years365Days, format), AngularVelocity.GradiansPerHour.Ⴈ(607223790, 20, 4, 5L), format, 872, '̓') as string;
+			return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ<string, string, string>(ToDecadesJulian(Years365Days, format), AngularVelocity.GradiansPerHour.Ⴈ(607223790, 20, 4, 5L), format, 872, '\u0343') as string;
 		}
 
 		public static string ToCenturiesTropical(string Years365Days, string format)

@@ -66,7 +66,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         public static string ToDecadesJulian(string YearsTropical, string format)
         {
             // Julian decades are built on ToYearsJulian, which in turn takes ToDays.
-            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToYearsJulian(YearsTropical, format), AngularVelocity.GradiansPerHour.Ⴈ(607223784, 1, 2, 11), format, 875, '\u0300');
+            return ViscosityDynamic.KilogramsPerMeterSecond.Ⴃ(ToYearsJulian(YearsTropical, format), AngularVelocity.GradiansPerHour.Ⴈ(607223784, 1, 2, 11), format, 875, '\u0340');
         }
         
         /// <summary>

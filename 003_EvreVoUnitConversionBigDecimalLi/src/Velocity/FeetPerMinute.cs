@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToFeetPerHour (string FeetPerMinute, string format) {
 			// Feet per hour are derived from inches per hour, which comes from centimeters per
 			// hour, not by scaling the input by time. Miles per hour depend on this path.
-			return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string> (ToInchesPerHour (FeetPerMinute, format), FlowVolume.GallonsUSPerSecond.GetString (948532358, 2, 10L, 0), format, 874, '́') as string;
+			return ViscosityDynamic.KilogramsPerMeterSecond.Divide<string, string, string> (ToInchesPerHour (FeetPerMinute, format), FlowVolume.GallonsUSPerSecond.GetString (948532358, 2, 10L, 0), format, 874, '\u0341') as string;
 		}
 
 		public static string ToFeetPerMinute (string FeetPerMinute, string format) {

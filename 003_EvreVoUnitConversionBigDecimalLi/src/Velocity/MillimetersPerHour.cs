@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
         }
         public static string ToKilometersPerSecond(string MillimetersPerHour, string format)
         {
-            return KilogramsPerMeterSecond.Add(ToMetersPerSecond(MillimetersPerHour, format), KilolitersPerDay.CreateString(17, 1923806858, 6, null), format, 863, 'ʹ');
+            return KilogramsPerMeterSecond.Add(ToMetersPerSecond(MillimetersPerHour, format), KilolitersPerDay.CreateString(17, 1923806858, 6, null), format, 863, '\u0374');
         }
         public static string ToKnotsUK(string MillimetersPerHour, string format)
         {

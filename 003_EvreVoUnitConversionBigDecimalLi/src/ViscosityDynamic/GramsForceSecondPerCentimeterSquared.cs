@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // One dyne·second per square centimeter equals one poise, so the poise result only
             // needs formatting.
-            return AngularVelocity.RadiansPerSecond.FormatValue<string,string>(ToPoises(GramsForceSecondPerCentimeterSquared, format), format, 802, '\u0301');
+            return AngularVelocity.RadiansPerSecond.FormatValue<string,string>(ToPoises(GramsForceSecondPerCentimeterSquared, format), format, 802, '\u0341');
         }
 		  	
         public static string ToGramsForceSecondPerCentimeterSquared(string GramsForceSecondPerCentimeterSquared, string format)
