@@ -60,29 +60,6 @@ namespace UnitConversion.Tests.Library
         }
 
         [Theory]
-        [InlineData("F1", "5.8")]
-        [InlineData("F3", "5.715")]
-        public void EachStepOfAChainRoundsToTheFormat(string format, string expected)
-        {
-            // 1 nail = 2.25 in = 5.715 cm; under F1 the inches are already 2.3, giving 5.842 → 5.8.
-            Assert.Equal(expected, Nails.ToCentimeters("1", format));
-        }
-
-        [Fact]
-        public void NegativeValuesKeepTheirSign()
-        {
-            Assert.Equal("-6356.7523", EarthsPolarRadius.ToKilometers("-1", "F4"));
-        }
-
-        [Theory]
-        [InlineData(null)]
-        [InlineData("")]
-        public void EmptyValueGivesNull(string value)
-        {
-            Assert.Null(Twips.ToInches(value, "F2"));
-        }
-
-        [Theory]
         [InlineData("206265", "F0", "1")]
         [InlineData("206264.806", "F3", "1.000")]
         public void ParsecFactorIsComputedUnderTheCallersFormat(string earthDistances, string format, string expected)

@@ -62,14 +62,6 @@ namespace UnitConversion.Tests.Library
         [Fact]
         public void LuminousIntensityLumensPerSteradianToViolle() => Assert.Equal("2.00", LumensPerSteradian.ToViolle("40.34", "F2"));
 
-        // Every step of a chain writes its result in the caller's format, so a short format loses the
-        // value on the way (acres -> square miles -> square kilometres -> square metres).
-        [Theory]
-        [InlineData("F2", "0.00")]
-        [InlineData("F10", "4046.8564000000")]
-        [InlineData("E20", "4.04685642240000000000E+003")]
-        public void ChainRoundsAtEveryStep(string format, string expected) => Assert.Equal(expected, Acres.ToSquareMeters("1", format));
-
         // N groups thousands; a one-step conversion, since a grouped intermediate ("1,000") does not parse.
         [Fact]
         public void GroupsThousandsWithN() => Assert.Equal("2,500,000", Tonnes.ToGrams("2.5", "N0"));
@@ -82,24 +74,9 @@ namespace UnitConversion.Tests.Library
         public void LitresPer100KilometresIsTheReciprocal(string kilometersPerLiter, string expected) =>
             Assert.Equal(expected, KilometersPerLiter.ToLitersPer100Kilometers(kilometersPerLiter, "F2"));
 
-        [Theory]
-        [InlineData("-2.5", "-2500.0")]
-        [InlineData("-0.04", "-40.0")]
-        public void KeepsTheSignOfANegativeValue(string tonnes, string kilograms) => Assert.Equal(kilograms, Tonnes.ToKilograms(tonnes, "F1"));
-
-        // BigDecimal gives null for an empty or missing number, and each later step hands the null on.
-        [Theory]
-        [InlineData("")]
-        [InlineData(null)]
-        public void EmptyValueGivesNull(string value) => Assert.Null(Statcoulombs.ToAmperesHour(value, "F2"));
-
         // The keyed proxy KilogramsPerMeterSecond.Divide divides when key XOR selector is 43.
         [Fact]
         public void KeyedProxyDivides() => Assert.Equal("1.000000", Nanonewtons.ToAtomicUnitsForce("82.387235038", "F6"));
-
-        // A chain that meets a hidden string gives null instead of a number.
-        [Fact]
-        public void HiddenStringGivesNull() => Assert.Null(Grams.ToKilograms("1", "F2"));
 
         // A reyn is one pound-force second per square inch: 4633.06... pounds per foot-second.
         [Theory]

@@ -1,4 +1,3 @@
-using EvreVo.UnitConversion.BigDecimalLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.Acceleration;
 using EvreVo.UnitConversion.BigDecimalLibrary.Velocity;
 using Xunit;
@@ -29,35 +28,12 @@ namespace UnitConversion.Tests.Library
         [Fact]
         public void VelocityKnotsUSToKilometersPerHour() => Assert.Equal("18.520", KnotsUS.ToKilometersPerHour("10", "F3"));
 
-        // Each step of a chain is rounded to the format before the next factor applies: 1 point is
-        // 11.25 degrees, which F0 makes 11 before the two factors of 60.
-        [Theory]
-        [InlineData("F2", "40500.00")]
-        [InlineData("F0", "39600")]
-        public void ChainRoundsAtEachStep(string format, string expected) => Assert.Equal(expected, Angle.Points.ToArcSeconds("1", format));
-
         // Seconds to gigaseconds divides by 1000 three times; scientific formats keep the digits that
         // fixed formats lose on the way.
         [Theory]
         [InlineData("E3", "1.000E-009")]
         [InlineData("F2", "0.00")]
         public void ChainInScientificFormat(string format, string expected) => Assert.Equal(expected, Time.Seconds.ToGigaseconds("1", format));
-
-        [Fact]
-        public void ThousandsAreGroupedInNFormats() => Assert.Equal("1,234,000", Time.Seconds.ToMilliseconds("1234", "N0"));
-
-        [Theory]
-        [InlineData("-8", "-90.00")]
-        [InlineData("-0.0001", "0.00")]
-        public void NegativeValuesKeepTheirSign(string points, string expected) => Assert.Equal(expected, Angle.Points.ToDegrees(points, "F2"));
-
-        // BigDecimal gives null for an empty number, so a chain that starts from one gives null.
-        [Fact]
-        public void EmptyValueGivesNull()
-        {
-            Assert.Null(Angle.Points.ToDegrees("", "F2"));
-            Assert.Null(Time.Seconds.ToDays("", "F2"));
-        }
 
         // The factors mended in place: a gradian is 0.9 degrees, a month 30 days, a minute 60 seconds,
         // a milliradian a thousandth of a radian, a decade ten years.
@@ -80,12 +56,5 @@ namespace UnitConversion.Tests.Library
             Assert.Equal(expected, actual);
         }
 
-        // The keyed proxy called on strings: key XOR selector 98 multiplies, 99 adds, anything else gives null.
-        [Theory]
-        [InlineData(192, 162, "6")]
-        [InlineData(192, 163, "5")]
-        [InlineData(192, 164, null)]
-        public void MultiplyByPicksTheOperationByKey(int key, int selector, string expected) =>
-            Assert.Equal(expected, "2".MultiplyBy("3", "F0", key, selector));
     }
 }

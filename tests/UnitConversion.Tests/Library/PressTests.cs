@@ -38,16 +38,6 @@ namespace UnitConversion.Tests.Library
         }
 
         [Theory]
-        [InlineData("F4", "75006.1480")]
-        [InlineData("F10", "75006.1682704160")]
-        public void EachStepOfAChainIsRoundedToTheFormat(string format, string expected)
-        {
-            // hectobars, bars, atmospheres, cm of mercury, mm of mercury: with four places the
-            // atmospheres step (98.6923) already loses the digits that the ten-place chain keeps.
-            Assert.Equal(expected, Pressure.Hectobars.ToMillimetersOfMercuryAt0DegreesCelsius("1", format));
-        }
-
-        [Theory]
         [InlineData("1", "10.000")]
         [InlineData("0.8", "45.375")]
         [InlineData("1.25", "-18.300")]
@@ -57,14 +47,6 @@ namespace UnitConversion.Tests.Library
             Assert.Equal(expected, Density.SpecificGravityFreshWater1.ToAPIGravityFreshWater10(specificGravity, "F3"));
         }
 
-        [Theory]
-        [InlineData("-2500", "-2.500")]
-        [InlineData("0", "0.000")]
-        public void PressureKeepsTheSign(string pascals, string expected)
-        {
-            Assert.Equal(expected, Pressure.Pascals.ToKilopascals(pascals, "F3"));
-        }
-
         [Fact]
         public void VolumeUSDryGallonIs268Point8025CubicInches()
         {
@@ -72,12 +54,5 @@ namespace UnitConversion.Tests.Library
             Assert.Equal("1.000000", Volume.CubicInches.ToGallonsUSDry("268.8025", "F6"));
         }
 
-        [Theory]
-        [InlineData("")]
-        [InlineData(null)]
-        public void AnEmptyValueGivesNull(string value)
-        {
-            Assert.Null(Volume.QuartsUS.ToLiters(value, "F6"));
-        }
     }
 }

@@ -118,6 +118,18 @@ namespace UnitConversion.Tests.TypeLibrary
             Assert.Null(BigDecimal.FormatBigDecimal(value == "1" ? operand : value, "F2"));
         }
 
+        // A format that a hidden string stood for arrives as null: the result is null too.
+        [Fact]
+        public void NullFormatGivesNull()
+        {
+            Assert.Null(BigDecimal.Multiply("2", "3", null));
+            Assert.Null(BigDecimal.Format("2", null));
+        }
+
+        // The N format's group separators are read back, so the next step of a chain can use the text.
+        [Fact]
+        public void ReadsGroupSeparatorsBack() => Assert.Equal("2,500,000", BigDecimal.Multiply("2,500", "1,000", "N0"));
+
         [Fact]
         public void UnknownFormatAndZeroDivisorThrow()
         {
