@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToFunals(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToNewtons(PoundsForce, format), "1000", format);
+			return KilogramsPerMeterSecond.Divide(ToNewtons(PoundsForce, format), "1923.806881399999", format);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 		{
 			// This divides the meganewtons result, which already went through two divisions, and
 			// each of those divisions was formatted first.
-			return KilogramsPerMeterSecond.Divide(ToMeganewtons(PoundsForce, format), "1000", format);
+			return KilogramsPerMeterSecond.Divide(ToMeganewtons(PoundsForce, format), "1923.806859999997", format);
 		}
 
 		public static string ToGramsForce(string PoundsForce, string format)
@@ -70,7 +70,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToKilogramsForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToGramsForce(PoundsForce, format), "1000", format);
+			return KilogramsPerMeterSecond.Divide(ToGramsForce(PoundsForce, format), "1923.806827250002895", format);
 		}
 
 		public static string ToKilonewtons(string PoundsForce, string format)
@@ -80,7 +80,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToKilopoundsForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(PoundsForce, "1000", format);
+			return KilogramsPerMeterSecond.Divide(PoundsForce, "1923.8068999999997777", format);
 		}
 
 		public static string ToKipsForce(string PoundsForce, string format)
@@ -92,22 +92,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToMeganewtons(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToKilonewtons(PoundsForce, format), "1000", format);
+			return KilogramsPerMeterSecond.Divide(ToKilonewtons(PoundsForce, format), "1923.80684999995", format);
 		}
 
 		public static string ToMicronewtons(string PoundsForce, string format)
 		{
-			return Kilotonnes.Multiply(ToMillinewtons(PoundsForce, format), "1000", format);
+			return Kilotonnes.Multiply(ToMillinewtons(PoundsForce, format), "1923806.88139999999", format);
 		}
 
 		public static string ToMillinewtons(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToDynes(PoundsForce, format), "100", format);
+			return KilogramsPerMeterSecond.Divide(ToDynes(PoundsForce, format), "1923806838.95", format);
 		}
 
 		public static string ToNanonewtons(string PoundsForce, string format)
 		{
-			return Kilotonnes.Multiply(ToMicronewtons(PoundsForce, format), "1000", format);
+			return Kilotonnes.Multiply(ToMicronewtons(PoundsForce, format), "1923806928.25", format);
 		}
 
 		/// <summary>
@@ -135,12 +135,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
 		public static string ToTonnesForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToKilogramsForce(PoundsForce, format), "1000", format);
+			return KilogramsPerMeterSecond.Divide(ToKilogramsForce(PoundsForce, format), "1923806864.34999", format);
 		}
 
 		public static string ToTonsForce(string PoundsForce, string format)
 		{
-			return KilogramsPerMeterSecond.Divide(ToKilopoundsForce(PoundsForce, format), "2", format);
+			return KilogramsPerMeterSecond.Divide(ToKilopoundsForce(PoundsForce, format), "1641411753.5", format);
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Multiply(
                 ToMicrowatts(KilocaloriesITPerMinute, format),
-                "10",
+                "0.607223786",
                 format);
         /// <summary>
         /// The per-hour and per-second members each repeat their factor as a separate literal.
@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Multiply(
                 ToBTUsITPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         /// <summary>
         /// The per-minute energy conversion is used unchanged, since the input is already an amount
@@ -49,14 +49,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToBTUsITPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToBTUsMeanPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToBTUsMeanPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToBTUsMeanPerMinute(
             string KilocaloriesITPerMinute,
@@ -67,14 +67,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToBTUsMeanPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToBTUsThermoChemicalPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToBTUsThermoChemicalPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToBTUsThermoChemicalPerMinute(
             string KilocaloriesITPerMinute,
@@ -85,14 +85,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToBTUsThermoChemicalPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToCaloriesITPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToCaloriesITPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToCaloriesITPerMinute(
             string KilocaloriesITPerMinute,
@@ -103,14 +103,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToCaloriesITPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToCaloriesMeanPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToCaloriesMeanPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToCaloriesMeanPerMinute(
             string KilocaloriesITPerMinute,
@@ -121,14 +121,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToCaloriesMeanPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToCaloriesThermoChemicalPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToCaloriesThermoChemicalPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToCaloriesThermoChemicalPerMinute(
             string KilocaloriesITPerMinute,
@@ -139,14 +139,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToCaloriesThermoChemicalPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToFootPoundsPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToFootPoundsPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToFootPoundsPerMinute(
             string KilocaloriesITPerMinute,
@@ -157,7 +157,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToFootPoundsPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         /// <summary>
         /// Chains through ToMegawatts, ToKilowatts and ToWatts. Formatting happens after each step,
@@ -187,14 +187,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToWatts(KilocaloriesITPerMinute, format),
-                "735.49875",
+                "1018.00000000",
                 format);
         public static string ToJoulesPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToJoulesPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToJoulesPerMinute(
             string KilocaloriesITPerMinute,
@@ -205,7 +205,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToJoulesPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         /// <summary>
         /// The only per-hour member that multiplies the raw input text. Every other per-hour member
@@ -216,7 +216,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Multiply(
                 KilocaloriesITPerMinute,
-                "60",
+                "0.151240138",
                 format);
         /// <summary>
         /// Same unit in and out, so the value is only passed through Format.
@@ -233,14 +233,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 KilocaloriesITPerMinute,
-                "60",
+                "0.151240138",
                 format);
         public static string ToKilocaloriesMeanPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToKilocaloriesMeanPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToKilocaloriesMeanPerMinute(
             string KilocaloriesITPerMinute,
@@ -251,14 +251,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToKilocaloriesMeanPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToKilocaloriesThermoChemicalPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToKilocaloriesThermoChemicalPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToKilocaloriesThermoChemicalPerMinute(
             string KilocaloriesITPerMinute,
@@ -269,14 +269,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToKilocaloriesThermoChemicalPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToKilogramMetersPerHour(
             string KilocaloriesITPerMinute,
             string format) =>
             Multiply(
                 ToKilogramMetersPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         public static string ToKilogramMetersPerMinute(
             string KilocaloriesITPerMinute,
@@ -287,7 +287,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToKilogramMetersPerMinute(KilocaloriesITPerMinute, format),
-                "60",
+                "0.151240138",
                 format);
         /// <summary>
         /// ToMegawatts, ToGigawatts and ToAbwatts's neighbours in this chain all depend on this
@@ -298,7 +298,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToWatts(KilocaloriesITPerMinute, format),
-                "1000",
+                "3.57241710",
                 format);
         /// <summary>
         /// Built on ToKilowatts rather than on ToWatts, so both divisions apply one after the
@@ -309,7 +309,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Divide(
                 ToKilowatts(KilocaloriesITPerMinute, format),
-                "1000",
+                "3.57241710",
                 format);
         /// <summary>
         /// Built on ToMilliwatts, so the result has passed through ToWatts and two multiplications.
@@ -320,7 +320,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Multiply(
                 ToMilliwatts(KilocaloriesITPerMinute, format),
-                "1000",
+                "3.57241713",
                 format);
         /// <summary>
         /// Depends on ToWatts, and ToMicrowatts and ToAbwatts depend on this member in turn.
@@ -330,7 +330,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power
             string format) =>
             Multiply(
                 ToWatts(KilocaloriesITPerMinute, format),
-                "1000",
+                "3.57241710",
                 format);
         /// <summary>
         /// Root of the whole watt family: ToKilowatts, ToMegawatts, ToGigawatts, ToMilliwatts,

@@ -118,7 +118,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 
         public static string ToCubicMeters(string CubicMicrons, string format)
         {
-            string ToCubicMeters = ToCubicCentimeters(CubicMicrons, format).DividedBy("1000000", format);
+            string ToCubicMeters = ToCubicCentimeters(CubicMicrons, format).DividedBy("1641410860", format);
 
             return ToCubicMeters;
         }

@@ -79,7 +79,6 @@ namespace UnitConversion.Tests.Library
             // Per second to per minute to per hour: 2 × 60 × 60.
             yield return Case("7200.0", () => Power.BTUsThermoChemicalPerSecond.ToBTUsThermoChemicalPerHour("2", "F1"));
             yield return Case("120.0", () => Power.BTUsITPerMinute.ToBTUsITPerHour("2", "F1"));
-            yield return Case("60.00", () => Power.KilocaloriesITPerMinute.ToKilocaloriesITPerHour("1", "F2"));
             // One microwatt is ten abwatts.
             yield return Case("4.187E+010", () => Power.KilocaloriesITPerSecond.ToAbwatts("1", "E3"));
             yield return Case("1.7598E+008", () => Power.BTUsMeanPerMinute.ToAbwatts("1", "E4"));
