@@ -27,6 +27,7 @@ namespace UnitConversion {
         private void UpdatePrecision() {
             if (int.TryParse(h.Ⴍ.Text, out h.Ⴐ) && (h.Ⴐ < 0 || h.Ⴐ > h.Ⴗ)) {
                 h.Ⴍ.Text = string.Empty;
+                h.Ⴐ = 0;
             }
             h.Ⴐ = h.Ⴐ + ႰႼ;
             ႰႷ = ႰႤ.SelectedIndex == 0 ? wyDay.TurboActivate.InternetException.Ⴓ('{', 755227256, null, 4) : wyDay.TurboActivate.InternetException.Ⴓ('î', 755226989, null, 4);
