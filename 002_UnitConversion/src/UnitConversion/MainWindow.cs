@@ -96,10 +96,12 @@ namespace UnitConversion {
                 // The displayed text of the format box is stored, not its index, so renaming an
                 // item changes what gets saved.
                 preferences[m].ResultFormat = resultFormatBoxes[m].Text;
-                // int.Parse throws on empty, non-numeric or out-of-range digit text, so one bad
-                // box ends the loop. Panels with a lower index have then already been written to
-                // preferences and the rest keep their old values.
-                preferences[m].ResultDigits = int.Parse(resultDigitsBoxes[m].Text);
+                // Empty, non-numeric or out-of-range digit text is not parsed; that panel keeps
+                // its previous stored digit count and the loop goes on with the other panels.
+                int digits;
+                if (int.TryParse(resultDigitsBoxes[m].Text, out digits)) {
+                    preferences[m].ResultDigits = digits;
+                }
                 // Convert.ToInt32 on the double slider value rounds to the nearest integer, with
                 // ties going to the even one: 12.5 gives 12 and 13.5 gives 14.
                 preferences[m].FontSize = System.Convert.ToInt32(fontSizeSliders[m].Value);
