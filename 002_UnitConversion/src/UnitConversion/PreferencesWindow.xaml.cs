@@ -196,6 +196,13 @@ namespace UnitConversion
             // Keep the current font in case the user cancels.
             var originalFont = font;
 
+            // Keep the font of every preference so a cancel in All mode restores each one.
+            var originalFonts = new List<Font>();
+            for (var i = 0; i < preferences.Count; i++)
+            {
+                originalFonts.Add(new Font(preferences[i].FontName, (float)preferences[i].FontSize, GetFontStyle(i)));
+            }
+
             // If the user selects apply, a preview for each preference will show.  
             // If the user selects OK, the font changes will still apply.
             var result = fontDialog.ShowDialog();
@@ -210,9 +217,24 @@ namespace UnitConversion
                 // Undo any previews shown by Apply.
                 font = originalFont;
                 // Apply may already have written a preview into the preferences and the owner. The
-                // font held before the dialog is therefore written back. In All mode, this writes
-                // that font into every preference.
-                DisplayAnyFontChanges();
+                // font held before the dialog is therefore written back. In All mode, each
+                // preference gets back its own earlier font.
+                if (comboBox.SelectedItem.ToString() != "All")
+                {
+                    DisplayAnyFontChanges();
+                }
+                else
+                {
+                    for (var i = 0; i < preferences.Count; i++)
+                    {
+                        font = originalFonts[i];
+                        ApplyFontToPreferences(i);
+                    }
+                    font = originalFont;
+                    owner.preferences = preferences;
+                    owner.ApplyFontPreferences("All");
+                    button_Font.FontFamily = new System.Windows.Media.FontFamily(font.Name);
+                }
             }
         }
 
