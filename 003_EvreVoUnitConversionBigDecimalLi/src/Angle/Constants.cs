@@ -73,11 +73,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string GetDegreesInOneRadian(string format) =>
             ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ViscosityDynamic.KilogramsPerMeterHour.Perform(null, 22, 2, 1084110658), GetPi(format), format, 153, '²') as string;
 
-        /// <summary>
-        /// Like GetDegreesInOneRadian, this depends on GetPi(format) and has the same length limit.
-        /// </summary>
-        public static string RadiansPerDegree(string format) => Divide(GetPi(format), "180", format);
-
         public static string FormatNumber(string value, string format) => Format(value, format);
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
         public static string ToBinaryRadians(string Nanodegrees, string format)
         {
-            return BigDecimal.Divide(ToDegrees(Nanodegrees, format), RadiansPerDegree(format), format);
+            return BigDecimal.Divide(ToDegrees(Nanodegrees, format), "1.40625", format);
         }
 
         public static string ToCentiturns(string Nanodegrees, string format)
