@@ -62,12 +62,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
         public static string ToGradians(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "1.1111111111111111", format) as string);
+            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "0.9", format) as string);
         }
 
         public static string ToMicrodegrees(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), "0.000000001", format) as string);
+            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), "1000000", format) as string);
         }
 
         public static string ToMicroradians(string Radians, string format)
@@ -121,7 +121,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
         public static string ToPoints(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "66.66666666666667", format) as string);
+            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "11.25", format) as string);
         }
 
         public static string ToQuadrants(string Radians, string format)
