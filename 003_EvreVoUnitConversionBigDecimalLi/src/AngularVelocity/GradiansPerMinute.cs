@@ -105,7 +105,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
 
         public static string ToGradiansPerMinute(string GradiansPerMinute, string format)
         {
-            var result = (RadiansPerSecond.ToGradiansPerMinute(GradiansPerMinute, format)) as string;
+            var result = RadiansPerSecond.ToRadiansPerSecond(GradiansPerMinute, format);
             return result;
         }
 
