@@ -70,7 +70,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public const string MegabytesInOneFloppyDisk525HD = "1.2";
         public const string KilobytesInOneFloppyDisk35DD = "720.0";
         public const string MegabytesInOneFloppyDisk35HD = "1.44";
-        public const string MegabytesInOneFloppyDisk35ED = "2.78";
+        public const string MegabytesInOneFloppyDisk35ED = "2.88";
         public const string MegabytesInOneCD74min = "650.0";
         public const string MegabytesInOneCD80min = "700.0";
         /// <summary>
