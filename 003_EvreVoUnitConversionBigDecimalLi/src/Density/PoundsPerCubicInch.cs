@@ -368,7 +368,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         {
             // Pounds per cubic inch is the source unit, and the result of this call feeds both
             // pressure-gradient methods below.
-            return AngularVelocity.RadiansPerSecond.ToRadiansPerMinute(PoundsPerCubicInch, format);
+            return AngularVelocity.RadiansPerSecond.ToRadiansPerSecond(PoundsPerCubicInch, format);
 
         }
         #endregion
