@@ -14,17 +14,16 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricField
         public static string ToAbvoltsPerCentimeter (string VoltsPerMeter, string format)
         {
             return MsK.Division(Mass.Kilotonnes.MultiplyWithoutCommas(VoltsPerMeter,
-                                        EPV.ToAbvolts("0.01", format), format), 
-                                DM.ToCentimeters("100.0", format), format);
+                                        EPV.ToAbvolts("1.0", format), format), 
+                                DM.ToCentimeters("1.0", format), format);
         }
     
         public static string ToKilovoltsPerCentimeter (string VoltsPerMeter, string format)
         {
-            // This follows the same potential-then-distance pattern as the abvolt conversion,
-            // using different seed values for the two helpers.
+            // This follows the same potential-then-distance pattern as the abvolt conversion.
             object a = MsK.Division(Mass.Kilotonnes.MultiplyWithoutCommas(VoltsPerMeter,
-                                        EPV.ToKilovolts("1.0E-5", format), format), 
-                                        DM.ToCentimeters("1.0E3", format), format);
+                                        EPV.ToKilovolts("1.0", format), format), 
+                                        DM.ToCentimeters("1.0", format), format);
             // The "as" cast gives null rather than throwing if Division returns something other
             // than a string.
             return a as string;
@@ -33,20 +32,20 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricField
         public static string ToMicrovoltsPerMeter (string VoltsPerMeter, string format)
         {
             return Mass.Kilotonnes.MultiplyWithoutCommas(VoltsPerMeter,
-                                        EPV.ToMicrovolts("1.0E4", format), format);
+                                        EPV.ToMicrovolts("1.0", format), format);
         }
         
         public static string ToMillivoltsPerMeter (string VoltsPerMeter, string format)
         {
             return Mass.Kilotonnes.MultiplyWithoutCommas(VoltsPerMeter,
-                                        EPV.ToMillivolts("1.0E4", format), format);
+                                        EPV.ToMillivolts("1.0", format), format);
         }
         
         public static string ToStatvoltsPerCentimeter (string VoltsPerMeter, string format)
         {
             return MsK.Division(Mass.Kilotonnes.MultiplyWithoutCommas(VoltsPerMeter,
-                                        EPV.ToStatvolts("1.0E3", format), format), 
-                                        DM.ToCentimeters("1.0E8", format), format);
+                                        EPV.ToStatvolts("1.0", format), format), 
+                                        DM.ToCentimeters("1.0", format), format);
         }
         
         /// <summary>
@@ -56,8 +55,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricField
         public static string ToStatvoltsPerInch (string VoltsPerMeter, string format)
         {
             return MsK.Division(Mass.Kilotonnes.MultiplyWithoutCommas(VoltsPerMeter,
-                                        EPV.ToStatvolts("25.4", format), format), 
-                                        DM.ToInches("1.0E3", format), format);
+                                        EPV.ToStatvolts("1.0", format), format), 
+                                        DM.ToInches("1.0", format), format);
         }
         /// <summary>
         /// There is no potential step here, because the volt unit stays the same. Only the distance
@@ -65,12 +64,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ElectricField
         /// </summary>
         public static string ToVoltsPerCentimeter (string VoltsPerMeter, string format)
         {
-            return MsK.Division(VoltsPerMeter, DM.ToCentimeters("1.0E-2", format), format);
+            return MsK.Division(VoltsPerMeter, DM.ToCentimeters("1.0", format), format);
         }
         
         public static string ToVoltsPerInch (string VoltsPerMeter, string format)
         {
-            return MsK.Division(VoltsPerMeter, DM.ToInches("39.37", format), format);
+            return MsK.Division(VoltsPerMeter, DM.ToInches("1.0", format), format);
         }
         
         /// <summary>
