@@ -46,7 +46,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 		/// <summary>Convert energy from Kilocalories (thermochemical) to Foot pounds</summary>
 		/// <param name="KilocaloriesThermoChemical">Energy in Kilocalories (thermochemical)</param>
 		/// <param name="format">Format output</param>
-		public static string ToFootPounds(string KilocaloriesThermoChemical, string format) => (string)ViscosityDynamic.KilogramsPerMeterSecond.Divide(Mass.Kilotonnes.Multiply(ToJoules(KilocaloriesThermoChemical, format), Distance.Meters.ToFeet("1 foot = 3.04800_00000_00000_00000_00000_00000 meters", format), format), Force.PoundsForce.ToNewtons("1 foot - pound force = 1.35581_79483_816750", format), format);
+		public static string ToFootPounds(string KilocaloriesThermoChemical, string format) => (string)ViscosityDynamic.KilogramsPerMeterSecond.Divide(Mass.Kilotonnes.Multiply(ToJoules(KilocaloriesThermoChemical, format), Distance.Meters.ToFeet("1", format), format), Force.PoundsForce.ToNewtons("1", format), format);
 
 		/// <summary>Convert energy from Kilocalories (thermochemical) to Gigaelectronvolts</summary>
 		/// <param name="KilocaloriesThermoChemical">Energy in Kilocalories (thermochemical)</param>
