@@ -90,17 +90,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToCentilitersPerHour(string BarrelsDryPerHour, string format)
         {
-            return ViscosityDynamicAbstract<string>.ToKilogramsPerMeterSecond(ToMillilitersPerHour(BarrelsDryPerHour, format), "100", format);
+            return ViscosityDynamicAbstract<string>.ToKilogramsPerMeterSecond(ToMillilitersPerHour(BarrelsDryPerHour, format), "10", format);
         }
 
         public static string ToCentilitersPerMinute(string BarrelsDryPerHour, string format)
         {
-            return ViscosityDynamicAbstract<string>.ToKilogramsPerMeterSecond(ToMillilitersPerMinute(BarrelsDryPerHour, format), "100", format);
+            return ViscosityDynamicAbstract<string>.ToKilogramsPerMeterSecond(ToMillilitersPerMinute(BarrelsDryPerHour, format), "10", format);
         }
 
         public static string ToCentilitersPerSecond(string BarrelsDryPerHour, string format)
         {
-            return ViscosityDynamicAbstract<string>.ToKilogramsPerMeterSecond(ToMillilitersPerSecond(BarrelsDryPerHour, format), "100", format);
+            return ViscosityDynamicAbstract<string>.ToKilogramsPerMeterSecond(ToMillilitersPerSecond(BarrelsDryPerHour, format), "10", format);
         }
 
         public static string ToCubicCentimetersPerHour(string BarrelsDryPerHour, string format)
