@@ -209,7 +209,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         
         public static string ToCubicInchesPerSecond(string BarrelsOilPerHour, string format)
         {
-            return Mass.Kilotonnes.toUnit(ToCubicInchesPerMinute(BarrelsOilPerHour, format), BarrelsDryPerMinute.BarrelsPerHour, format); ;
+            return ViscosityDynamic.KilogramsPerMeterSecond.toUnit(ToCubicInchesPerMinute(BarrelsOilPerHour, format), BarrelsDryPerMinute.BarrelsPerHour, format); ;
         }
         
         public static string ToCubicMetersPerDay(string BarrelsOilPerHour, string format)
