@@ -199,11 +199,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 
         /// <summary>
-        /// Only reformats the pounds-per-foot-second result, with no further factor.
+        /// Only reformats the pounds-force-second-per-square-inch result, with no further factor.
         /// </summary>
         public static string
             ToReyns(string Poises, string format) =>
-            (string)(AngularVelocity.RadiansPerSecond.Format(ToPoundsPerFootSecond(Poises, format), format));
+            (string)(AngularVelocity.RadiansPerSecond.Format(ToPoundsForceSecondPerInchSquared(Poises, format), format));
 
 
         /// <summary>
