@@ -126,13 +126,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         }
 
         /// <summary>
-        /// Delegates entirely to RadiansPerSecond.ToGradiansPerSecond, so its result follows
-        /// whatever that member does with the input. It does not use the helper chain used
+        /// Source and target units are the same, so the input is only re-formatted, as
+        /// RadiansPerSecond.ToRadiansPerSecond does. It does not use the helper chain used
         /// elsewhere in this class.
         /// </summary>
         public static string ToGradiansPerSecond(string GradiansPerSecond, string format)
         {
-            return RadiansPerSecond.ToGradiansPerSecond(GradiansPerSecond, format);
+            return RadiansPerSecond.ToRadiansPerSecond(GradiansPerSecond, format);
         }
 
         /// <summary>
