@@ -69,6 +69,13 @@ namespace UnitConversion.Tests.Library
         }
 
         [Fact]
+        public void ExtraDensityFloppyHolds288Megabytes()
+        {
+            // A 1 GB Jaz disk is 1024 MB; a 3.5-inch extra-density floppy holds 2.88 MB.
+            Assert.Equal("355.555556", Jazes1GB.ToFloppyDisks35ED("1", "F6"));
+        }
+
+        [Fact]
         public void BinaryAndDecimalByteChainsStaySeparate()
         {
             Assert.Equal("128", Megabits.ToKilobytes("1", "F0"));

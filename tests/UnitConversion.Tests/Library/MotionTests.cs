@@ -36,13 +36,14 @@ namespace UnitConversion.Tests.Library
         public void ChainInScientificFormat(string format, string expected) => Assert.Equal(expected, Time.Seconds.ToGigaseconds("1", format));
 
         // The factors mended in place: a gradian is 0.9 degrees, a month 30 days, a minute 60 seconds,
-        // a milliradian a thousandth of a radian, a decade ten years.
+        // a milliradian a thousandth of a radian, a decade ten years, a binary radian 1.40625 degrees.
         [Theory]
         [InlineData("Sextants.ToGradians", "1", "66.67")]
         [InlineData("Months.ToDays", "2", "60.00")]
         [InlineData("Kiloseconds.ToMinutes", "3", "50.00")]
         [InlineData("Milliradians.ToRadians", "1500", "1.50")]
         [InlineData("DecadesTropical.ToCenturiesTropical", "25", "2.50")]
+        [InlineData("Nanodegrees.ToBinaryRadians", "1406250000", "1.00")]
         public void MendedFactors(string conversion, string value, string expected)
         {
             string actual = conversion switch
@@ -51,9 +52,17 @@ namespace UnitConversion.Tests.Library
                 "Months.ToDays" => Time.Months.ToDays(value, "F2"),
                 "Kiloseconds.ToMinutes" => Time.Kiloseconds.ToMinutes(value, "F2"),
                 "Milliradians.ToRadians" => Angle.Milliradians.ToRadians(value, "F2"),
+                "Nanodegrees.ToBinaryRadians" => Angle.Nanodegrees.ToBinaryRadians(value, "F2"),
                 _ => Time.DecadesTropical.ToCenturiesTropical(value, "F2"),
             };
             Assert.Equal(expected, actual);
+        }
+
+        [Fact]
+        public void AngularVelocitySameUnitOnlyFormats()
+        {
+            Assert.Equal("1.50", AngularVelocity.GradiansPerMinute.ToGradiansPerMinute("1.5", "F2"));
+            Assert.Equal("1.50", AngularVelocity.GradiansPerSecond.ToGradiansPerSecond("1.5", "F2"));
         }
 
     }

@@ -31,6 +31,12 @@ namespace UnitConversion.Tests.Library
         }
 
         [Fact]
+        public void DensitySameUnitOnlyFormats()
+        {
+            Assert.Equal("1.50", Density.PoundsPerCubicInch.ToPoundsPerCubicInch("1.5", "F2"));
+        }
+
+        [Fact]
         public void FlowVolumeQuartsUSPerSecondToGallonsUSPerMinute()
         {
             // quarts per minute, per hour, gallons per hour, then per minute: 1 × 60 × 60 / 4 / 60.
