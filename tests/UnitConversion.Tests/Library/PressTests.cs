@@ -7,7 +7,7 @@ using Volume = EvreVo.UnitConversion.BigDecimalLibrary.Volume;
 namespace UnitConversion.Tests.Library
 {
     /// <summary>
-    /// Pressure, Volume, Density and FlowVolume.QuartsUSPerSecond (the EvreVo folder) through their
+    /// Pressure, Volume, Density and FlowVolume.QuartsUSPerSecond through their
     /// public To… methods, on chains that hold only plain factors.
     /// </summary>
     public class PressTests

@@ -4,8 +4,8 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal's arithmetic on strings under the other names the Pressure, Volume, Density and
-    /// EvreVo folders call it by.
+    /// BigDecimal's arithmetic on strings under the other names the Pressure, Volume and Density
+    /// classes and FlowVolume.QuartsUSPerSecond call it by.
     /// </summary>
     public static partial class BigDecimalExtentions
     {
