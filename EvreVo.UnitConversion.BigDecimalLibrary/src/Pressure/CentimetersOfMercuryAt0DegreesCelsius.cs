@@ -69,7 +69,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure {
 			// ToFeetOfSeaWater, ToMetersOfSeaWater, ToMetersOfWaterAt4DegreesCelsius and
 			// ToMillimetersOfWaterAt4DegreesCelsius all build on this result, so any change here
 			// shifts every water-column unit at once.
-			return ToMillimetersOfMercuryAt0DegreesCelsius(CentimetersOfMercuryAt0DegreesCelsius, format).Divide(CentimetersOfMercuryAt0DegreeCelsiusPerCentimeterOfWaterAt4DegreeCelsius, format);
+			return ToMillimetersOfMercuryAt0DegreesCelsius(CentimetersOfMercuryAt0DegreesCelsius, format).Divide(MillimetersOfMercuryPerCentimeterOfWater, format);
         }
 
         /// <summary>

@@ -66,7 +66,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public const string CentimetersOfMercuryAt0DegreeCelsiusPerAtmosphere = CentimetersOfMercuryPerAtmosphere;
         public const string OneAtmosphereInBars = BarsPerAtmosphere;
-        public const string CentimetersOfMercuryAt0DegreeCelsiusPerCentimeterOfWaterAt4DegreeCelsius = MillimetersOfMercuryPerCentimeterOfWater;
         public const string DynePerSquareMeterPerSquareCentimeter = SquareCentimetersPerSquareMeter;
         public const string DynesPerSquareMeterPerNewtonPerSquareMeter = DynesPerNewton;
         public const string FeetOfWaterAt39DegreesFahrenheitInFeetOfSeaWater = FeetOfSeaWaterPerFootOfWater;
