@@ -29,9 +29,9 @@ namespace UnitConversion {
                 h.Ⴍ.Text = string.Empty;
                 h.Ⴐ = 0;
             }
-            h.Ⴐ = h.Ⴐ + ႰႼ;
-            ႰႷ = ႰႤ.SelectedIndex == 0 ? wyDay.TurboActivate.InternetException.Ⴓ('{', 755227256, null, 4) : wyDay.TurboActivate.InternetException.Ⴓ('î', 755226989, null, 4);
-            ႰႳ = ႰႷ + h.Ⴐ.ToString();
+            h.Ⴐ = h.Ⴐ + extraDigits;
+            formatLetter = ႰႤ.SelectedIndex == 0 ? wyDay.TurboActivate.InternetException.Ⴓ('{', 755227256, null, 4) : wyDay.TurboActivate.InternetException.Ⴓ('î', 755226989, null, 4);
+            formatCode = formatLetter + h.Ⴐ.ToString();
         }
         
         private void CreateListOfUnits() {
@@ -48,7 +48,7 @@ namespace UnitConversion {
             string unitsTypeName = string.Format(wyDay.TurboActivate.InternetException.Ⴓ('V', 755226905, null, 5), rootNamespace, category);
             System.Type unitsType = assembly.GetType(unitsTypeName, false, true);
             System.Reflection.FieldInfo unitsField = unitsType.GetField(category);
-            ႰႣ = (string[])unitsField.GetValue(null);
+            unitNames = (string[])unitsField.GetValue(null);
             string sourceUnit, targetUnit;
             SwapTextBox(out sourceUnit, out targetUnit);
             if (sourceUnit == null || targetUnit == null) {
@@ -60,7 +60,7 @@ namespace UnitConversion {
             object converter = System.Activator.CreateInstance(converterType);
             System.Reflection.MethodInfo method = converterType.GetMethod(ႤႭႷ<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('·', 755226883, null, 8), targetUnit, '\u008C', '\u0092'));
             UpdatePrecision();
-            string result = (string)method.Invoke(converter, new object[] { Ⴍ.Text, ႰႳ });
+            string result = (string)method.Invoke(converter, new object[] { Ⴍ.Text, formatCode });
             Ⴗ.Text = FormatResult(result);
         }
         
@@ -69,8 +69,8 @@ namespace UnitConversion {
                 return result;
             }
             string[] parts = result.Split(new char[] { '.' });
-            if (ႰႷ == wyDay.TurboActivate.InternetException.Ⴓ('\u000E', 755227259, result, 7)) {
-                h.Ⴐ = h.Ⴐ - (ႰႼ - 1);
+            if (formatLetter == wyDay.TurboActivate.InternetException.Ⴓ('\u000E', 755227259, result, 7)) {
+                h.Ⴐ = h.Ⴐ - (extraDigits - 1);
                 if (parts[1].Length > 0) {
                     parts = RoundFraction(parts, h.Ⴐ);
                 }
@@ -87,7 +87,7 @@ namespace UnitConversion {
             if (exponent != null) {
                 parts[1] = parts[1].Replace(exponent, wyDay.TurboActivate.GUIDMismatchException.Ⴈ(1, null, 856173764));
             }
-            h.Ⴐ = h.Ⴐ - (ႰႼ - 1);
+            h.Ⴐ = h.Ⴐ - (extraDigits - 1);
             if (parts[1].Length > 0) {
                 parts = RoundFraction(parts, h.Ⴐ);
             }

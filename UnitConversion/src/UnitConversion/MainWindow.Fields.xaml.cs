@@ -10,13 +10,13 @@ namespace UnitConversion {
         
         internal System.Collections.Generic.List<Preferences> preferences;
         
-        private string[] ႰႣ;
+        private string[] unitNames;
         
-        private string ႰႳ;
+        private string formatCode;
         
-        private string ႰႷ;
+        private string formatLetter;
         
-        private int ႰႼ;
+        private int extraDigits;
         
         private System.Windows.UIElement currentVisibleMeasure;
         

@@ -28,9 +28,9 @@ namespace UnitConversion
         public MainWindow()
         {
             h.Ⴐ = 40;
-            ႰႷ = "https://app.vendor.example/featureList/UnitConversionUltimate.txt";
+            formatLetter = "https://app.vendor.example/featureList/UnitConversionUltimate.txt";
             h.Ⴗ = 10000;
-            ႰႼ = 10;
+            extraDigits = 10;
             TurboActivate.VersionGUID = "YOUR-VERSION-GUID";
             try
             {
@@ -52,7 +52,7 @@ namespace UnitConversion
 
             SetUiToActivationStatus(h.Ⴀ == false);
 
-            ႰႳ = ႰႷ + h.Ⴐ.ToString();
+            formatCode = formatLetter + h.Ⴐ.ToString();
 
             h.Ⴅ = GetSupportedCategories();
             ႠႠ.ItemsSource = h.Ⴅ;
@@ -250,7 +250,7 @@ namespace UnitConversion
             ObservableCollection<ConvertedUnits> ConvertedUnitsCollection = new ObservableCollection<ConvertedUnits>();
             if (IsInputValid(Ⴍ.Text) == true)
             {
-                InputValue = Ⴍ.Text + "" + ႰႣ[Ⴅ.SelectedIndex] + "";
+                InputValue = Ⴍ.Text + "" + unitNames[Ⴅ.SelectedIndex] + "";
 
                 string converterSeparator = ".";
                 string SelectedCategory = ႠႠ.Text;
@@ -259,9 +259,9 @@ namespace UnitConversion
 
                 Type categoryType = converterAssembly.GetType("EvreVo.UnitConversion.BigDecimalLibrary." + SelectedCategory + converterSeparator + "Constants", false, true);
 
-                ႰႣ = (string[])categoryType.GetField(SelectedCategory).GetValue(null);
+                unitNames = (string[])categoryType.GetField(SelectedCategory).GetValue(null);
 
-                string SelectedUnit = WhichFormatIsAllowed(ႰႣ[Ⴅ.SelectedIndex]);
+                string SelectedUnit = WhichFormatIsAllowed(unitNames[Ⴅ.SelectedIndex]);
 
                 Type converterType = converterAssembly.GetType("EvreVo.UnitConversion.BigDecimalLibrary." + SelectedCategory + converterSeparator + SelectedUnit, false, true);
 
@@ -269,17 +269,17 @@ namespace UnitConversion
 
                 for (int i = 0; i < h.Ⴈ.Items.Count; i++)
                 {
-                    string SelectedCategoryConverterItem = WhichFormatIsAllowed(ႰႣ[i]);
+                    string SelectedCategoryConverterItem = WhichFormatIsAllowed(unitNames[i]);
 
                     MethodInfo methodConvert = converterType.GetMethod("To" + SelectedCategoryConverterItem);
 
                     UpdatePrecision();
 
-                    string convertedValue = (string)methodConvert.Invoke(uconverter, new object[] { Ⴍ.Text, ႰႳ });
+                    string convertedValue = (string)methodConvert.Invoke(uconverter, new object[] { Ⴍ.Text, formatCode });
 
                     convertedValue = FormatResult(convertedValue);
 
-                    ConvertedUnitsCollection.Add(new ConvertedUnits(ႰႣ[i], convertedValue));
+                    ConvertedUnitsCollection.Add(new ConvertedUnits(unitNames[i], convertedValue));
                 }
 
                 //opens the window in which you can view all conversions
@@ -289,9 +289,9 @@ namespace UnitConversion
 
         void SwapTextBox(out string InputStyleWriting, out string OutputStyleWriting)
         {
-            InputStyleWriting = Ⴅ.SelectedIndex > -1 ? ႰႣ[Ⴅ.SelectedIndex] : null;
+            InputStyleWriting = Ⴅ.SelectedIndex > -1 ? unitNames[Ⴅ.SelectedIndex] : null;
             InputStyleWriting = WhichFormatIsAllowed(InputStyleWriting);
-            OutputStyleWriting = h.Ⴈ.SelectedIndex > -1 ? ႰႣ[h.Ⴈ.SelectedIndex] : null;
+            OutputStyleWriting = h.Ⴈ.SelectedIndex > -1 ? unitNames[h.Ⴈ.SelectedIndex] : null;
             OutputStyleWriting = WhichFormatIsAllowed(OutputStyleWriting);
         }
 
