@@ -416,7 +416,7 @@ namespace UnitConversion
 			int index = ႠႠ.SelectedIndex;
 			if (index <= -1 || (category != "All" && category != preferences[index].Category))
 				return;
-			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.Ⴈ, Ⴓ, h.Ⴃ, h.Ⴓ })
+			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.ToUnitList, Ⴓ, h.ToGroup, h.FormatGroup })
 			{
 				control.FontFamily = new System.Windows.Media.FontFamily(preferences[index].FontName);
 				control.FontSize = preferences[index].FontSize;
@@ -434,7 +434,7 @@ namespace UnitConversion
 			int index = ႠႠ.SelectedIndex;
 			if (index <= -1 || (category != "All" && category != preferences[index].Category))
 				return;
-			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.Ⴈ, Ⴓ, h.Ⴃ, h.Ⴓ })
+			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.ToUnitList, Ⴓ, h.ToGroup, h.FormatGroup })
 				control.Background = (System.Windows.Media.Brush)new System.Windows.Media.BrushConverter().ConvertFromString(preferences[index].Color);
 		}
 	}

@@ -25,17 +25,17 @@ namespace UnitConversion {
         }
         
         private void UpdatePrecision() {
-            if (int.TryParse(h.Ⴍ.Text, out h.Ⴐ) && (h.Ⴐ < 0 || h.Ⴐ > h.Ⴗ)) {
-                h.Ⴍ.Text = string.Empty;
-                h.Ⴐ = 0;
+            if (int.TryParse(h.DigitsBox.Text, out h.Digits) && (h.Digits < 0 || h.Digits > h.MaxDigits)) {
+                h.DigitsBox.Text = string.Empty;
+                h.Digits = 0;
             }
-            h.Ⴐ = h.Ⴐ + extraDigits;
+            h.Digits = h.Digits + extraDigits;
             formatLetter = ႰႤ.SelectedIndex == 0 ? wyDay.TurboActivate.InternetException.Ⴓ('{', 755227256, null, 4) : wyDay.TurboActivate.InternetException.Ⴓ('î', 755226989, null, 4);
-            formatCode = formatLetter + h.Ⴐ.ToString();
+            formatCode = formatLetter + h.Digits.ToString();
         }
         
         private void CreateListOfUnits() {
-            if (Ⴍ == null || Ⴗ == null || h.Ⴍ == null || ႰႤ == null) {
+            if (Ⴍ == null || Ⴗ == null || h.DigitsBox == null || ႰႤ == null) {
                 return;
             }
             if (!IsWholeNumber(Ⴍ.Text)) {
@@ -70,12 +70,12 @@ namespace UnitConversion {
             }
             string[] parts = result.Split(new char[] { '.' });
             if (formatLetter == wyDay.TurboActivate.InternetException.Ⴓ('\u000E', 755227259, result, 7)) {
-                h.Ⴐ = h.Ⴐ - (extraDigits - 1);
+                h.Digits = h.Digits - (extraDigits - 1);
                 if (parts[1].Length > 0) {
-                    parts = RoundFraction(parts, h.Ⴐ);
+                    parts = RoundFraction(parts, h.Digits);
                 }
                 result = string.Format(wyDay.TurboActivate.GUIDMismatchException.Ⴈ(7, null, 856171103), parts[0], parts[1]);
-                if (h.Ⴐ < 2) {
+                if (h.Digits < 2) {
                     result = ႤႭႷ<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('O', 755226981, result, 0), parts[0], 'Δ', 'Ί');
                 }
                 return result;
@@ -87,12 +87,12 @@ namespace UnitConversion {
             if (exponent != null) {
                 parts[1] = parts[1].Replace(exponent, wyDay.TurboActivate.GUIDMismatchException.Ⴈ(1, null, 856173764));
             }
-            h.Ⴐ = h.Ⴐ - (extraDigits - 1);
+            h.Digits = h.Digits - (extraDigits - 1);
             if (parts[1].Length > 0) {
-                parts = RoundFraction(parts, h.Ⴐ);
+                parts = RoundFraction(parts, h.Digits);
             }
             result = string.Format(wyDay.TurboActivate.GUIDMismatchException.Ⴈ(0, null, 856171096), parts[0], parts[1] + exponent);
-            if (h.Ⴐ < 2) {
+            if (h.Digits < 2) {
                 result = string.Format(wyDay.TurboActivate.GUIDMismatchException.Ⴈ(5, null, 856171075), parts[0], exponent);
             }
             return result;

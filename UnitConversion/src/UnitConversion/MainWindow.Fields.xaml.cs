@@ -24,7 +24,7 @@ namespace UnitConversion {
         
         private ActiveControls activeControls = new ActiveControls();
         
-        private Holder h = new Holder();
+        private ConverterState h = new ConverterState();
         
         /// <summary>
         /// The category box under the names the save side and the preferences window read.
@@ -47,18 +47,16 @@ namespace UnitConversion {
         }
         
         /// <summary>
-        /// State of the single converter panel: Ⴐ digits asked for, Ⴍ digits box, Ⴗ most digits
-        /// allowed, Ⴀ activated, Ⴅ categories, Ⴄ font size slider, Ⴈ target unit list, Ⴃ and Ⴓ
-        /// the output and format groups.
+        /// State of the single converter panel; Ⴀ is the activated flag.
         /// </summary>
-        private sealed class Holder {
-            internal int Ⴐ, Ⴗ;
+        private sealed class ConverterState {
+            internal int Digits, MaxDigits;
             internal bool Ⴀ;
-            internal System.Collections.Generic.List<string> Ⴅ;
-            internal System.Windows.Controls.TextBox Ⴍ;
-            internal System.Windows.Controls.Slider Ⴄ;
-            internal System.Windows.Controls.Primitives.Selector Ⴈ;
-            internal System.Windows.Controls.Control Ⴃ, Ⴓ;
+            internal System.Collections.Generic.List<string> Categories;
+            internal System.Windows.Controls.TextBox DigitsBox;
+            internal System.Windows.Controls.Slider FontSizeSlider;
+            internal System.Windows.Controls.Primitives.Selector ToUnitList;
+            internal System.Windows.Controls.Control ToGroup, FormatGroup;
         }
     }
 }

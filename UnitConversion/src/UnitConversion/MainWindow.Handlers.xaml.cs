@@ -21,15 +21,15 @@ namespace UnitConversion
 
         public TextBox DigitsTextBox
         {
-            get { return h.Ⴍ; }
-            set { h.Ⴍ = value; }
+            get { return h.DigitsBox; }
+            set { h.DigitsBox = value; }
         }
 
         public MainWindow()
         {
-            h.Ⴐ = 40;
+            h.Digits = 40;
             formatLetter = "https://app.vendor.example/featureList/UnitConversionUltimate.txt";
-            h.Ⴗ = 10000;
+            h.MaxDigits = 10000;
             extraDigits = 10;
             TurboActivate.VersionGUID = "YOUR-VERSION-GUID";
             try
@@ -44,26 +44,26 @@ namespace UnitConversion
             }
 
             InitializeComponent();
-            h.Ⴍ = DigitsBox;
-            h.Ⴄ = FontSizeBar;
-            h.Ⴈ = ToUnitList;
-            h.Ⴃ = ToGroup;
-            h.Ⴓ = FormatGroup;
+            h.DigitsBox = DigitsBox;
+            h.FontSizeSlider = FontSizeBar;
+            h.ToUnitList = ToUnitList;
+            h.ToGroup = ToGroup;
+            h.FormatGroup = FormatGroup;
 
             SetUiToActivationStatus(h.Ⴀ == false);
 
-            formatCode = formatLetter + h.Ⴐ.ToString();
+            formatCode = formatLetter + h.Digits.ToString();
 
-            h.Ⴅ = GetSupportedCategories();
-            ႠႠ.ItemsSource = h.Ⴅ;
+            h.Categories = GetSupportedCategories();
+            ႠႠ.ItemsSource = h.Categories;
 
             preferences = new List<Preferences>();
 
             if (File.Exists(AppPath() + @"Data\Preferences.xml")) ReadPreferences(AppPath() + @"Data\Preferences.xml");
             else
-                for (int i = 0; i < h.Ⴅ.Count; i++)
+                for (int i = 0; i < h.Categories.Count; i++)
                 {
-                    preferences.Add(new Preferences(h.Ⴅ[i]));
+                    preferences.Add(new Preferences(h.Categories[i]));
                 }
 
             ApplyFormatPreferences("");
@@ -81,12 +81,12 @@ namespace UnitConversion
             if (Ⴀ == null || preferences == null || ႠႠ.SelectedIndex <= -1)
                 return;
 
-            preferences[ႠႠ.SelectedIndex].FontSize = Convert.ToInt32(h.Ⴄ.Value);
+            preferences[ႠႠ.SelectedIndex].FontSize = Convert.ToInt32(h.FontSizeSlider.Value);
             Ⴅ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            h.Ⴈ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            h.ToUnitList.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
             Ⴓ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            h.Ⴃ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            h.Ⴓ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            h.ToGroup.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            h.FormatGroup.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
         }
 
         //Check internet connection
@@ -267,7 +267,7 @@ namespace UnitConversion
 
                 object uconverter = Activator.CreateInstance(converterType);
 
-                for (int i = 0; i < h.Ⴈ.Items.Count; i++)
+                for (int i = 0; i < h.ToUnitList.Items.Count; i++)
                 {
                     string SelectedCategoryConverterItem = WhichFormatIsAllowed(unitNames[i]);
 
@@ -291,7 +291,7 @@ namespace UnitConversion
         {
             InputStyleWriting = Ⴅ.SelectedIndex > -1 ? unitNames[Ⴅ.SelectedIndex] : null;
             InputStyleWriting = WhichFormatIsAllowed(InputStyleWriting);
-            OutputStyleWriting = h.Ⴈ.SelectedIndex > -1 ? unitNames[h.Ⴈ.SelectedIndex] : null;
+            OutputStyleWriting = h.ToUnitList.SelectedIndex > -1 ? unitNames[h.ToUnitList.SelectedIndex] : null;
             OutputStyleWriting = WhichFormatIsAllowed(OutputStyleWriting);
         }
 

@@ -127,15 +127,15 @@ namespace UnitConversion
 		private void AddNewPreferencesOnFirstLaunch(object sender, RoutedEventArgs e)
 		{
 			#region Colors
-			// This discards any preferences already loaded and builds one entry per item of h.Ⴅ,
+			// This discards any preferences already loaded and builds one entry per item of h.Categories,
 			// in the same order.
 			preferences = new List<Preferences>();
-			for ( int i = 0; i < h.Ⴅ.Count; i++ )
+			for ( int i = 0; i < h.Categories.Count; i++ )
 			{
-				preferences.Add(new Preferences(h.Ⴅ[i]));
+				preferences.Add(new Preferences(h.Categories[i]));
 			}
 			// Starting at -1 lets each pre-increment step through positions 0 to 34, so the 35
-			// colours below go to entries by position. If h.Ⴅ holds fewer than 35 items this
+			// colours below go to entries by position. If h.Categories holds fewer than 35 items this
 			// throws ArgumentOutOfRangeException; entries past 34 keep their constructor colour.
 			int index = -1;
 			// Colors are stored as their "#AARRGGBB" text, for example WhiteSmoke becomes
