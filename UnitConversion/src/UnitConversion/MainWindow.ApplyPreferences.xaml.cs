@@ -413,10 +413,10 @@ namespace UnitConversion
 		/// </summary>
 		public void ApplyFontPreferences(string category)
 		{
-			int index = ႠႠ.SelectedIndex;
+			int index = CategoryBox.SelectedIndex;
 			if (index <= -1 || (category != "All" && category != preferences[index].Category))
 				return;
-			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.ToUnitList, Ⴓ, h.ToGroup, h.FormatGroup })
+			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { FromUnitList, h.ToUnitList, FromGroup, h.ToGroup, h.FormatGroup })
 			{
 				control.FontFamily = new System.Windows.Media.FontFamily(preferences[index].FontName);
 				control.FontSize = preferences[index].FontSize;
@@ -431,10 +431,10 @@ namespace UnitConversion
 		/// </summary>
 		public void ApplyColorPreferences(string category)
 		{
-			int index = ႠႠ.SelectedIndex;
+			int index = CategoryBox.SelectedIndex;
 			if (index <= -1 || (category != "All" && category != preferences[index].Category))
 				return;
-			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { Ⴅ, h.ToUnitList, Ⴓ, h.ToGroup, h.FormatGroup })
+			foreach (System.Windows.Controls.Control control in new System.Windows.Controls.Control[] { FromUnitList, h.ToUnitList, FromGroup, h.ToGroup, h.FormatGroup })
 				control.Background = (System.Windows.Media.Brush)new System.Windows.Media.BrushConverter().ConvertFromString(preferences[index].Color);
 		}
 	}

@@ -30,20 +30,20 @@ namespace UnitConversion {
                 h.Digits = 0;
             }
             h.Digits = h.Digits + extraDigits;
-            formatLetter = ႰႤ.SelectedIndex == 0 ? wyDay.TurboActivate.InternetException.Ⴓ('{', 755227256, null, 4) : wyDay.TurboActivate.InternetException.Ⴓ('î', 755226989, null, 4);
+            formatLetter = FormatBox.SelectedIndex == 0 ? wyDay.TurboActivate.InternetException.Ⴓ('{', 755227256, null, 4) : wyDay.TurboActivate.InternetException.Ⴓ('î', 755226989, null, 4);
             formatCode = formatLetter + h.Digits.ToString();
         }
         
         private void CreateListOfUnits() {
-            if (Ⴍ == null || Ⴗ == null || h.DigitsBox == null || ႰႤ == null) {
+            if (FromValueBox == null || ToValueBox == null || h.DigitsBox == null || FormatBox == null) {
                 return;
             }
-            if (!IsWholeNumber(Ⴍ.Text)) {
-                Ⴗ.Text = string.Empty;
+            if (!IsWholeNumber(FromValueBox.Text)) {
+                ToValueBox.Text = string.Empty;
                 return;
             }
             string rootNamespace = wyDay.TurboActivate.GUIDMismatchException.Ⴈ(0, null, 856170920);
-            string category = ႠႠ.Text;
+            string category = CategoryBox.Text;
             System.Reflection.Assembly assembly = wyDay.TurboActivate.GUIDMismatchException.ႣႣ<string>(wyDay.TurboActivate.InternetException.Ⴓ('\u0099', 755227330, null, 0), '͎', 778) as System.Reflection.Assembly;
             string unitsTypeName = string.Format(wyDay.TurboActivate.InternetException.Ⴓ('V', 755226905, null, 5), rootNamespace, category);
             System.Type unitsType = assembly.GetType(unitsTypeName, false, true);
@@ -52,7 +52,7 @@ namespace UnitConversion {
             string sourceUnit, targetUnit;
             SwapTextBox(out sourceUnit, out targetUnit);
             if (sourceUnit == null || targetUnit == null) {
-                Ⴗ.Text = string.Empty;
+                ToValueBox.Text = string.Empty;
                 return;
             }
             string converterTypeName = string.Format(wyDay.TurboActivate.GUIDMismatchException.Ⴈ(5, null, 856171134), rootNamespace, category, sourceUnit);
@@ -60,8 +60,8 @@ namespace UnitConversion {
             object converter = System.Activator.CreateInstance(converterType);
             System.Reflection.MethodInfo method = converterType.GetMethod(ႤႭႷ<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('·', 755226883, null, 8), targetUnit, '\u008C', '\u0092'));
             UpdatePrecision();
-            string result = (string)method.Invoke(converter, new object[] { Ⴍ.Text, formatCode });
-            Ⴗ.Text = FormatResult(result);
+            string result = (string)method.Invoke(converter, new object[] { FromValueBox.Text, formatCode });
+            ToValueBox.Text = FormatResult(result);
         }
         
         private string FormatResult(string result) {

@@ -30,11 +30,11 @@ namespace UnitConversion {
         /// The category box under the names the save side and the preferences window read.
         /// </summary>
         public System.Windows.Controls.ComboBox CategoryComboBox {
-            get { return ႠႠ; }
+            get { return CategoryBox; }
         }
         
         public System.Windows.Controls.ComboBox ConversionComboBox {
-            get { return ႠႠ; }
+            get { return CategoryBox; }
         }
         
         /// <summary>

@@ -15,8 +15,8 @@ namespace UnitConversion
     {
         public ComboBox FormatComboBox
         {
-            get { return ႰႤ; }
-            set { ႰႤ = value; }
+            get { return FormatBox; }
+            set { FormatBox = value; }
         }
 
         public TextBox DigitsTextBox
@@ -55,7 +55,7 @@ namespace UnitConversion
             formatCode = formatLetter + h.Digits.ToString();
 
             h.Categories = GetSupportedCategories();
-            ႠႠ.ItemsSource = h.Categories;
+            CategoryBox.ItemsSource = h.Categories;
 
             preferences = new List<Preferences>();
 
@@ -78,15 +78,15 @@ namespace UnitConversion
 
         void ApplyFontSize()
         {
-            if (Ⴀ == null || preferences == null || ႠႠ.SelectedIndex <= -1)
+            if (BottomTextBlock == null || preferences == null || CategoryBox.SelectedIndex <= -1)
                 return;
 
-            preferences[ႠႠ.SelectedIndex].FontSize = Convert.ToInt32(h.FontSizeSlider.Value);
-            Ⴅ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            h.ToUnitList.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            Ⴓ.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            h.ToGroup.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
-            h.FormatGroup.FontSize = preferences[ႠႠ.SelectedIndex].FontSize;
+            preferences[CategoryBox.SelectedIndex].FontSize = Convert.ToInt32(h.FontSizeSlider.Value);
+            FromUnitList.FontSize = preferences[CategoryBox.SelectedIndex].FontSize;
+            h.ToUnitList.FontSize = preferences[CategoryBox.SelectedIndex].FontSize;
+            FromGroup.FontSize = preferences[CategoryBox.SelectedIndex].FontSize;
+            h.ToGroup.FontSize = preferences[CategoryBox.SelectedIndex].FontSize;
+            h.FormatGroup.FontSize = preferences[CategoryBox.SelectedIndex].FontSize;
         }
 
         //Check internet connection
@@ -132,7 +132,7 @@ namespace UnitConversion
         /// </summary>
         void SetUiToActivationStatus(bool trial)
         {
-            ႥႠ.Header = trial ? "Activate" : "Deactivate";
+            ActivationMenuItem.Header = trial ? "Activate" : "Deactivate";
             if (trial)
             {
                 int TrialDays = 0;
@@ -186,7 +186,7 @@ namespace UnitConversion
 
         void CategoryComboBoxSelectionChanged(object sender, RoutedEventArgs e)
         {
-            ႠႠ.Text = preferences[0].SelectedCategory;
+            CategoryBox.Text = preferences[0].SelectedCategory;
         }
 
         void ComboBoxSelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -201,9 +201,9 @@ namespace UnitConversion
 
         void EchoButton(object sender, RoutedEventArgs e)
         {
-            if (Ⴗ.Text != string.Empty)
+            if (ToValueBox.Text != string.Empty)
             {
-                EchoWindow message = new EchoWindow(Ⴗ.Text);
+                EchoWindow message = new EchoWindow(ToValueBox.Text);
                 message.Show();
             }
         }
@@ -248,12 +248,12 @@ namespace UnitConversion
         {
             var InputValue = string.Empty;
             ObservableCollection<ConvertedUnits> ConvertedUnitsCollection = new ObservableCollection<ConvertedUnits>();
-            if (IsInputValid(Ⴍ.Text) == true)
+            if (IsInputValid(FromValueBox.Text) == true)
             {
-                InputValue = Ⴍ.Text + "" + unitNames[Ⴅ.SelectedIndex] + "";
+                InputValue = FromValueBox.Text + "" + unitNames[FromUnitList.SelectedIndex] + "";
 
                 string converterSeparator = ".";
-                string SelectedCategory = ႠႠ.Text;
+                string SelectedCategory = CategoryBox.Text;
 
                 Assembly converterAssembly = Assembly.Load("EvreVo.UnitConversion.BigDecimalLibrary");
 
@@ -261,7 +261,7 @@ namespace UnitConversion
 
                 unitNames = (string[])categoryType.GetField(SelectedCategory).GetValue(null);
 
-                string SelectedUnit = WhichFormatIsAllowed(unitNames[Ⴅ.SelectedIndex]);
+                string SelectedUnit = WhichFormatIsAllowed(unitNames[FromUnitList.SelectedIndex]);
 
                 Type converterType = converterAssembly.GetType("EvreVo.UnitConversion.BigDecimalLibrary." + SelectedCategory + converterSeparator + SelectedUnit, false, true);
 
@@ -275,7 +275,7 @@ namespace UnitConversion
 
                     UpdatePrecision();
 
-                    string convertedValue = (string)methodConvert.Invoke(uconverter, new object[] { Ⴍ.Text, formatCode });
+                    string convertedValue = (string)methodConvert.Invoke(uconverter, new object[] { FromValueBox.Text, formatCode });
 
                     convertedValue = FormatResult(convertedValue);
 
@@ -289,7 +289,7 @@ namespace UnitConversion
 
         void SwapTextBox(out string InputStyleWriting, out string OutputStyleWriting)
         {
-            InputStyleWriting = Ⴅ.SelectedIndex > -1 ? unitNames[Ⴅ.SelectedIndex] : null;
+            InputStyleWriting = FromUnitList.SelectedIndex > -1 ? unitNames[FromUnitList.SelectedIndex] : null;
             InputStyleWriting = WhichFormatIsAllowed(InputStyleWriting);
             OutputStyleWriting = h.ToUnitList.SelectedIndex > -1 ? unitNames[h.ToUnitList.SelectedIndex] : null;
             OutputStyleWriting = WhichFormatIsAllowed(OutputStyleWriting);

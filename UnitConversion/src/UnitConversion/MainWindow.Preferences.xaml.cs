@@ -179,7 +179,7 @@ namespace UnitConversion
 			ApplyFormatPreferences(0);
 			ApplyFontPreferences(6);
 			ApplyColorPreferences(4);
-			ႠႠ.Text = preferences[0].SelectedCategory;
+			CategoryBox.Text = preferences[0].SelectedCategory;
 			#endregion
 		}
 	}
