@@ -58,7 +58,7 @@ namespace UnitConversion {
             string converterTypeName = string.Format(wyDay.TurboActivate.GUIDMismatchException.Ⴈ(5, null, 856171134), rootNamespace, category, sourceUnit);
             System.Type converterType = assembly.GetType(converterTypeName, false, true);
             object converter = System.Activator.CreateInstance(converterType);
-            System.Reflection.MethodInfo method = converterType.GetMethod(ႤႭႷ<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('·', 755226883, null, 8), targetUnit, '\u008C', '\u0092'));
+            System.Reflection.MethodInfo method = converterType.GetMethod(FormatWithArgument<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('·', 755226883, null, 8), targetUnit, '\u008C', '\u0092'));
             UpdatePrecision();
             string result = (string)method.Invoke(converter, new object[] { FromValueBox.Text, formatCode });
             ToValueBox.Text = FormatResult(result);
@@ -76,7 +76,7 @@ namespace UnitConversion {
                 }
                 result = string.Format(wyDay.TurboActivate.GUIDMismatchException.Ⴈ(7, null, 856171103), parts[0], parts[1]);
                 if (h.Digits < 2) {
-                    result = ႤႭႷ<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('O', 755226981, result, 0), parts[0], 'Δ', 'Ί');
+                    result = FormatWithArgument<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('O', 755226981, result, 0), parts[0], 'Δ', 'Ί');
                 }
                 return result;
             }

@@ -19,7 +19,7 @@ namespace UnitConversion
         }
 
         [System.Security.SecuritySafeCritical]
-        internal static string ႤႭႷ<TArgument, TFormat>(TFormat format, TArgument argument, char firstKey, char secondKey)
+        internal static string FormatWithArgument<TArgument, TFormat>(TFormat format, TArgument argument, char firstKey, char secondKey)
             where TFormat : class
         {
             // The format must be a string at run time, or the cast throws InvalidCastException; a
