@@ -34,7 +34,7 @@ namespace UnitConversion {
             formatCode = formatLetter + h.Digits.ToString();
         }
         
-        private void CreateListOfUnits() {
+        private void ConvertInput() {
             if (FromValueBox == null || ToValueBox == null || h.DigitsBox == null || FormatBox == null) {
                 return;
             }
@@ -50,7 +50,7 @@ namespace UnitConversion {
             System.Reflection.FieldInfo unitsField = unitsType.GetField(category);
             unitNames = (string[])unitsField.GetValue(null);
             string sourceUnit, targetUnit;
-            SwapTextBox(out sourceUnit, out targetUnit);
+            GetSelectedUnitTypeNames(out sourceUnit, out targetUnit);
             if (sourceUnit == null || targetUnit == null) {
                 ToValueBox.Text = string.Empty;
                 return;

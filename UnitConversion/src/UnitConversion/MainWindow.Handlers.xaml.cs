@@ -191,12 +191,12 @@ namespace UnitConversion
 
         void ComboBoxSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            CreateListOfUnits();
+            ConvertInput();
         }
 
         void DigitsTextBoxChanged(object sender, TextChangedEventArgs e)
         {
-            CreateListOfUnits();
+            ConvertInput();
         }
 
         void EchoButton(object sender, RoutedEventArgs e)
@@ -261,7 +261,7 @@ namespace UnitConversion
 
                 unitNames = (string[])categoryType.GetField(SelectedCategory).GetValue(null);
 
-                string SelectedUnit = WhichFormatIsAllowed(unitNames[FromUnitList.SelectedIndex]);
+                string SelectedUnit = UnitNameToTypeName(unitNames[FromUnitList.SelectedIndex]);
 
                 Type converterType = converterAssembly.GetType("EvreVo.UnitConversion.BigDecimalLibrary." + SelectedCategory + converterSeparator + SelectedUnit, false, true);
 
@@ -269,7 +269,7 @@ namespace UnitConversion
 
                 for (int i = 0; i < h.ToUnitList.Items.Count; i++)
                 {
-                    string SelectedCategoryConverterItem = WhichFormatIsAllowed(unitNames[i]);
+                    string SelectedCategoryConverterItem = UnitNameToTypeName(unitNames[i]);
 
                     MethodInfo methodConvert = converterType.GetMethod("To" + SelectedCategoryConverterItem);
 
@@ -287,19 +287,19 @@ namespace UnitConversion
             }
         }
 
-        void SwapTextBox(out string InputStyleWriting, out string OutputStyleWriting)
+        void GetSelectedUnitTypeNames(out string sourceUnit, out string targetUnit)
         {
-            InputStyleWriting = FromUnitList.SelectedIndex > -1 ? unitNames[FromUnitList.SelectedIndex] : null;
-            InputStyleWriting = WhichFormatIsAllowed(InputStyleWriting);
-            OutputStyleWriting = h.ToUnitList.SelectedIndex > -1 ? unitNames[h.ToUnitList.SelectedIndex] : null;
-            OutputStyleWriting = WhichFormatIsAllowed(OutputStyleWriting);
+            sourceUnit = FromUnitList.SelectedIndex > -1 ? unitNames[FromUnitList.SelectedIndex] : null;
+            sourceUnit = UnitNameToTypeName(sourceUnit);
+            targetUnit = h.ToUnitList.SelectedIndex > -1 ? unitNames[h.ToUnitList.SelectedIndex] : null;
+            targetUnit = UnitNameToTypeName(targetUnit);
         }
 
-        string WhichFormatIsAllowed(string InputStyleWriting)
+        string UnitNameToTypeName(string unitName)
         {
-            if (InputStyleWriting == null)
+            if (unitName == null)
                 return null;
-            return InputStyleWriting
+            return unitName
                             .Replace("Unit type", "UnitType")
                             .Replace("Abbreviation type", "AbbreviationType")
                             .Replace("Full name", "FullName")

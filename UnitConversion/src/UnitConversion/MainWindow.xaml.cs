@@ -27,7 +27,7 @@ namespace UnitConversion
                 currentVisibleMeasure.Visibility = Visibility.Collapsed;
 
             // SelectedIndex is -1 when the list selection is cleared, and no case matches it or
-            // any index above 34. In that situation ResetVisibleFlagToZero shows the previous panel
+            // any index above 34. In that situation ShowCurrentMeasure shows the previous panel
             // again, and currentVisibleMeasure and all the active control fields still refer to
             // that panel's controls. Each list position maps to the panel with
             // the same number, so the order of items in inputUnit_lb must match the numbering of
@@ -589,7 +589,7 @@ namespace UnitConversion
             // This runs last, after every field has been pointed at the new panel, so anything it
             // reads from those fields sees the newly chosen measure. It also runs when no case
             // matched.
-            ResetVisibleFlagToZero();
+            ShowCurrentMeasure();
         }
 
         /// <summary>
@@ -597,7 +597,7 @@ namespace UnitConversion
         /// has shown its panel this changes nothing; when no case matched, the panel collapsed
         /// above is shown again.
         /// </summary>
-        private void ResetVisibleFlagToZero()
+        private void ShowCurrentMeasure()
         {
             if (currentVisibleMeasure != null)
                 currentVisibleMeasure.Visibility = Visibility.Visible;
