@@ -46,8 +46,8 @@ namespace UnitConversion
 		public EchoWindow(string text)
 		{
 			InitializeComponent();
-			// EchoWindow's own XAML TextBox shares the HowToUseBlock name.
-			this.HowToUseBlock.Text = text;
+			// Set only after InitializeComponent, which creates EchoTextBox.
+			this.EchoTextBox.Text = text;
 		}
 	
 		void OnWindowDown(object sender, MouseButtonEventArgs args)
