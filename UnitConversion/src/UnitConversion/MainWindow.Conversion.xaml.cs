@@ -60,8 +60,7 @@ namespace UnitConversion {
             object converter = System.Activator.CreateInstance(converterType);
             System.Reflection.MethodInfo method = converterType.GetMethod(FormatWithArgument<object, string>(wyDay.TurboActivate.InternetException.Ⴓ('·', 755226883, null, 8), targetUnit, '\u008C', '\u0092'));
             UpdatePrecision();
-            string result = (string)method.Invoke(converter, new object[] { FromValueBox.Text, formatCode });
-            ToValueBox.Text = FormatResult(result);
+            ToValueBox.Text = FormatResult((string)method.Invoke(converter, new object[] { FromValueBox.Text, formatCode }));
         }
         
         private string FormatResult(string result) {

@@ -203,8 +203,7 @@ namespace UnitConversion
         {
             if (ToValueBox.Text != string.Empty)
             {
-                EchoWindow message = new EchoWindow(ToValueBox.Text);
-                message.Show();
+                new EchoWindow(ToValueBox.Text).Show();
             }
         }
 
