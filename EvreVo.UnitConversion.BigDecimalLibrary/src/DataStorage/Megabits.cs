@@ -1,5 +1,5 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.Mass;
-using Maths = EvreVo.TypeLibrary.BigDecimal;
+using EvreVo.TypeLibrary;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.Current;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
@@ -24,7 +24,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Bits are built on Kilobits, 1024 per step each: 1 gives 1024 Kilobits and then
 	        // 1048576 here.
-	        return Maths.Multiply(ToKilobits(Megabits, format), BitsInOneKilobit, format);
+	        return BigDecimal.Multiply(ToKilobits(Megabits, format), BitsInOneKilobit, format);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToBlocks(string Megabits, string format)
         {
 	        // Blocks are 512 Bytes. For example, 512 Bytes give 1.
-	        return Maths.Divide(ToBytes(Megabits, format), "512", format);
+	        return BigDecimal.Divide(ToBytes(Megabits, format), "512", format);
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Bytes divide the Bits result by 8, so the chain is Kilobits, then Bits, then Bytes.
 	        // For example, 1 gives 1048576 Bits and 131072 here. Bits and Bytes never call each other
 	        // in a loop: Bits depends only on Kilobits.
-	        return Maths.Divide(ToBits(Megabits, format), "8", format);
+	        return BigDecimal.Divide(ToBits(Megabits, format), "8", format);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is in Megabytes as computed by ToMegabytes, so it only fits that chain's
 	        // scale. Every constant divisor here is nonzero, so no call divides by zero.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "681.57926977", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "681.57926977", format);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the CDs80min amount. </returns>
         public static string ToCDs80min(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "800", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "800", format);
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DoubleWords amount. </returns>
         public static string ToDoubleWords(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), "4", format);
+	        return BigDecimal.Divide(ToBytes(Megabits, format), "4", format);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // DVD capacities are given in the binary Gigabytes that ToGigabytes returns. For
 	        // example, 4.38 Gigabytes give 1.
-	        return Maths.Divide(ToGigabytes(Megabits, format), "4.38", format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), "4.38", format);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs1Layer2Sides amount. </returns>
         public static string ToDVDs1Layer2Sides(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "8.75", format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), "8.75", format);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs2Layers1Side amount. </returns>
         public static string ToDVDs2Layers1Side(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "7.95", format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), "7.95", format);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the DVDs2Layers2Sides amount. </returns>
         public static string ToDVDs2Layers2Sides(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "15.9", format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), "15.9", format);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Exabits amount. </returns>
         public static string ToExabits(string Megabits, string format)
         {
-	        return Maths.Divide(ToPetabits(Megabits, format), PetabitsInOneExabit, format);
+	        return BigDecimal.Divide(ToPetabits(Megabits, format), PetabitsInOneExabit, format);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Each level recomputes the whole chain below it with the same format. Any rounding
 	        // that format applies is therefore repeated once per step, and longer chains such as
 	        // Exabytes accumulate the most steps.
-	        return Maths.Divide(ToPetabytes(Megabits, format), PetabytesInOneExabyte, format);
+	        return BigDecimal.Divide(ToPetabytes(Megabits, format), PetabytesInOneExabyte, format);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Exabytes1018bytes amount. </returns>
         public static string ToExabytes1018bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToPetabytes1015bytes(Megabits, format), "1000", format);
+	        return BigDecimal.Divide(ToPetabytes1015bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToFloppyDisks35DD(string Megabits, string format)
         {
 	        // Kilobytes here are 128 per Megabit, so 720 Kilobytes give 1.
-	        return Maths.Divide(ToKilobytes(Megabits, format), "720", format);
+	        return BigDecimal.Divide(ToKilobytes(Megabits, format), "720", format);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // This divisor is in Megabytes, while the DD floppy sizes divide Kilobytes by 720 or
 	        // 360. The two scales differ, so the base method and the constant must change
 	        // together.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "2.68435456", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "2.68435456", format);
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks35HD amount. </returns>
         public static string ToFloppyDisks35HD(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "1.44", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "1.44", format);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks525DD amount. </returns>
         public static string ToFloppyDisks525DD(string Megabits, string format)
         {
-	        return Maths.Divide(ToKilobytes(Megabits, format), "360", format);
+	        return BigDecimal.Divide(ToKilobytes(Megabits, format), "360", format);
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the FloppyDisks525HD amount. </returns>
         public static string ToFloppyDisks525HD(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "1.2", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "1.2", format);
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Gigabits divide the raw input directly by 1024 and skip the Kilobits step. For
 	        // example, 1024 gives 1. Terabits, Petabits and Exabits then divide by 1024 from here.
-	        return Maths.Divide(Megabits, "1024", format);
+	        return BigDecimal.Divide(Megabits, "1024", format);
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Gigabytes take the binary path (Megabytes divided by 1024), and all DVD, Jaz,
 	        // Terabyte, Petabyte and Exabyte conversions build on this result.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "1024", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "1024", format);
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is applied to the decimal Megabytes106bytes value: 1000 of them give 1
 	        // here. Terabytes1012bytes and Petabytes1015bytes inherit this step.
-	        return Maths.Divide(ToMegabytes106bytes(Megabits, format), Megabytes106bytesInOneGigabyte109bytes, format);
+	        return BigDecimal.Divide(ToMegabytes106bytes(Megabits, format), Megabytes106bytesInOneGigabyte109bytes, format);
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Dividing by 1 returns the Gigabytes value, still passed through the format, so the
 	        // output keeps the same formatting as the other conversions.
-	        return Maths.Divide(ToGigabytes(Megabits, format), "1", format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), "1", format);
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Jazes2GB amount. </returns>
         public static string ToJazes2GB(string Megabits, string format)
         {
-	        return Maths.Divide(ToGigabytes(Megabits, format), "2", format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), "2", format);
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Kilobits amount. </returns>
         public static string ToKilobits(string Megabits, string format)
         {
-	        return Maths.Multiply(Megabits, KilobitsInOneMegabit, format);
+	        return BigDecimal.Multiply(Megabits, KilobitsInOneMegabit, format);
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Bytes divided by 1024: an input of 1 gives 128 here. Any change to the factors in
 	        // ToKilobits and ToBits shifts every byte-based unit below.
-	        return Maths.Divide(ToBytes(Megabits, format), BytesInOneKilobyte, format);
+	        return BigDecimal.Divide(ToBytes(Megabits, format), BytesInOneKilobyte, format);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Kilobytes103bytes amount. </returns>
         public static string ToKilobytes103bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), "1000", format);
+	        return BigDecimal.Divide(ToBytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Dividing by 1 lets the identity conversion return its text through the same format
 	        // as every other result, rather than echoing the input string unchanged.
-	        return Maths.Divide(Megabits, "1", format);
+	        return BigDecimal.Divide(Megabits, "1", format);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // Megabytes take the Kilobytes result and divide it by 1024. For example, 1 gives
 	        // 128 Kilobytes and 0.125 here. Every CD, Zip, ED/HD 5.25 floppy and binary
 	        // Gigabyte conversion passes through this value.
-	        return Maths.Divide(ToKilobytes(Megabits, format), KilobytesInOneMegabyte, format);
+	        return BigDecimal.Divide(ToKilobytes(Megabits, format), KilobytesInOneMegabyte, format);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // This decimal path goes Bytes, then Kilobytes103bytes, then this method, dividing by
 	        // 1000 at each step. It never touches the 1024 factors of the Megabytes chain. For
 	        // example, 1 gives 131072 Bytes, 0.131072 here after two steps.
-	        return Maths.Divide(ToKilobytes103bytes(Megabits, format), "1000", format);
+	        return BigDecimal.Divide(ToKilobytes103bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -348,7 +348,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         public static string ToNibbles(string Megabits, string format)
         {
 	        // Nibbles are 4 Bits. For example, 8.192 Bits give 2.048.
-	        return Maths.Divide(ToBits(Megabits, format), "4", format);
+	        return BigDecimal.Divide(ToBits(Megabits, format), "4", format);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabits amount. </returns>
         public static string ToPetabits(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabits(Megabits, format), TerabitsInOnePetabit, format);
+	        return BigDecimal.Divide(ToTerabits(Megabits, format), TerabitsInOnePetabit, format);
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabytes amount. </returns>
         public static string ToPetabytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabytes(Megabits, format), TerabytesInOnePetabyte, format);
+	        return BigDecimal.Divide(ToTerabytes(Megabits, format), TerabytesInOnePetabyte, format);
         }
 
         /// <summary>
@@ -378,7 +378,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Petabytes1015bytes amount. </returns>
         public static string ToPetabytes1015bytes(string Megabits, string format)
         {
-	        return Maths.Divide(ToTerabytes1012bytes(Megabits, format), "1000", format);
+	        return BigDecimal.Divide(ToTerabytes1012bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // QuadrupleWords are 8 Bytes, Words are 2 and DoubleWords are 4. All three divide the
 	        // same Bytes result.
-	        return Maths.Divide(ToBytes(Megabits, format), "8", format);
+	        return BigDecimal.Divide(ToBytes(Megabits, format), "8", format);
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Each of Terabits, Petabits and Exabits adds one more division by 1024 on top of
 	        // Gigabits. For example, 1048576 gives 1 here.
-	        return Maths.Divide(ToGigabits(Megabits, format), GigabitsInOneTerabit, format);
+	        return BigDecimal.Divide(ToGigabits(Megabits, format), GigabitsInOneTerabit, format);
         }
 
         /// <summary>
@@ -414,7 +414,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // Terabytes divide the binary Gigabytes by 1024. Petabytes and Exabytes repeat the
 	        // same 1024 step.
-	        return Maths.Divide(ToGigabytes(Megabits, format), GigabytesInOneTerabyte, format);
+	        return BigDecimal.Divide(ToGigabytes(Megabits, format), GigabytesInOneTerabyte, format);
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // This is the decimal chain: Gigabytes109bytes, then this method, then
 	        // Petabytes1015bytes, then Exabytes1018bytes, each step dividing by 1000.
-	        return Maths.Divide(ToGigabytes109bytes(Megabits, format), "1000", format);
+	        return BigDecimal.Divide(ToGigabytes109bytes(Megabits, format), "1000", format);
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Words amount. </returns>
         public static string ToWords(string Megabits, string format)
         {
-	        return Maths.Divide(ToBytes(Megabits, format), "2", format);
+	        return BigDecimal.Divide(ToBytes(Megabits, format), "2", format);
         }
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         {
 	        // The divisor is in Megabytes from ToMegabytes. For example, 95.367431640625 of those
 	        // give 1 here.
-	        return Maths.Divide(ToMegabytes(Megabits, format), "95.367431640625", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "95.367431640625", format);
         }
 
         /// <summary>
@@ -458,7 +458,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
         /// <returns>                    the Zips250 amount. </returns>
         public static string ToZips250(string Megabits, string format)
         {
-	        return Maths.Divide(ToMegabytes(Megabits, format), "238", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "238", format);
         }
 
     }
