@@ -19,7 +19,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
 using EvreVo.UnitConversion.BigDecimalLibrary.Pressure;
 using EvreVo.UnitConversion.BigDecimalLibrary.Time;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
-using Math = EvreVo.TypeLibrary.BigDecimal;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 {
@@ -35,14 +35,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Every per-hour, per-second and imperial result depends on this chain, which starts
 			// from metres per minute. Changing a factor here shifts all those results.
-			return Math.Multiply(ToCentimetersPerMinute(KilometersPerMinute, format), "60", format);
+			return BigDecimal.Multiply(ToCentimetersPerMinute(KilometersPerMinute, format), "60", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to CentimetersPerMinute.
 		/// </summary>
 		public static string ToCentimetersPerMinute(string KilometersPerMinute, string format)
 		{
-			return Math.Multiply(ToMetersPerMinute(KilometersPerMinute, format), "100", format);
+			return BigDecimal.Multiply(ToMetersPerMinute(KilometersPerMinute, format), "100", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to CentimetersPerSecond.
@@ -51,28 +51,28 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Going through centimetres per minute keeps the division by 60 exact in metres. For
 			// example, 1 km/min is 100,000 cm/min, or about 1666.67 cm/s.
-			return Math.Divide(ToCentimetersPerMinute(KilometersPerMinute, format), "60", format);
+			return BigDecimal.Divide(ToCentimetersPerMinute(KilometersPerMinute, format), "60", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to FeetPerHour.
 		/// </summary>
 		public static string ToFeetPerHour(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToInchesPerHour(KilometersPerMinute, format), "12", format);
+			return BigDecimal.Divide(ToInchesPerHour(KilometersPerMinute, format), "12", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to FeetPerMinute.
 		/// </summary>
 		public static string ToFeetPerMinute(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToInchesPerMinute(KilometersPerMinute, format), "12", format);
+			return BigDecimal.Divide(ToInchesPerMinute(KilometersPerMinute, format), "12", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to FeetPerSecond.
 		/// </summary>
 		public static string ToFeetPerSecond(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToInchesPerSecond(KilometersPerMinute, format), "12", format);
+			return BigDecimal.Divide(ToInchesPerSecond(KilometersPerMinute, format), "12", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to InchesPerHour.
@@ -81,21 +81,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// An inch is exactly 2.54 cm, so inches are derived from centimetres rather than from
 			// metres.
-			return Math.Divide(ToCentimetersPerHour(KilometersPerMinute, format), "2.54", format);
+			return BigDecimal.Divide(ToCentimetersPerHour(KilometersPerMinute, format), "2.54", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to InchesPerMinute.
 		/// </summary>
 		public static string ToInchesPerMinute(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToCentimetersPerMinute(KilometersPerMinute, format), "2.54", format);
+			return BigDecimal.Divide(ToCentimetersPerMinute(KilometersPerMinute, format), "2.54", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to InchesPerSecond.
 		/// </summary>
 		public static string ToInchesPerSecond(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToCentimetersPerSecond(KilometersPerMinute, format), "2.54", format);
+			return BigDecimal.Divide(ToCentimetersPerSecond(KilometersPerMinute, format), "2.54", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to KilometersPerHour.
@@ -104,7 +104,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// This goes through centimetres and metres per hour: 6,000,000 cm/h is 60,000 m/h,
 			// which is 60 km/h per 1 km/min.
-			return Math.Divide(ToMetersPerHour(KilometersPerMinute, format), "1000", format);
+			return BigDecimal.Divide(ToMetersPerHour(KilometersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to KilometersPerMinute.
@@ -113,7 +113,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Even when no conversion is needed, the input is still passed through the same
 			// formatting as every other result.
-			return Math.Format(KilometersPerMinute, format);
+			return BigDecimal.Format(KilometersPerMinute, format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to KilometersPerSecond.
@@ -121,7 +121,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToKilometersPerSecond(string KilometersPerMinute, string format)
 		{
 			// For example, 16.6667 m/s gives about 0.016667 km/s per 1 km/min.
-			return Math.Divide(ToMetersPerSecond(KilometersPerMinute, format), "1000", format);
+			return BigDecimal.Divide(ToMetersPerSecond(KilometersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to KnotsUK.
@@ -130,7 +130,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Kilometres per hour are divided by the 1.853184 km UK knot. For example, 60 km/h
 			// gives about 32.377.
-			return Math.Divide(ToKilometersPerHour(KilometersPerMinute, format), "1.853184", format);
+			return BigDecimal.Divide(ToKilometersPerHour(KilometersPerMinute, format), "1.853184", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to KnotsUS.
@@ -139,7 +139,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Kilometres per hour are divided by the 1.852 km US knot. For example, 60 km/h gives
 			// about 32.397.
-			return Math.Divide(ToKilometersPerHour(KilometersPerMinute, format), "1.852", format);
+			return BigDecimal.Divide(ToKilometersPerHour(KilometersPerMinute, format), "1.852", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to KPH.
@@ -148,14 +148,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// The value is formatted again even though the kilometres-per-hour chain already
 			// applied the format.
-			return Math.Format(ToKilometersPerHour(KilometersPerMinute, format), format);
+			return BigDecimal.Format(ToKilometersPerHour(KilometersPerMinute, format), format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MetersPerHour.
 		/// </summary>
 		public static string ToMetersPerHour(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToCentimetersPerHour(KilometersPerMinute, format), "100", format);
+			return BigDecimal.Divide(ToCentimetersPerHour(KilometersPerMinute, format), "100", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MetersPerMinute.
@@ -163,7 +163,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMetersPerMinute(string KilometersPerMinute, string format)
 		{
 			// This is the root of every other conversion: 1 km/min is 1000 m/min.
-			return Math.Multiply(KilometersPerMinute, "1000", format);
+			return BigDecimal.Multiply(KilometersPerMinute, "1000", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MetersPerSecond.
@@ -171,7 +171,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMetersPerSecond(string KilometersPerMinute, string format)
 		{
 			// For example, 1666.67 cm/s gives 16.6667 m/s per 1 km/min.
-			return Math.Divide(ToCentimetersPerSecond(KilometersPerMinute, format), "100", format);
+			return BigDecimal.Divide(ToCentimetersPerSecond(KilometersPerMinute, format), "100", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MicronsPerMicrosecond.
@@ -180,7 +180,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// There are 10^6 microseconds in a second, so 1 km/min comes to about 0.016667 microns
 			// per microsecond.
-			return Math.Divide(ToMicronsPerSecond(KilometersPerMinute, format), "1000000", format);
+			return BigDecimal.Divide(ToMicronsPerSecond(KilometersPerMinute, format), "1000000", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MicronsPerSecond.
@@ -189,7 +189,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// The result is reached through millimetres per second: 1 km/min is 16,666.7 mm/s, or
 			// about 16,666,667 microns per second.
-			return Math.Multiply(ToMillimetersPerSecond(KilometersPerMinute, format), "1000", format);
+			return BigDecimal.Multiply(ToMillimetersPerSecond(KilometersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MilesPerHour.
@@ -200,42 +200,42 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// km/min is 6,000,000 cm/h, 2,362,204.7 in/h and 196,850.4 ft/h, which is about 37.282
 			// mph. Each link is computed and formatted with the same format, so any rounding that
 			// format applies is repeated at every step.
-			return Math.Divide(ToFeetPerHour(KilometersPerMinute, format), "5280", format);
+			return BigDecimal.Divide(ToFeetPerHour(KilometersPerMinute, format), "5280", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MilesPerMinute.
 		/// </summary>
 		public static string ToMilesPerMinute(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToFeetPerMinute(KilometersPerMinute, format), "5280", format);
+			return BigDecimal.Divide(ToFeetPerMinute(KilometersPerMinute, format), "5280", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MilesPerSecond.
 		/// </summary>
 		public static string ToMilesPerSecond(string KilometersPerMinute, string format)
 		{
-			return Math.Divide(ToFeetPerSecond(KilometersPerMinute, format), "5280", format);
+			return BigDecimal.Divide(ToFeetPerSecond(KilometersPerMinute, format), "5280", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MillimetersPerHour.
 		/// </summary>
 		public static string ToMillimetersPerHour(string KilometersPerMinute, string format)
 		{
-			return Math.Multiply(ToCentimetersPerHour(KilometersPerMinute, format), "10", format);
+			return BigDecimal.Multiply(ToCentimetersPerHour(KilometersPerMinute, format), "10", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MillimetersPerMinute.
 		/// </summary>
 		public static string ToMillimetersPerMinute(string KilometersPerMinute, string format)
 		{
-			return Math.Multiply(ToCentimetersPerMinute(KilometersPerMinute, format), "10", format);
+			return BigDecimal.Multiply(ToCentimetersPerMinute(KilometersPerMinute, format), "10", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MillimetersPerSecond.
 		/// </summary>
 		public static string ToMillimetersPerSecond(string KilometersPerMinute, string format)
 		{
-			return Math.Multiply(ToCentimetersPerSecond(KilometersPerMinute, format), "10", format);
+			return BigDecimal.Multiply(ToCentimetersPerSecond(KilometersPerMinute, format), "10", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to MPH.
@@ -244,7 +244,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// The value is formatted again even though the miles-per-hour chain already applied
 			// the format.
-			return Math.Format(ToMilesPerHour(KilometersPerMinute, format), format);
+			return BigDecimal.Format(ToMilesPerHour(KilometersPerMinute, format), format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to SpeedOfLight.
@@ -254,7 +254,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// The result is the metres-per-second value divided by 299792458 metres per second.
 			// For example, 1 km/min gives 1666.67 cm/s, then 16.6667 m/s, then about 5.56e-8 of
 			// that speed.
-			return Math.Divide(ToMetersPerSecond(KilometersPerMinute, format), "299792458", format);
+			return BigDecimal.Divide(ToMetersPerSecond(KilometersPerMinute, format), "299792458", format);
 		}
 		/// <summary>
 		///  Converts KilometersPerMinute to SpeedOfSound.
@@ -263,7 +263,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// The speed of sound is taken as a fixed 1062 km/h. For example, 1 km/min is 60 km/h,
 			// which gives about 0.0565.
-			return Math.Divide(ToKilometersPerHour(KilometersPerMinute, format), "1062", format);
+			return BigDecimal.Divide(ToKilometersPerHour(KilometersPerMinute, format), "1062", format);
 		}
 	}
 }
