@@ -1,4 +1,4 @@
-using IBigDecimalLibraryCalculationsUtilityAddClass = EvreVo.TypeLibrary.BigDecimal;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {
@@ -16,27 +16,27 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToDegrees(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToRadians(Milliradians, format), 
                         GetDegreesInOneRadian(format), format);
         }
 
         public static string ToRadians(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(Milliradians, "1000", format);
         }
 
         public static string ToGradians(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "1.111111", format);
         }
 
         public static string ToArcMinutes(string Milliradians, string format)
         {
             // One degree is 60 arc minutes, so 2 degrees gives 120.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToDegrees(Milliradians, format), "60", format);
         }
 
@@ -44,21 +44,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         {
             // Goes through ToArcMinutes, so formatting applies to the arc-minute value before the
             // second multiplication by 60.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToArcMinutes(Milliradians, format), "60", format);
         }
 
         public static string ToTurns(string Milliradians, string format)
         {
             // One full turn is 360 degrees, so 90 degrees gives 0.25.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "360", format);
         }
 
         public static string ToPoints(string Milliradians, string format)
         {
             // A compass point is 360 / 32 = 11.25 degrees, so 45 degrees gives 4 points.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "11.25", format);
         }
 
@@ -66,41 +66,41 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         {
             // A day of 1440 minutes spans 360 degrees, which is 4 time minutes per degree. For
             // example, 15 degrees gives 60 minutes.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToDegrees(Milliradians, format), "4", format);
         }
 
         public static string ToSeconds(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToMinutes(Milliradians, format), "4", format);
         }
 
         public static string ToSigns(string Milliradians, string format)
         {
             // A zodiac sign is 360 / 12 = 30 degrees.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "30", format);
         }
 
         public static string ToOctants(string Milliradians, string format)
         {
             // An octant is 360 / 8 = 45 degrees.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "45", format);
         }
 
         public static string ToSextants(string Milliradians, string format)
         {
             // A sextant is 360 / 6 = 60 degrees.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "60", format);
         }
 
         public static string ToQuadrants(string Milliradians, string format)
         {
             // A quadrant is 360 / 4 = 90 degrees.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format), "90", format);
         }
 
@@ -109,19 +109,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string ToNanoradians(string Milliradians, string format)
         {
             // Chains through ToMicroradians for a total factor of 1000 × 1000 = 1,000,000.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToMicroradians(Milliradians, format), "1000", format);
         }
 
         public static string ToMicroradians(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(Milliradians, "1000", format);
         }
 
         public static string ToMicrodegrees(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToDegrees(Milliradians, format), "1000", format);
         }
 
@@ -129,20 +129,20 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         {
             // Multiplying by 1 keeps the value but still runs it through the library, so the
             // output uses the same format as the other conversions.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(Milliradians, "1", format);
         }
 
         public static string ToMilliturns(string Milliradians, string format)
         {
             // Chains through ToTurns, so 0.25 turns gives 250 milliturns.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToTurns(Milliradians, format), "1000", format);
         }
 
         public static string ToCentiturns(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToTurns(Milliradians, format), "100", format);
         }
 
@@ -150,13 +150,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         {
             // The factor is written in exponent form ("1e9") rather than the plain digits used
             // elsewhere.
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToDegrees(Milliradians, format), "1e9", format);
         }
 
         public static string ToMillidegrees(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Multiply(ToDegrees(Milliradians, format), "1000", format);
         }
 
@@ -166,14 +166,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
         public static string ToBinaryRadians(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format),
                         "180", format);
         }
 
         public static string ToBinaryDegrees(string Milliradians, string format)
         {
-            return IBigDecimalLibraryCalculationsUtilityAddClass
+            return BigDecimal
                 .Divide(ToDegrees(Milliradians, format),
                         "1024", format);
         }
