@@ -2,7 +2,7 @@
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {
     using BigDecimalLibrary;
-    using BigDecimalFunctions = EvreVo.TypeLibrary.BigDecimal;
+    using EvreVo.TypeLibrary;
 
     /// <summary>
     /// Binary Radian
@@ -25,7 +25,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // applies at this stage carries into the arc minute result.
             var degrees = ToDegrees(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(degrees, Constants.ArcMinutesInOneDegree.ToString(), format);
+            return BigDecimal.Multiply(degrees, Constants.ArcMinutesInOneDegree.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Arc Seconds value.
@@ -43,7 +43,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // at every link, not only at the end.
             var arcMinutes = ToArcMinutes(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(arcMinutes, ArcSecondsInOneArcMinute.ToString(), format);
+            return BigDecimal.Multiply(arcMinutes, ArcSecondsInOneArcMinute.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Binary Degrees value.
@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string ToBinaryDegrees(string BinaryRadians, string format)
         {
             // The input is only passed through Format, with no scaling constant applied.
-            return BigDecimalFunctions.Format(BinaryRadians, format);
+            return BigDecimal.Format(BinaryRadians, format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Binary Radians value.
@@ -72,7 +72,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         {
             // Converting to the same unit only reformats the input, so the numeric value is
             // returned as given.
-            return BigDecimalFunctions.Format(BinaryRadians, format);
+            return BigDecimal.Format(BinaryRadians, format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Centiturns value.
@@ -89,7 +89,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // turns to a few digits rounds the centiturn result as well.
             var turns = ToTurns(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(turns, CentiturnsInOneTurn.ToString(), format);
+            return BigDecimal.Multiply(turns, CentiturnsInOneTurn.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Degrees value.
@@ -106,7 +106,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // product to ToRadians, which divides by binary radians per radian. The result is
             // value × (degrees per radian) ÷ (binary radians per radian). Both constants are
             // fetched with the same format string as the input.
-            var scaled = BigDecimalFunctions.Multiply(BinaryRadians, Constants.GetDegreesInOneRadian(format), format);
+            var scaled = BigDecimal.Multiply(BinaryRadians, Constants.GetDegreesInOneRadian(format), format);
 
             // ToRadians is reused here as the divide step, so the scaled product passes through
             // the same division and formatting as a plain radian result. Changing ToRadians also
@@ -127,9 +127,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             var degrees = ToDegrees(BinaryRadians, format);
 
             // Gradians come from dividing degrees by degrees per gradian. The precision of the
-            // quotient depends on what BigDecimalFunctions.Divide and the format produce for
+            // quotient depends on what BigDecimal.Divide and the format produce for
             // non-terminating results.
-            return BigDecimalFunctions.Divide(degrees, DegreesInOneGradian.ToString(), format);
+            return BigDecimal.Divide(degrees, DegreesInOneGradian.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Microdegrees value.
@@ -146,7 +146,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Microdegrees are degrees multiplied by microdegrees per degree. Only the formatted
             // degree text enters the multiplication.
-            return BigDecimalFunctions.Multiply(degrees, MicrodegreesInOneDegree.ToString(), format);
+            return BigDecimal.Multiply(degrees, MicrodegreesInOneDegree.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Microradians value.
@@ -163,7 +163,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // step returns formatted text that feeds the next one.
             var milliradians = ToMilliradians(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(milliradians, MicroradiansInOneMilliradian.ToString(), format);
+            return BigDecimal.Multiply(milliradians, MicroradiansInOneMilliradian.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Millidegrees value.
@@ -180,7 +180,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Millidegrees are degrees multiplied by millidegrees per degree, taken from the
             // formatted degree value.
-            return BigDecimalFunctions.Multiply(degrees, MillidegreesInOneDegree.ToString(), format);
+            return BigDecimal.Multiply(degrees, MillidegreesInOneDegree.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Milliradians value.
@@ -197,7 +197,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Milliradians scale the formatted radian value. Microradians and nanoradians build on
             // this result in turn.
-            return BigDecimalFunctions.Multiply(radians, MilliradiansInOneRadian.ToString(), format);
+            return BigDecimal.Multiply(radians, MilliradiansInOneRadian.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Milliturns value.
@@ -214,7 +214,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // degrees directly.
             var turns = ToTurns(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(turns, MilliturnsInOneTurn.ToString(), format);
+            return BigDecimal.Multiply(turns, MilliturnsInOneTurn.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Minutes value.
@@ -230,7 +230,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             var degrees = ToDegrees(BinaryRadians, format);
 
             // Minutes scale the formatted degree value. Seconds are derived from this result.
-            return BigDecimalFunctions.Multiply(degrees, Constants.MinutesInOneDegree.ToString(), format);
+            return BigDecimal.Multiply(degrees, Constants.MinutesInOneDegree.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Nanodegrees value.
@@ -246,7 +246,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             var degrees = ToDegrees(BinaryRadians, format);
 
             // This uses the Multiply extension on the degrees string from ClassExtensions rather
-            // than calling BigDecimalFunctions directly. It takes the same constant text and
+            // than calling BigDecimal directly. It takes the same constant text and
             // format as the other multiplications.
             return degrees.Multiply(NanodegreesInOneDegree.ToString(), format);
         }
@@ -266,7 +266,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // that truncate digits lose the most here.
             var Microradians = ToMicroradians(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(Microradians, NanoradiansInOneMicroradian.ToString(), format);
+            return BigDecimal.Multiply(Microradians, NanoradiansInOneMicroradian.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Octants value.
@@ -283,7 +283,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Octants are degrees divided by degrees per octant, so the value is computed from the
             // already formatted degree result.
-            return BigDecimalFunctions.Divide(Degrees, DegreesInOneOctant.ToString(), format);
+            return BigDecimal.Divide(Degrees, DegreesInOneOctant.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Points value.
@@ -300,7 +300,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Points are degrees divided by degrees per point. Because the divisor is converted
             // with ToString, the library must be able to parse the text that ToString produces.
-            return BigDecimalFunctions.Divide(Degrees, DegreesInOnePoint.ToString(), format);
+            return BigDecimal.Divide(Degrees, DegreesInOnePoint.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Quadrants value.
@@ -333,7 +333,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // This is the only conversion that works directly on the input. Every other unit
             // except the binary ones calls this method directly or through ToDegrees, so it sets
             // the base precision for all of them.
-            return BigDecimalFunctions.Divide(BinaryRadians, Constants.GetBinaryRadiansInOneRadian(format), format);
+            return BigDecimal.Divide(BinaryRadians, Constants.GetBinaryRadiansInOneRadian(format), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Seconds value.
@@ -350,7 +350,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             // two formatted intermediates come before this multiplication.
             var minutes = ToMinutes(BinaryRadians, format);
 
-            return BigDecimalFunctions.Multiply(minutes, SecondsInOneMinute.ToString(), format);
+            return BigDecimal.Multiply(minutes, SecondsInOneMinute.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Sextants value.
@@ -367,7 +367,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
             
             // Sextants are degrees divided by degrees per sextant. The divisor passes through
             // ToString before it reaches the library.
-            return BigDecimalFunctions.Divide(Degrees, DegreesInOneSextant.ToString(), format);
+            return BigDecimal.Divide(Degrees, DegreesInOneSextant.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Signs value.
@@ -384,7 +384,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Signs are degrees divided by degrees per sign, using the formatted degree result as
             // the dividend.
-            return BigDecimalFunctions.Divide(Degrees, DegreesInOneSign.ToString(), format);
+            return BigDecimal.Divide(Degrees, DegreesInOneSign.ToString(), format);
         }
         /// <summary>
         /// Convert a Binary Radians value to a Turns value.
@@ -401,7 +401,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 
             // Turns are degrees divided by degrees per turn. Centiturns and milliturns are built
             // from this result, so they inherit its rounding.
-            return BigDecimalFunctions.Divide(degrees, DegreesInOneTurn.ToString(), format);
+            return BigDecimal.Divide(degrees, DegreesInOneTurn.ToString(), format);
         }
     }
 }
