@@ -1,12 +1,12 @@
 using EvreVo.UnitConversion;
 using EvreVo.UnitConversion.BigDecimalLibrary;
-using BigDecimalOperations = EvreVo.UnitConversion.BigDecimalLibrary.BigDecimalMath;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 {
     /// <summary>
     /// All conversions are static, take the angle as a decimal string, and round to format at each
-    /// BigDecimalOperations call, so chained conversions round more than once.
+    /// BigDecimal call, so chained conversions round more than once.
     /// </summary>
     public sealed class Radians : Constants
     {
@@ -20,7 +20,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToArcMinutes(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), "60", format) as string);
+            return BigDecimal.Multiply(ToDegrees(Radians, format), "60", format);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToArcSeconds(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToArcMinutes(Radians, format), "60", format) as string);
+            return BigDecimal.Multiply(ToArcMinutes(Radians, format), "60", format);
         }
 
         /// <summary>
@@ -38,17 +38,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToBinaryDegrees(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "0.0054931640625", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "0.0054931640625", format);
         }
 
         public static string ToBinaryRadians(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(Radians, GetBinaryRadiansInOneRadian(format), format) as string);
+            return BigDecimal.Multiply(Radians, GetBinaryRadiansInOneRadian(format), format);
         }
 
         public static string ToCentiturns(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToTurns(Radians, format), "100", format) as string);
+            return BigDecimal.Multiply(ToTurns(Radians, format), "100", format);
         }
 
         /// <summary>
@@ -57,27 +57,27 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToDegrees(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(Radians, GetDegreesInOneRadian(format), format) as string);
+            return BigDecimal.Multiply(Radians, GetDegreesInOneRadian(format), format);
         }
 
         public static string ToGradians(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "0.9", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "0.9", format);
         }
 
         public static string ToMicrodegrees(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), "1000000", format) as string);
+            return BigDecimal.Multiply(ToDegrees(Radians, format), "1000000", format);
         }
 
         public static string ToMicroradians(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToMilliradians(Radians, format), "1000", format) as string);
+            return BigDecimal.Multiply(ToMilliradians(Radians, format), "1000", format);
         }
 
         public static string ToMillidegrees(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), "1000", format) as string);
+            return BigDecimal.Multiply(ToDegrees(Radians, format), "1000", format);
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToMilliradians(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(Radians, "1000", format) as string);
+            return BigDecimal.Multiply(Radians, "1000", format);
         }
 
         public static string ToMilliturns(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToTurns(Radians, format), "1000", format) as string);
+            return BigDecimal.Multiply(ToTurns(Radians, format), "1000", format);
         }
 
         /// <summary>
@@ -99,34 +99,34 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToMinutes(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), "60", format) as string);
+            return BigDecimal.Multiply(ToDegrees(Radians, format), "60", format);
         }
 
         public static string ToNanodegrees(string Radians, string format)
         {
             // The factor is built as a BigDecimal with scale 0 and turned into a string, giving
             // the same integer 1000000000 as the literals used elsewhere.
-            return (BigDecimalOperations.Multiply(ToDegrees(Radians, format), BigDecimalConstructor.CreateBigDecimal(1000000000L, 0).ToString(), format) as string);
+            return BigDecimal.Multiply(ToDegrees(Radians, format), BigDecimalConstructor.CreateBigDecimal(1000000000L, 0).ToString(), format);
         }
 
         public static string ToNanoradians(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToMicroradians(Radians, format), "1000", format) as string);
+            return BigDecimal.Multiply(ToMicroradians(Radians, format), "1000", format);
         }
 
         public static string ToOctants(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "45.0", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "45.0", format);
         }
 
         public static string ToPoints(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "11.25", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "11.25", format);
         }
 
         public static string ToQuadrants(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "90.0", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "90.0", format);
         }
 
         /// <summary>
@@ -134,22 +134,22 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToRadians(string Radians, string format)
         {
-            return (BigDecimalOperations.Round(Radians, format) as string);
+            return BigDecimal.Format(Radians, format);
         }
 
         public static string ToSeconds(string Radians, string format)
         {
-            return (BigDecimalOperations.Multiply(ToMinutes(Radians, format), "60", format) as string);
+            return BigDecimal.Multiply(ToMinutes(Radians, format), "60", format);
         }
 
         public static string ToSextants(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "60", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "60", format);
         }
 
         public static string ToSigns(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "30", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "30", format);
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         /// </summary>
         public static string ToTurns(string Radians, string format)
         {
-            return (BigDecimalOperations.Divide(ToDegrees(Radians, format), "360", format) as string);
+            return BigDecimal.Divide(ToDegrees(Radians, format), "360", format);
         }
     }
 }
