@@ -3,14 +3,6 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal under the name the converters call it by.
-    /// </summary>
-    public class BigDecimalMath : BigDecimal
-    {
-        public static string Round(string value, string format) => Format(value, format);
-    }
-
-    /// <summary>
     /// BigDecimal under the name the converters call it by, with the unit-step forms.
     /// </summary>
     public class Functions : BigDecimal

@@ -1,4 +1,5 @@
 using EvreVo.UnitConversion.BigDecimalLibrary;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
 {
@@ -16,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
         /// </summary>
         public static string ToAcres(string SquareYards,string format) {
              
-                 return BigDecimalMath.Divide(ToCents(SquareYards, format), CentsInOneAcre, format);
+                 return BigDecimal.Divide(ToCents(SquareYards, format), CentsInOneAcre, format);
         }
 
         public static string ToAres(string SquareYards, string format)
@@ -24,20 +25,20 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
            
                 // Ares are derived through dunams, hectares and square kilometres in turn; every
                 // step rounds to the format, so small digits can be lost before the last multiply.
-                return BigDecimalMath.Multiply(ToDunams(SquareYards, format), AresInOneDunam, format);
+                return BigDecimal.Multiply(ToDunams(SquareYards, format), AresInOneDunam, format);
             
 
         }
 
         public static string ToCents(string SquareYards, string format) {
 
-            return BigDecimalMath.Divide(SquareYards, SquareYardsInOneCent, format);
+            return BigDecimal.Divide(SquareYards, SquareYardsInOneCent, format);
         }
 
         public static string ToDunams(string SquareYards, string format) {
 
             
-                return BigDecimalMath.Multiply(ToHectares(SquareYards, format), DunamsInOneHectare, format);
+                return BigDecimal.Multiply(ToHectares(SquareYards, format), DunamsInOneHectare, format);
             
         }
 
@@ -46,7 +47,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
             
                 // Hectares come from square kilometres, which is a very small value for ordinary
                 // inputs; a format with too few decimals rounds it toward zero first.
-                return BigDecimalMath.Multiply(ToSquareKilometers(SquareYards, format), HectaresInOneSquareKilometer, format);
+                return BigDecimal.Multiply(ToSquareKilometers(SquareYards, format), HectaresInOneSquareKilometer, format);
            
         }
 
@@ -55,32 +56,32 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
         /// </summary>
         public static string ToSections(string SquareYards, string format) {
             
-                return BigDecimalMath.Divide(ToAcres(SquareYards, format), AcresInOneSection, format);
+                return BigDecimal.Divide(ToAcres(SquareYards, format), AcresInOneSection, format);
             
         }
 
         public static string ToSquareCentimeters(string SquareYards, string format)
         {
             
-                return BigDecimalMath.Multiply(ToSquareMeters(SquareYards, format), SquareCentimetersInOneSquareMeter, format);
+                return BigDecimal.Multiply(ToSquareMeters(SquareYards, format), SquareCentimetersInOneSquareMeter, format);
         
         }
 
         public static string ToSquareFeet(string SquareYards, string format) {
-            return BigDecimalMath.Multiply(SquareYards, SquareFeetInOneSquareYard, format);
+            return BigDecimal.Multiply(SquareYards, SquareFeetInOneSquareYard, format);
             
         }
 
         public static string ToSquareInches(string SquareYards, string format) {
             
-                return BigDecimalMath.Multiply(SquareYards, SquareInchesInOneSquareYard, format);
+                return BigDecimal.Multiply(SquareYards, SquareInchesInOneSquareYard, format);
             
         }
 
         public static string ToSquareKilometers(string SquareYards, string format)
         {
 
-            return BigDecimalMath.Multiply(SquareYards, SquareKilometersInOneSquareYard, format);
+            return BigDecimal.Multiply(SquareYards, SquareKilometersInOneSquareYard, format);
             
         }
 
@@ -89,25 +90,25 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
             
                 // Square metres are reached via square kilometres rather than directly, so they
                 // share the same early rounding.
-                return BigDecimalMath.Multiply(ToSquareKilometers(SquareYards, format), SquareMetersInOneSquareKilometer, format);
+                return BigDecimal.Multiply(ToSquareKilometers(SquareYards, format), SquareMetersInOneSquareKilometer, format);
             
         }
 
         public static string ToSquareMicrometers(string SquareYards, string format) {
             
-                return BigDecimalMath.Multiply(ToSquareMillimeters(SquareYards, format), SquareMicrometersInOneSquareMillimeter, format);
+                return BigDecimal.Multiply(ToSquareMillimeters(SquareYards, format), SquareMicrometersInOneSquareMillimeter, format);
         
         }
 
         public static string ToSquareMicrons(string SquareYards, string format) {
             
-                return BigDecimalMath.Multiply(ToSquareMicrometers(SquareYards, format), SquareMicronsInOneSquareMicrometer, format);
+                return BigDecimal.Multiply(ToSquareMicrometers(SquareYards, format), SquareMicronsInOneSquareMicrometer, format);
             
         }
 
         public static string ToSquareMiles(string SquareYards, string format) {
             
-                return BigDecimalMath.Divide(ToAcres(SquareYards, format), AcresInOneSquareMile, format);
+                return BigDecimal.Divide(ToAcres(SquareYards, format), AcresInOneSquareMile, format);
             
         }
 
@@ -118,13 +119,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
         /// </summary>
         public static string ToSquareMillimeters(string SquareYards, string format) {
             
-                return BigDecimalMath.Multiply(ToSquareCentimeters(SquareYards, format), SquareMillimetersInOneSquareCentimeter, format);
+                return BigDecimal.Multiply(ToSquareCentimeters(SquareYards, format), SquareMillimetersInOneSquareCentimeter, format);
             
         }
 
         public static string ToSquareNanometers(string SquareYards, string format) {
            
-                return BigDecimalMath.Multiply(ToSquareMicrons(SquareYards, format), SquareNanometersInOneSquareMicron, format);
+                return BigDecimal.Multiply(ToSquareMicrons(SquareYards, format), SquareNanometersInOneSquareMicron, format);
             
         }
 
@@ -134,7 +135,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Area
         /// </summary>
         public static string ToSquareYards(string SquareYards, string format)
         {
-            return BigDecimalMath.Multiply(SquareYards, "1", format);
+            return BigDecimal.Multiply(SquareYards, "1", format);
         }
     }
 }

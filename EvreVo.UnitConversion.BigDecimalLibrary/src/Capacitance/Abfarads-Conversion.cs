@@ -1,4 +1,5 @@
 using EvreVo.UnitConversion.BigDecimalLibrary;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
 {
@@ -13,11 +14,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
         /// reformatted.
         /// </summary>
         public static string ToAbfarads(string Abfarads, string format) {
-            return BigDecimalMath.Multiply(Abfarads, AbfaradsInOneEMUOfCapacitance, format);
+            return BigDecimal.Multiply(Abfarads, AbfaradsInOneEMUOfCapacitance, format);
         }
 
         public static string ToEMUsOfCapacitance(string Abfarads, string format) {
-            return BigDecimalMath.Divide(Abfarads, AbfaradsInOneEMUOfCapacitance, format);
+            return BigDecimal.Divide(Abfarads, AbfaradsInOneEMUOfCapacitance, format);
         }
 
         /// <summary>
@@ -25,14 +26,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
         /// behind the final division.
         /// </summary>
         public static string ToESUsOfCapacitance(string Abfarads, string format) {
-            return BigDecimalMath.Divide(ToStatfarads(Abfarads, format), StatfaradsInOneESUOfCapacitance, format);
+            return BigDecimal.Divide(ToStatfarads(Abfarads, format), StatfaradsInOneESUOfCapacitance, format);
         }
 
         /// <summary>
         /// One abfarad is 1.0e9 farads, so an input of 2 gives 2.0e9.
         /// </summary>
         public static string ToFarads(string Abfarads, string format) {
-            return BigDecimalMath.Multiply(Abfarads, FaradsInOneAbfarad, format);
+            return BigDecimal.Multiply(Abfarads, FaradsInOneAbfarad, format);
         }
 
         /// <summary>
@@ -40,12 +41,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
         /// rounded to the format.
         /// </summary>
         public static string ToJars(string Abfarads, string format) {
-            return BigDecimalMath.Multiply(ToFarads(Abfarads, format), JarsInOneFarad, format);
+            return BigDecimal.Multiply(ToFarads(Abfarads, format), JarsInOneFarad, format);
         }
 
         public static string ToMicrofarads(string Abfarads, string format) {
             
-            return BigDecimalMath.Multiply(ToFarads(Abfarads, format), MicrofaradsInOneFarad, format);
+            return BigDecimal.Multiply(ToFarads(Abfarads, format), MicrofaradsInOneFarad, format);
         }
 
         /// <summary>
@@ -53,7 +54,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
         /// then 1e21.
         /// </summary>
         public static string ToPicofarads(string Abfarads, string format) {
-            return BigDecimalMath.Multiply(ToMicrofarads(Abfarads, format), PicofaradsInOneMicrofarad, format);
+            return BigDecimal.Multiply(ToMicrofarads(Abfarads, format), PicofaradsInOneMicrofarad, format);
         }
 
         /// <summary>
@@ -61,7 +62,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Capacitance
         /// 8.99e20.
         /// </summary>
         public static string ToStatfarads(string Abfarads, string format) {
-            return BigDecimalMath.Multiply(ToMicrofarads(Abfarads, format), StatfaradsInOneMicrofarad, format);
+            return BigDecimal.Multiply(ToMicrofarads(Abfarads, format), StatfaradsInOneMicrofarad, format);
         }
     }
 }

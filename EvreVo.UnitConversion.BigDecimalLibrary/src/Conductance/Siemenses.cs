@@ -1,6 +1,7 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
 {
@@ -16,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         {
             // Within these methods, the name Siemenses refers to the string parameter, not to this
             // class.
-            var returnValue = BigDecimalMath.Divide(ToMhos(Siemenses, format), PoundsPerMinute.ToBarrelsOilPerDayMetric(), format);
+            var returnValue = BigDecimal.Divide(ToMhos(Siemenses, format), PoundsPerMinute.ToBarrelsOilPerDayMetric(), format);
             return returnValue;
         }
 
@@ -24,13 +25,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         {
             // The input is passed into the factor call as well as into ToMicromhos, so this factor
             // depends on the value being converted.
-            var returnValue = BigDecimalMath.Multiply(ToMicromhos(Siemenses, format), KilogramsPerMeterHour.ToDeciwattHours(Siemenses, 0, 3), format);
+            var returnValue = BigDecimal.Multiply(ToMicromhos(Siemenses, format), KilogramsPerMeterHour.ToDeciwattHours(Siemenses, 0, 3), format);
             return returnValue;
         }
 
         public static string ToKilosiemenses(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Divide(Siemenses, KilolitersPerDay.ToNanoliterPerMilliliter(0), format);
+            var returnValue = BigDecimal.Divide(Siemenses, KilolitersPerDay.ToNanoliterPerMilliliter(0), format);
             return returnValue;
         }
 
@@ -39,13 +40,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToMegasiemenses(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Divide(ToKilosiemenses(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(6), format);
+            var returnValue = BigDecimal.Divide(ToKilosiemenses(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(6), format);
             return returnValue;
         }
 
         public static string ToMhos(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Divide(Siemenses, KilogramsPerMeterHour.ToMetersPerHour(), format);
+            var returnValue = BigDecimal.Divide(Siemenses, KilogramsPerMeterHour.ToMetersPerHour(), format);
             return returnValue;
         }
 
@@ -55,7 +56,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToMicromhos(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(ToMillimhos(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(4), format);
+            var returnValue = BigDecimal.Multiply(ToMillimhos(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(4), format);
             return returnValue;
         }
 
@@ -64,19 +65,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToMicrosiemenses(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(ToMillisiemenses(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(4), format);
+            var returnValue = BigDecimal.Multiply(ToMillisiemenses(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(4), format);
             return returnValue;
         }
 
         public static string ToMillimhos(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(ToMhos(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(3), format);
+            var returnValue = BigDecimal.Multiply(ToMhos(Siemenses, format), KilolitersPerDay.ToNanoliterPerMilliliter(3), format);
             return returnValue;
         }
 
         public static string ToMillisiemenses(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(Siemenses, KilolitersPerDay.ToNanoliterPerMilliliter(0), format);
+            var returnValue = BigDecimal.Multiply(Siemenses, KilolitersPerDay.ToNanoliterPerMilliliter(0), format);
             return returnValue;
         }
 
@@ -86,13 +87,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToSiemenses(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Format(Siemenses, format);
+            var returnValue = BigDecimal.Format(Siemenses, format);
             return returnValue;          
         }
 
         public static string ToStatmhos(string Siemenses, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(ToMicromhos(Siemenses, format), PoundsPerMinute.ToBarrelsOilPerDay(), format);
+            var returnValue = BigDecimal.Multiply(ToMicromhos(Siemenses, format), PoundsPerMinute.ToBarrelsOilPerDay(), format);
             return returnValue;       
         }
     }

@@ -1,6 +1,7 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowMass;
 using EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
 using EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
 {
@@ -13,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
     {
         public static string ToAbmhos(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Divide(ToMhos(Statmhos, format), PoundsPerMinute.ToPoundsPerFootSecond(), format);
+            var returnValue = BigDecimal.Divide(ToMhos(Statmhos, format), PoundsPerMinute.ToPoundsPerFootSecond(), format);
             return returnValue;
         }
 
@@ -21,7 +22,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         {
             // The factor call here receives format, so the factor is rendered at the same
             // precision as the chain.
-            var returnValue = BigDecimalMath.Multiply(ToMicromhos(Statmhos, format), KilogramsPerMeterHour.ToStatmhos(format), format);
+            var returnValue = BigDecimal.Multiply(ToMicromhos(Statmhos, format), KilogramsPerMeterHour.ToStatmhos(format), format);
             return returnValue;
         }
 
@@ -31,13 +32,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToKilosiemenses(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Divide(ToSiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(1), format);
+            var returnValue = BigDecimal.Divide(ToSiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(1), format);
             return returnValue;
         }
 
         public static string ToMegasiemenses(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Divide(ToKilosiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(5), format);
+            var returnValue = BigDecimal.Divide(ToKilosiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(5), format);
             return returnValue;
         }
 
@@ -47,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToMhos(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Divide(ToMillimhos(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(3), format);
+            var returnValue = BigDecimal.Divide(ToMillimhos(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(3), format);
             return returnValue;
         }
 
@@ -57,26 +58,26 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToMicromhos(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Divide(Statmhos, PoundsPerMinute.ToNewtonsPerSquareMeter(), format);
+            var returnValue = BigDecimal.Divide(Statmhos, PoundsPerMinute.ToNewtonsPerSquareMeter(), format);
             return returnValue;
         }
 
         public static string ToMicrosiemenses(string Statmhos, string format)
         {
             // Layered on ToMillisiemenses, so rounding from each earlier step carries forward.
-            var returnValue = BigDecimalMath.Multiply(ToMillisiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(7), format);
+            var returnValue = BigDecimal.Multiply(ToMillisiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(7), format);
             return returnValue;
         }
 
         public static string ToMillimhos(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Divide(ToMicromhos(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(5), format);
+            var returnValue = BigDecimal.Divide(ToMicromhos(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(5), format);
             return returnValue;
         }
 
         public static string ToMillisiemenses(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(ToSiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(0), format);
+            var returnValue = BigDecimal.Multiply(ToSiemenses(Statmhos, format), KilolitersPerDay.ToNanoliterPerMilliliter(0), format);
             return returnValue;
         }
 
@@ -86,7 +87,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToSiemenses(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Multiply(ToMhos(Statmhos, format), KilogramsPerMeterHour.ToStatmhos(Statmhos), format);
+            var returnValue = BigDecimal.Multiply(ToMhos(Statmhos, format), KilogramsPerMeterHour.ToStatmhos(Statmhos), format);
             return returnValue;
         }
 
@@ -95,7 +96,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance
         /// </summary>
         public static string ToStatmhos(string Statmhos, string format)
         {
-            var returnValue = BigDecimalMath.Format(Statmhos, format);
+            var returnValue = BigDecimal.Format(Statmhos, format);
             return returnValue;
         }
     }

@@ -1,10 +1,11 @@
 using EvreVo.UnitConversion.BigDecimalLibrary.DataStorage;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
 {
     /// <summary>
     /// Holds the current reference factors and their ampere-based relationships as decimal text, so
-    /// they keep full precision until BigDecimalMath parses them.
+    /// they keep full precision until BigDecimal parses them.
     /// </summary>
     public abstract class Constants : EvreVo.TypeLibrary.BigDecimal
     {
@@ -53,7 +54,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Current
         /// </summary>
         public static string GetGilbertsInOneAbampere(string format)
         {
-            var returnValue = BigDecimalMath.Multiply(Volume.Liters.ToCubicInches(1, 5), Angle.Constants.GetPi(format), format);
+            var returnValue = BigDecimal.Multiply(Volume.Liters.ToCubicInches(1, 5), Angle.Constants.GetPi(format), format);
             return returnValue;
         }
     }

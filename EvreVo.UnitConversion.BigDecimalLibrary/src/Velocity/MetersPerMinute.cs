@@ -1,5 +1,6 @@
 using System;
 using Math = System.Math;
+using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 {
 	/// <summary/>
@@ -16,7 +17,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// Hours come from the per-minute centimetre value times 60, so the inch, foot, mile,
 			// metre-per-hour, kilometre-per-hour, knot and speed-of-sound conversions all pass
 			// through this result. Example: 1 m/min gives 100 cm/min, then 6000 cm/h.
-			return BigDecimalMath.Multiply(ToCentimetersPerMinute(MetersPerMinute, format), "60", format);
+			return BigDecimal.Multiply(ToCentimetersPerMinute(MetersPerMinute, format), "60", format);
 		}
 		/// <summary>
 		/// Convert to CentimetersPerMinute
@@ -28,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// This is the root of every conversion except ToMetersPerMinute and
 			// ToKilometersPerMinute. Any change to the factor here changes nearly all outputs.
-			return BigDecimalMath.Multiply(MetersPerMinute, "100", format);
+			return BigDecimal.Multiply(MetersPerMinute, "100", format);
 		}
 		/// <summary>
 		/// Convert to CentimetersPerSecond
@@ -42,7 +43,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// caller's format. Example: 1 m/min gives 100 cm/min, then 1.6667 cm/s. The per-second
 			// inch, foot, mile, metre, kilometre, millimetre, micron and speed-of-light results
 			// all depend on this value.
-			return BigDecimalMath.Divide(ToCentimetersPerMinute(MetersPerMinute, format), "60", format);
+			return BigDecimal.Divide(ToCentimetersPerMinute(MetersPerMinute, format), "60", format);
 		}
 		/// <summary>
 		/// Convert to FeetPerHour
@@ -57,7 +58,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Feet come from inches divided by 12, so this inherits the 2.54 cm inch. Example:
 			// 2362.2047 in/h divided by 12 gives 196.8504 ft/h, matching the summary.
-			return BigDecimalMath.Divide(ToInchesPerHour(MetersPerMinute, format), "12", format);
+			return BigDecimal.Divide(ToInchesPerHour(MetersPerMinute, format), "12", format);
 		}
 		/// <summary>
 		/// Convert to FeetPerMinute
@@ -71,7 +72,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToFeetPerMinute(string MetersPerMinute, string format)
 		{
 			// Example: 39.3701 in/min divided by 12 gives 3.2808 ft/min.
-			return BigDecimalMath.Divide(ToInchesPerMinute(MetersPerMinute, format), "12", format);
+			return BigDecimal.Divide(ToInchesPerMinute(MetersPerMinute, format), "12", format);
 		}
 		/// <summary>
 		/// Convert to FeetPerSecond
@@ -85,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToFeetPerSecond(string MetersPerMinute, string format)
 		{
 			// Example: 0.6562 in/s divided by 12 gives 0.0547 ft/s.
-			return BigDecimalMath.Divide(ToInchesPerSecond(MetersPerMinute, format), "12", format);
+			return BigDecimal.Divide(ToInchesPerSecond(MetersPerMinute, format), "12", format);
 		}
 		/// <summary>
 		/// Convert to InchesPerHour
@@ -100,7 +101,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToInchesPerHour(string MetersPerMinute, string format)
 		{
 			// Example: 6000 cm/h divided by 2.54 gives 2362.2047 in/h.
-			return BigDecimalMath.Divide(ToCentimetersPerHour(MetersPerMinute, format), "2.54", format);
+			return BigDecimal.Divide(ToCentimetersPerHour(MetersPerMinute, format), "2.54", format);
 		}
 		/// <summary>
 		/// Convert to InchesPerMinute
@@ -115,7 +116,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToInchesPerMinute(string MetersPerMinute, string format)
 		{
 			// Example: 100 cm/min divided by 2.54 gives 39.3701 in/min.
-			return BigDecimalMath.Divide(ToCentimetersPerMinute(MetersPerMinute, format), "2.54", format);
+			return BigDecimal.Divide(ToCentimetersPerMinute(MetersPerMinute, format), "2.54", format);
 		}
 		/// <summary>
 		/// Convert to InchesPerSecond
@@ -131,7 +132,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToInchesPerSecond(string MetersPerMinute, string format)
 		{
 			// Example: 1.6667 cm/s divided by 2.54 gives 0.6562 in/s.
-			return BigDecimalMath.Divide(ToCentimetersPerSecond(MetersPerMinute, format), "2.54", format);
+			return BigDecimal.Divide(ToCentimetersPerSecond(MetersPerMinute, format), "2.54", format);
 		}
 		/// <summary>
 		/// Convert to KilometersPerHour
@@ -147,7 +148,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Example: 60 m/h divided by 1000 gives 0.06 km/h. This value is also the input for
 			// both knot conversions and the speed of sound.
-			return BigDecimalMath.Divide(ToMetersPerHour(MetersPerMinute, format), "1000", format);
+			return BigDecimal.Divide(ToMetersPerHour(MetersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		/// Convert to KilometersPerMinute
@@ -163,7 +164,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// ToMetersPerMinute only reformats the input, so this is effectively the input divided
 			// by 1000.
-			return BigDecimalMath.Divide(ToMetersPerMinute(MetersPerMinute, format), "1000", format);
+			return BigDecimal.Divide(ToMetersPerMinute(MetersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		/// Convert to KilometersPerSecond
@@ -175,7 +176,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToKilometersPerSecond(string MetersPerMinute, string format)
 		{
 			// Example: 0.016667 m/s divided by 1000 gives 0.0000166667 km/s.
-			return BigDecimalMath.Divide(ToMetersPerSecond(MetersPerMinute, format), "1000", format);
+			return BigDecimal.Divide(ToMetersPerSecond(MetersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		/// Convert to KnotsUK
@@ -194,7 +195,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			string val = ToKilometersPerHour(MetersPerMinute, format);
 			// This uses 1.853184 km per UK knot. Example: 0.06 divided by 1.853184 gives
 			// 0.0323767, matching the summary.
-			return BigDecimalMath.Divide(val, "1.853184", format);
+			return BigDecimal.Divide(val, "1.853184", format);
 
 		}
 		/// <summary>
@@ -212,7 +213,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// This has the same route as ToKnotsUK and differs only in the divisor.
 			string val = ToKilometersPerHour(MetersPerMinute, format);
 			// This uses 1.852 km per US knot. Example: 0.06 divided by 1.852 gives 0.0323974.
-			return BigDecimalMath.Divide(val, "1.852", format);
+			return BigDecimal.Divide(val, "1.852", format);
 
 		}
 
@@ -227,7 +228,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// This reformats a result that ToKilometersPerHour already produced with the same
 			// format.
-			return BigDecimalMath.Format(ToKilometersPerHour(MetersPerMinute, format), format);
+			return BigDecimal.Format(ToKilometersPerHour(MetersPerMinute, format), format);
 		}
 		/// <summary>
 		/// Convert to MetersPerHour
@@ -240,7 +241,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// This goes through centimetres per hour rather than multiplying the input by 60.
 			// Example: 6000 cm/h divided by 100 gives 60 m/h.
-			return BigDecimalMath.Divide(ToCentimetersPerHour(MetersPerMinute, format), "100", format);
+			return BigDecimal.Divide(ToCentimetersPerHour(MetersPerMinute, format), "100", format);
 		}
 		/// <summary>
 		/// Convert to MetersPerMinute
@@ -252,7 +253,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMetersPerMinute(string MetersPerMinute, string format)
 		{
 			// No arithmetic is done here; the input is only reformatted.
-			return BigDecimalMath.Format(MetersPerMinute, format);
+			return BigDecimal.Format(MetersPerMinute, format);
 		}
 		/// <summary>
 		/// Convert to MetersPerSecond
@@ -268,7 +269,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Example: 1.6667 cm/s divided by 100 gives 0.016667 m/s, the base for the speed of
 			// light.
-			return BigDecimalMath.Divide(ToCentimetersPerSecond(MetersPerMinute, format), "100", format);
+			return BigDecimal.Divide(ToCentimetersPerSecond(MetersPerMinute, format), "100", format);
 		}
 		/// <summary>
 		/// Convert to MicronsPerMicrosecond
@@ -282,7 +283,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMicronsPerMicrosecond(string MetersPerMinute, string format)
 		{
 			// Example: 16666.67 µm/s divided by 1,000,000 gives 0.0166667 µm/µs.
-			return BigDecimalMath.Divide(ToMicronsPerSecond(MetersPerMinute, format), "1000000", format);
+			return BigDecimal.Divide(ToMicronsPerSecond(MetersPerMinute, format), "1000000", format);
 		}
 		/// <summary>
 		/// Convert to MicronsPerSecond
@@ -296,7 +297,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMicronsPerSecond(string MetersPerMinute, string format)
 		{
 			// Example: 16.6667 mm/s times 1000 gives 16666.67 µm/s.
-			return BigDecimalMath.Multiply(ToMillimetersPerSecond(MetersPerMinute, format), "1000", format);
+			return BigDecimal.Multiply(ToMillimetersPerSecond(MetersPerMinute, format), "1000", format);
 		}
 		/// <summary>
 		/// Convert to MilesPerHour
@@ -313,7 +314,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// Miles come from feet over 5280, which is four chained divisions after the input.
 			// Example: 196.8504 ft/h divided by 5280 gives 0.0372823 mph.
 			string distance = ToFeetPerHour(MetersPerMinute, format);
-			return BigDecimalMath.Divide(distance, "5280", format);
+			return BigDecimal.Divide(distance, "5280", format);
 		}
 		/// <summary>
 		/// Convert to MilesPerMinute
@@ -328,7 +329,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Example: 3.2808 ft/min divided by 5280 gives 0.000621371 mi/min.
 			string Velocity = ToFeetPerMinute(MetersPerMinute, format);
-			return BigDecimalMath.Divide(Velocity, "5280", format);
+			return BigDecimal.Divide(Velocity, "5280", format);
 		}
 		/// <summary>
 		/// Convert to MilesPerSeconds
@@ -346,7 +347,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 			// Example: 0.054681 ft/s divided by 5280 gives 0.0000103562 mi/s. This agrees with 1
 			// mile being 1609.344 m, since 12 × 2.54 × 5280 cm equals 160934.4 cm.
 			string Velocity = ToFeetPerSecond(MetersPerMinute, format);
-			return BigDecimalMath.Divide(Velocity, "5280", format);
+			return BigDecimal.Divide(Velocity, "5280", format);
 		}
 		/// <summary>
 		/// Convert to MillimetersPerHour
@@ -360,7 +361,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMillimetersPerHour(string MetersPerMinute, string format)
 		{
 			// Example: 6000 cm/h times 10 gives 60000 mm/h.
-			return BigDecimalMath.Multiply(ToCentimetersPerHour(MetersPerMinute, format), "10", format);
+			return BigDecimal.Multiply(ToCentimetersPerHour(MetersPerMinute, format), "10", format);
 		}
 		/// <summary>
 		/// Convert to MillimetersPerMinute
@@ -374,7 +375,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMillimetersPerMinute(string MetersPerMinute, string format)
 		{
 			// Example: 100 cm/min times 10 gives 1000 mm/min.
-			return BigDecimalMath.Multiply(ToCentimetersPerMinute(MetersPerMinute, format), "10", format);
+			return BigDecimal.Multiply(ToCentimetersPerMinute(MetersPerMinute, format), "10", format);
 		}
 		/// <summary>Convert to MillimetersPerSecond
 		///
@@ -388,7 +389,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Example: 1.6667 cm/s times 10 gives 16.667 mm/s. This value feeds the micron
 			// conversions.
-			return BigDecimalMath.Multiply(ToCentimetersPerSecond(MetersPerMinute, format), "10", format);
+			return BigDecimal.Multiply(ToCentimetersPerSecond(MetersPerMinute, format), "10", format);
 		}
 		/// <summary>
 		/// Convert to MPH
@@ -403,7 +404,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		public static string ToMPH(string MetersPerMinute, string format)
 		{
 			// This reformats the ToMilesPerHour result with the same format.
-			return BigDecimalMath.Format(ToMilesPerHour(MetersPerMinute, format), format);
+			return BigDecimal.Format(ToMilesPerHour(MetersPerMinute, format), format);
 		}
 		/// <summary>
 		/// Convert to SpeedOfLight
@@ -418,7 +419,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// Example: 0.016667 m/s divided by 299792458 gives about 5.56e-11. With a short
 			// format, small inputs can come out as zero.
-			return BigDecimalMath.Divide(ToMetersPerSecond(MetersPerMinute, format), "299792458", format);
+			return BigDecimal.Divide(ToMetersPerSecond(MetersPerMinute, format), "299792458", format);
 		}
 		/// <summary>
 		/// Convert to SpeedOfSound
@@ -433,7 +434,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		{
 			// This takes 1225.044 km/h as one speed of sound. Example: 0.06 divided by 1225.044
 			// gives about 0.000048978.
-			return BigDecimalMath.Divide(ToKilometersPerHour(MetersPerMinute, format), "1225.044", format);
+			return BigDecimal.Divide(ToKilometersPerHour(MetersPerMinute, format), "1225.044", format);
 		}
 	}
 }
