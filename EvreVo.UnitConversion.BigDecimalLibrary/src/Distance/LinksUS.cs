@@ -1,3 +1,5 @@
+using EvreVo.TypeLibrary;
+
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 {
 	///-------------------------------------------------------------------------------------------------
@@ -31,7 +33,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// centimeters, inches and miles. The same format is passed to every step of that
 			// chain. ToPicometerspm and ToFemtometersfm build on this value, so changing the
 			// factor changes them too.
-			return Functions.ToUnitMultiply(ToNanometers(LinksUS, format), "10", format);
+			return BigDecimal.Multiply(ToNanometers(LinksUS, format), "10", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -49,7 +51,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// ToParsecspc, and through it the kiloparsec and megaparsec results, depend on this
 			// value.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "149597870700", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "149597870700", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -67,7 +69,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This uses the same nanometer chain as ToAngstromsA. ToBohrRadius and ToElectronRadius
 			// divide this result, so they inherit any change made here.
-			return Functions.ToUnitMultiply(ToNanometers(LinksUS, format), "1000000000", format);
+			return BigDecimal.Multiply(ToNanometers(LinksUS, format), "1000000000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -85,7 +87,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// The input to this division is in the attometer scale from ToAttometersam, not
 			// meters. Any change to the attometer divisor changes this result in proportion.
-			return Functions.ToUnitDivide(ToAttometersam(LinksUS, format), "52917721.0903", format);
+			return BigDecimal.Divide(ToAttometersam(LinksUS, format), "52917721.0903", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -104,7 +106,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// This is the root of the metric branch: meters, millimeters, microns, nanometers,
 			// angstroms and the atomic and astronomical units all come through here. For 1 link,
 			// 7.92001584003168006336 inches × 2.54 is about 20.1168402 centimeters.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format), "2.54", format);
+			return BigDecimal.Multiply(ToInches(LinksUS, format), "2.54", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -121,7 +123,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToCubitsGreek(string LinksUS, string format)
 		{
 			// This is a division by a decimal inch figure. For 18.22 inches the result is 1.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format), "18.22", format);
+			return BigDecimal.Divide(ToInches(LinksUS, format), "18.22", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -138,7 +140,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToCubitsUK(string LinksUS, string format)
 		{
 			// For 36 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "18", format);
+			return BigDecimal.Divide(ToInches(LinksUS, format), "18", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -156,7 +158,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This divides meters by a distance given in meters. For 149597887000 meters of input
 			// it returns 1.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "149597887000", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "149597887000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -174,7 +176,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This divides the meter value by the radius figure. ToEarthsPolarRadius does the same
 			// with its own figure.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "6378137", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "6378137", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -192,7 +194,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This is the same pattern as ToEarthsEquatorialRadius, with the polar radius figure
 			// as the divisor.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "6356752.3142", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "6356752.3142", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -209,7 +211,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToElectronRadius(string LinksUS, string format)
 		{
 			// The divisor is applied to the attometer value, the same base used by ToBohrRadius.
-			return Functions.ToUnitDivide(ToAttometersam(LinksUS, format), "2817.9403262", format);
+			return BigDecimal.Divide(ToAttometersam(LinksUS, format), "2817.9403262", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -226,7 +228,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToFeet(string LinksUS, string format)
 		{
 			// 12 inches give 1. ToYards builds on this result.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "12", format);
+			return BigDecimal.Divide(ToInches(LinksUS, format), "12", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -245,7 +247,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// This multiplies the picometer result, which itself passes through angstroms,
 			// nanometers, microns, millimeters, centimeters, inches and miles. It is one of the
 			// longest chains in the class, and the format is applied at each of those steps.
-			return Functions.ToUnitMultiply(ToPicometerspm(LinksUS, format), "1000", format);
+			return BigDecimal.Multiply(ToPicometerspm(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -262,7 +264,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToFingers(string LinksUS, string format)
 		{
 			// For 1.75 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "0.875", format);
+			return BigDecimal.Divide(ToInches(LinksUS, format), "0.875", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -280,7 +282,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This multiplies instead of dividing by 4, which gives the same value. For 8 inches
 			// the result is 2.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format) as string, "0.25", format);
+			return BigDecimal.Multiply(ToInches(LinksUS, format), "0.25", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -300,7 +302,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// ToFeet, ToHands, ToMils, ToPoints, ToCentimeters and everything derived from
 			// centimeters all call it. For 1 link it gives 0.000125000250000500001 × 63360 =
 			// 7.92001584003168006336 (a US survey link is 7.92 survey inches).
-			return Functions.ToUnitMultiply(ToMiles(LinksUS, format), "63360", format);
+			return BigDecimal.Multiply(ToMiles(LinksUS, format), "63360", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -317,7 +319,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToKilometers(string LinksUS, string format)
 		{
 			// This uses the meter chain. A value of 1000 meters gives 1.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "1000", format) as string;
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -333,7 +335,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToKiloparsecskpc(string LinksUS, string format)
 		{
-			return Functions.ToUnitDivide(ToParsecspc(LinksUS, format), "1000", format) as string;
+			return BigDecimal.Divide(ToParsecspc(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -351,7 +353,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This divides meters by the light-year figure in meters. For 9460730472580800 meters
 			// it returns 1.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "9460730472580800", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "9460730472580800", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -369,7 +371,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This is the only conversion that works straight from the input without going through
 			// miles. For 0.999998 links it returns 1.
-			return Functions.ToUnitDivide(LinksUS, "0.999998", format) as string;
+			return BigDecimal.Divide(LinksUS, "0.999998", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -387,7 +389,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// No factor is applied here. The input is only passed through the caller's format, so
 			// this is the identity conversion.
-			return Functions.ToUnitFormat(LinksUS, format) as string;
+			return BigDecimal.Format(LinksUS, format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -404,7 +406,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToLongReeds(string LinksUS, string format)
 		{
 			// For 252 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "126", format);
+			return BigDecimal.Divide(ToInches(LinksUS, format), "126", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -420,7 +422,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToMegaparsecsmpc(string LinksUS, string format)
 		{
-			return Functions.ToUnitDivide(ToParsecspc(LinksUS, format), "1000000", format) as string;
+			return BigDecimal.Divide(ToParsecspc(LinksUS, format), "1000000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -440,7 +442,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// ToMeters uses this figure: astronomical units, Earth and Sun distances and radii,
 			// light years, kilometers and nautical miles. For 1 link, about 20.1168402 / 100 is
 			// about 0.201168402.
-			return Functions.ToUnitDivide(ToCentimeters(LinksUS, format), "100", format);
+			return BigDecimal.Divide(ToCentimeters(LinksUS, format), "100", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -457,7 +459,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToMicrometers(string LinksUS, string format)
 		{
 			// This factor equals the one in ToMicrons, 1000 per millimeter. The two methods return the same value for the same input and format.
-			return Functions.ToUnitMultiply(ToMillimeters(LinksUS, format), "1000", format);
+			return BigDecimal.Multiply(ToMillimeters(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -476,7 +478,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// ToNanometers depends on this method, not on ToMicrometers. Changing this factor
 			// therefore also moves the nanometer, angstrom, picometer, femtometer, attometer, Bohr
 			// radius and electron radius results.
-			return Functions.ToUnitMultiply(ToMillimeters(LinksUS, format), "1000", format);
+			return BigDecimal.Multiply(ToMillimeters(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -495,7 +497,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// Every conversion except ToLinks and ToLinksUS starts from this multiplication, so
 			// changing this factor changes all other results. For 1 link the result is
 			// 0.000125000250000500001, and for 100 links it is 0.0125000250000500001.
-			return Functions.ToUnitMultiply(LinksUS, "0.000125000250000500001", format) as string;
+			return BigDecimal.Multiply(LinksUS, "0.000125000250000500001", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -513,7 +515,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Millimeters come from centimeters, not from meters, so they do not depend on the
 			// divisor in ToMeters. ToMicrons and ToMicrometers are built on this value.
-			return Functions.ToUnitMultiply(ToCentimeters(LinksUS, format), "10", format) as string;
+			return BigDecimal.Multiply(ToCentimeters(LinksUS, format), "10", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -530,7 +532,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToMils(string LinksUS, string format)
 		{
 			// For 0.5 inch the result is 500.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format) as string, "1000", format);
+			return BigDecimal.Multiply(ToInches(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -547,7 +549,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToNails(string LinksUS, string format)
 		{
 			// For 4.5 inches the result is 2.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "2.25", format) as string;
+			return BigDecimal.Divide(ToInches(LinksUS, format), "2.25", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -565,7 +567,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Nanometers are built from microns rather than from micrometers. The two use the same
 			// factor, 1000, so either source gives the same figure.
-			return Functions.ToUnitMultiply(ToMicrons(LinksUS, format), "1000", format) as string;
+			return BigDecimal.Multiply(ToMicrons(LinksUS, format), "1000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -581,7 +583,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToNauticalMilesInternational(string LinksUS, string format)
 		{
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "1852", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "1852", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -597,7 +599,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 
 		public static string ToNauticalMilesUK(string LinksUS, string format)
 		{
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "1853.184", format) as string;
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "1853.184", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -616,7 +618,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// The divisor comes from Constants and receives the caller's format, so the number of
 			// astronomical units in one parsec can depend on that format. ToKiloparsecskpc and
 			// ToMegaparsecsmpc both build on this result, so changing it changes them as well.
-			return Functions.ToUnitDivide(ToAstronomicalUnitsua(LinksUS, format), Constants.GetAstronomicalUnitsInOneParsec(format), format) as string;
+			return BigDecimal.Divide(ToAstronomicalUnitsua(LinksUS, format), Constants.GetAstronomicalUnitsInOneParsec(format), format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -634,7 +636,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Picometers come from angstroms rather than from nanometers, so the angstrom factor
 			// also reaches this result and ToFemtometersfm.
-			return Functions.ToUnitMultiply(ToAngstromsA(LinksUS, format), "100", format) as string;
+			return BigDecimal.Multiply(ToAngstromsA(LinksUS, format), "100", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -651,7 +653,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToPoints(string LinksUS, string format)
 		{
 			// ToTwips depends on this factor. For 1 inch the result is 72.
-			return Functions.ToUnitMultiply(ToInches(LinksUS, format), "72", format) as string;
+			return BigDecimal.Multiply(ToInches(LinksUS, format), "72", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -668,7 +670,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToReeds(string LinksUS, string format)
 		{
 			// 108 inches give 1.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "108", format) as string;
+			return BigDecimal.Divide(ToInches(LinksUS, format), "108", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -685,7 +687,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		public static string ToSpans(string LinksUS, string format)
 		{
 			// For 9 inches the result is 1.
-			return Functions.ToUnitDivide(ToInches(LinksUS, format) as string, "9", format) as string;
+			return BigDecimal.Divide(ToInches(LinksUS, format), "9", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -703,7 +705,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This divides meters by the Sun's radius figure in meters. For 695990000 meters it
 			// returns 1.
-			return Functions.ToUnitDivide(ToMeters(LinksUS, format), "695990000", format);
+			return BigDecimal.Divide(ToMeters(LinksUS, format), "695990000", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -721,7 +723,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Twips come from points rather than from inches, so the factor of 72 in ToPoints also
 			// applies here. For 1 inch, 72 × 20 = 1440.
-			return Functions.ToUnitMultiply(ToPoints(LinksUS, format) as string, "20", format);
+			return BigDecimal.Multiply(ToPoints(LinksUS, format), "20", format);
 		}
 
 		///-------------------------------------------------------------------------------------------------
@@ -739,7 +741,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Yards are built from feet, which are built from inches. The feet are multiplied by the
 			// truncated 0.333333, so 3 feet give 0.999999.
-			return Functions.ToUnitMultiply(ToFeet(LinksUS, format) as string, "0.333333", format) as string;
+			return BigDecimal.Multiply(ToFeet(LinksUS, format), "0.333333", format);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 {
@@ -23,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // ToNanonewtons, then the division here. A change to any of those three methods also
             // changes atomic units of force. The same format is passed to every step, so whatever
             // that format does to a value it does at each stage, not only to the final result.
-            return Functions.Divide(ToNanonewtons(Newtons, format), GetNanonewtonsInOneAtomicUnitForce(format), format);
+            return BigDecimal.Divide(ToNanonewtons(Newtons, format), GetNanonewtonsInOneAtomicUnitForce(format), format);
         }
 
         /// <summary>
@@ -39,7 +40,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // The value is multiplied directly by a single factor taken from Mass.Kilotonnes, with
             // no intermediate Newton-based unit involved.
-            return Functions.Multiply(Newtons, Mass.Kilotonnes.ToWeightKarats(format), format);
+            return BigDecimal.Multiply(Newtons, Mass.Kilotonnes.ToWeightKarats(format), format);
         }
 
         /// <summary>
@@ -56,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // Dynes are reached from millinewtons. That makes ToGramsForce depend on this method,
             // and through it ToKilogramsForce, ToTonnesForce, ToPoundsForce, ToOuncesForce,
             // ToKilopoundsForce, ToKipsForce and ToTonsForce.
-            return Functions.Multiply(ToMillinewtons(Newtons, format), Volume.Liters.ToBarrelsForEquinity(format), format);
+            return BigDecimal.Multiply(ToMillinewtons(Newtons, format), Volume.Liters.ToBarrelsForEquinity(format), format);
         }
 
         /// <summary>
@@ -72,7 +73,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This is a single division of the input, with no dependence on the other methods in
             // this class.
-            return Functions.Divide(Newtons, FlowVolume.KilolitersPerDay.ToFunals(format), format);
+            return BigDecimal.Divide(Newtons, FlowVolume.KilolitersPerDay.ToFunals(format), format);
         }
 
         /// <summary>
@@ -89,7 +90,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This starts from meganewtons, so it runs ToKilonewtons and ToMeganewtons first. That
             // makes three divisions in a row, each receiving the caller's format.
-            return Functions.Divide(ToMeganewtons(Newtons, format), FlowVolume.KilolitersPerDay.ToLiquidHomers(format), format);
+            return BigDecimal.Divide(ToMeganewtons(Newtons, format), FlowVolume.KilolitersPerDay.ToLiquidHomers(format), format);
         }
 
         /// <summary>
@@ -106,7 +107,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // This sits second in the large-unit chain, after ToDynes. Kilograms force, tonnes
             // force and every pound-based result divide from this value, so the order Newtons to
             // millinewtons to dynes to grams force must hold for all of them.
-            return Functions.Divide(ToDynes(Newtons, format), FlowVolume.KilolitersPerDay.ToGallonsUS(format), format);
+            return BigDecimal.Divide(ToDynes(Newtons, format), FlowVolume.KilolitersPerDay.ToGallonsUS(format), format);
         }
 
         /// <summary>
@@ -123,7 +124,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // No factor is applied, so the number stays the same and only the format is applied.
             // The value is still parsed, so null or badly formatted input is still rejected as
             // documented.
-            return Functions.Format(Newtons, format);
+            return BigDecimal.Format(Newtons, format);
         }
 
         /// <summary>
@@ -139,7 +140,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This divides the grams-force result, so it inherits the dynes and grams-force steps.
             // ToTonnesForce builds on this method in turn.
-            return Functions.Divide(ToGramsForce(Newtons, format), FlowVolume.KilolitersPerDay.ToGolds(format), format);
+            return BigDecimal.Divide(ToGramsForce(Newtons, format), FlowVolume.KilolitersPerDay.ToGolds(format), format);
         }
 
         /// <summary>
@@ -156,7 +157,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // ToMeganewtons and ToGiganewtons both start from this result, so a change here moves
             // both of them.
-            return Functions.Divide(Newtons, FlowVolume.KilolitersPerDay.ToPintsMetric(format), format);
+            return BigDecimal.Divide(Newtons, FlowVolume.KilolitersPerDay.ToPintsMetric(format), format);
         }
 
         /// <summary>
@@ -172,7 +173,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This builds on ToPoundsForce, and ToKipsForce and ToTonsForce both depend on the
             // value it returns.
-            return Functions.Divide(ToPoundsForce(Newtons, format), FlowVolume.KilolitersPerDay.ToOunces(format), format);
+            return BigDecimal.Divide(ToPoundsForce(Newtons, format), FlowVolume.KilolitersPerDay.ToOunces(format), format);
         }
 
         /// <summary>
@@ -188,7 +189,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // No factor is applied here. The kilopounds-force result is only formatted again, so
             // kips force always equal kilopounds force under the same format.
-            return Functions.Format(ToKilopoundsForce(Newtons, format), format);
+            return BigDecimal.Format(ToKilopoundsForce(Newtons, format), format);
         }
 
         /// <summary>
@@ -205,7 +206,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // The same divisor that ToKilonewtons uses is applied a second time, on top of the
             // kilonewtons result. ToGiganewtons depends on this method.
-            return Functions.Divide(ToKilonewtons(Newtons, format), FlowVolume.KilolitersPerDay.ToPintsMetric(format), format);
+            return BigDecimal.Divide(ToKilonewtons(Newtons, format), FlowVolume.KilolitersPerDay.ToPintsMetric(format), format);
         }
 
         /// <summary>
@@ -222,7 +223,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This starts from millinewtons rather than from Newtons, so it depends on
             // ToMillinewtons. ToNanonewtons and ToAtomicUnitsForce depend on this method in turn.
-            return Functions.Multiply(ToMillinewtons(Newtons, format), FlowVolume.KilolitersPerDay.ToLongTonsUK(format), format);
+            return BigDecimal.Multiply(ToMillinewtons(Newtons, format), FlowVolume.KilolitersPerDay.ToLongTonsUK(format), format);
         }
 
         /// <summary>
@@ -240,7 +241,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // This is the base of the small-unit chain. ToMicronewtons, ToNanonewtons,
             // ToAtomicUnitsForce and ToDynes all start from this result, so a change here moves
             // every one of them.
-            return Functions.Multiply(Newtons, FlowVolume.KilolitersPerDay.ToMetricGills(format), format);
+            return BigDecimal.Multiply(Newtons, FlowVolume.KilolitersPerDay.ToMetricGills(format), format);
         }
 
         /// <summary>
@@ -258,7 +259,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // ToAtomicUnitsForce builds on this method, so changing the factor or the step order
             // here also moves that result. The value arrives already in micronewtons, which in
             // turn come from millinewtons, giving three multiplications in sequence.
-            return Functions.Multiply(ToMicronewtons(Newtons, format), Area.SquareYards.ToAcresUK_247(format), format);
+            return BigDecimal.Multiply(ToMicronewtons(Newtons, format), Area.SquareYards.ToAcresUK_247(format), format);
         }
 
         /// <summary>
@@ -275,7 +276,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This is the same as ToJoulesPerMeter: it only formats the value. It still serves as
             // a way to parse the input and apply the format without any conversion.
-            return Functions.Format(Newtons, format);
+            return BigDecimal.Format(Newtons, format);
         }
 
         /// <summary>
@@ -291,7 +292,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This multiplies the pounds-force value, so it depends on the same chain as
             // ToPoundsForce.
-            return Functions.Multiply(ToPoundsForce(Newtons, format), Energy.KilowattDays.ToWattDaysMechanical(format), format);
+            return BigDecimal.Multiply(ToPoundsForce(Newtons, format), Energy.KilowattDays.ToWattDaysMechanical(format), format);
         }
 
         /// <summary>
@@ -308,7 +309,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // Pounds force come from grams force, not directly from Newtons. Ounces force,
             // kilopounds force, kips force and tons force therefore all pass through ToDynes and
             // ToGramsForce first.
-            return Functions.Divide(ToGramsForce(Newtons, format), FlowMass.PoundsPerMinute.OnePoundPerMinute(format), format);
+            return BigDecimal.Divide(ToGramsForce(Newtons, format), FlowMass.PoundsPerMinute.OnePoundPerMinute(format), format);
         }
 
         /// <summary>
@@ -325,7 +326,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
             // This is the deepest point of the metric chain: millinewtons, then dynes, then grams
             // force, then kilograms force, then this division. Each of those steps receives the
             // same format.
-            return Functions.Divide(ToKilogramsForce(Newtons, format), FlowVolume.KilolitersPerDay.ToLandmarks(format), format);
+            return BigDecimal.Divide(ToKilogramsForce(Newtons, format), FlowVolume.KilolitersPerDay.ToLandmarks(format), format);
         }
 
         /// <summary>
@@ -341,7 +342,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // This starts from kilopounds force, so it depends on ToPoundsForce, ToGramsForce,
             // ToDynes and ToMillinewtons, all run in sequence.
-            return Functions.Divide(ToKilopoundsForce(Newtons, format), Volume.Liters.ToBarrelsLiquid(format), format);
+            return BigDecimal.Divide(ToKilopoundsForce(Newtons, format), Volume.Liters.ToBarrelsLiquid(format), format);
         }
     }
 }
