@@ -3,8 +3,8 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal's arithmetic on decimal strings, called as BigDecimalExtentions.Divide(value, operand, format)
-    /// or on the string itself, as in ToMeters(value, format).Divide("1000", format).
+    /// BigDecimal's arithmetic on decimal strings, called on the string itself, as in
+    /// ToMeters(value, format).Divide("1000", format).
     /// </summary>
     public static partial class BigDecimalExtentions
     {

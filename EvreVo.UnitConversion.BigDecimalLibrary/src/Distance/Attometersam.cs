@@ -1,6 +1,7 @@
 using System;
 
 using EvreVo.UnitConversion.BigDecimalLibrary;
+using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 {
 	/// <summary>
@@ -21,7 +22,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Angstroms scale the nanometer result instead of dividing the input directly. This is
 			// the first step of the chain that picometers and femtometers continue.
-			string oResult = BigDecimalExtentions.Multiply(ToNanometers(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToNanometers(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -33,7 +34,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToAstronomicalUnitsua (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -47,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Formatting is the only operation here. The method still serves as a stage for
 			// ToBohrRadius, so its result is the value that method divides.
-			string oResult = BigDecimalExtentions.Format(Attometersam,format);
+			string oResult = BigDecimal.Format(Attometersam,format);
 			return oResult;
 		}
 
@@ -61,7 +62,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// ToAttometersam only formats the input, so the divisor is applied to the value in
 			// attometers after the caller's format has already been applied once.
-			string oResult = BigDecimalExtentions.Divide(ToAttometersam(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToAttometersam(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -73,7 +74,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToCentimeters (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMillimeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMillimeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -85,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToCubitsGreek (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -97,7 +98,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToCubitsUK (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -109,7 +110,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToEarthsDistancefromSun (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -121,7 +122,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToEarthsEquatorialRadius (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -133,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToEarthsPolarRadius (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -148,7 +149,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// This divides the raw input directly, unlike ToBohrRadius, which passes the input
 			// through ToAttometersam first. The input therefore reaches Divide without passing
 			// through Format.
-			string oResult = BigDecimalExtentions.Divide(Attometersam,"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(Attometersam,"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -160,7 +161,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToFeet (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -174,7 +175,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Femtometers are the deepest of the small units: picometers, angstroms, nanometers,
 			// then the input. Every stage uses the same format.
-			string oResult = BigDecimalExtentions.Multiply(ToPicometerspm(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToPicometerspm(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -186,7 +187,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToFingers (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -198,7 +199,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToHands (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -213,7 +214,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// Inches depend on centimeters. All the imperial and historical units below (feet,
 			// yards, miles, mils, points, twips, links, cubits and the rest) therefore pass
 			// through the metric chain first, and then through this stage.
-			string oResult = BigDecimalExtentions.Divide(ToCentimeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToCentimeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -225,7 +226,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToKilometers (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -239,7 +240,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Kiloparsecs divide the parsec result, and ToMegaparsecsmpc does the same, so both
 			// inherit the Constants-supplied parsec divisor and the full meter chain.
-			string oResult = BigDecimalExtentions.Divide(ToParsecspc(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToParsecspc(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -251,7 +252,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToLightyearsly (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -263,7 +264,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToLinks (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -277,7 +278,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// US links are scaled from the result of ToLinks, not from inches, so they inherit the
 			// divisor used in ToLinks.
-			string oResult = BigDecimalExtentions.Multiply(ToLinks(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToLinks(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -289,7 +290,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToLongReeds (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -301,7 +302,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToMegaparsecsmpc (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToParsecspc(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToParsecspc(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -318,7 +319,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// centimeters, millimeters, microns, nanometers, then the input. Keep this chain free
 			// of cycles: a method that reaches ToMeters must not be called from inside it, or the
 			// recursion never ends.
-			string oResult = BigDecimalExtentions.Divide(ToCentimeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToCentimeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -330,7 +331,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToMicrometers (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToNanometers(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToNanometers(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -342,7 +343,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToMicrons (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToNanometers(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToNanometers(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -356,7 +357,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Miles are reached through yards and feet to inches. Each of those three stages is a
 			// separate division, and each is formatted.
-			string oResult = BigDecimalExtentions.Divide(ToYards(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToYards(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -370,7 +371,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Millimeters come from microns, not from micrometers. ToMicrons and ToMicrometers are
 			// separate methods, so a change to one does not affect the other.
-			string oResult = BigDecimalExtentions.Divide(ToMicrons(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMicrons(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -382,7 +383,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToMils (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Multiply(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -394,7 +395,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToNails (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -408,7 +409,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// This is the base of the metric chain and the only metric stage that reads the
 			// caller's text directly. Every larger metric unit is derived from its result.
-			string oResult = BigDecimalExtentions.Divide(Attometersam,"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(Attometersam,"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -420,7 +421,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToNauticalMilesInternational (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -432,7 +433,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToNauticalMilesUK (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -448,7 +449,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// centimeters, millimeters, microns and nanometers. Every stage receives the same
 			// format, so whatever precision that format imposes is applied once per stage. A
 			// change to any of those six methods changes parsecs, kiloparsecs and megaparsecs too.
-			string oResult = BigDecimalExtentions.Divide(ToAstronomicalUnitsua(Attometersam,format),Constants.GetAstronomicalUnitsInOneParsec(format),format);
+			string oResult = BigDecimal.Divide(ToAstronomicalUnitsua(Attometersam,format),Constants.GetAstronomicalUnitsInOneParsec(format),format);
 			return oResult;
 		}
 
@@ -463,7 +464,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 			// Picometers extend the small-unit chain upward from angstroms, which come from
 			// nanometers. Femtometers build on this in turn, so each smaller unit adds one more
 			// formatted stage.
-			string oResult = BigDecimalExtentions.Multiply(ToAngstromsA(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToAngstromsA(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -475,7 +476,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToPoints (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Multiply(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -487,7 +488,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToReeds (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -499,7 +500,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToSpans (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToInches(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -511,7 +512,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToSunsRadius (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToMeters(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -525,7 +526,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		{
 			// Twips are derived from points, and points from inches, so any change to ToPoints
 			// also changes this result.
-			string oResult = BigDecimalExtentions.Multiply(ToPoints(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Multiply(ToPoints(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
@@ -537,7 +538,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToYards (string Attometersam, string format)
 		{
-			string oResult = BigDecimalExtentions.Divide(ToFeet(Attometersam,format),"UNREADABLE",format);
+			string oResult = BigDecimal.Divide(ToFeet(Attometersam,format),"UNREADABLE",format);
 			return oResult;
 		}
 
