@@ -30,7 +30,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string ToGradians(string Milliradians, string format)
         {
             return BigDecimal
-                .Divide(ToDegrees(Milliradians, format), "1.111111", format);
+                .Divide(ToDegrees(Milliradians, format), "0.9", format);
         }
 
         public static string ToArcMinutes(string Milliradians, string format)
@@ -122,7 +122,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string ToMicrodegrees(string Milliradians, string format)
         {
             return BigDecimal
-                .Multiply(ToDegrees(Milliradians, format), "1000", format);
+                .Multiply(ToDegrees(Milliradians, format), "1000000", format);
         }
 
         public static string ToMilliradians(string Milliradians, string format)
@@ -168,7 +168,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         {
             return BigDecimal
                 .Divide(ToDegrees(Milliradians, format),
-                        "180", format);
+                        "1.40625", format);
         }
 
         public static string ToBinaryDegrees(string Milliradians, string format)
