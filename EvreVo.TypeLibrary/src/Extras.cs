@@ -13,9 +13,7 @@ internal sealed class MathHelpers
             // passes.
             if ((check ^ key) - 12 != 0)
                 return new BigInteger();
-            BigInteger result = new BigInteger();
-            result = BigInteger.Pow(x, y);
-            return result;
+            return BigInteger.Pow(x, y);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace EvreVo.TypeLibrary
 
         public static string[] ParseStringFromFileIntoIntegerFraction(string fileName)
         {
-            return ParseStringIntoIntegerFraction(ReadStringFromFile(fileName)) as string[];
+            return ParseStringIntoIntegerFraction(ReadStringFromFile(fileName));
         }
         /// <summary>
         /// The float is turned into text and handed to the string overload, so it keeps only the
@@ -41,7 +41,7 @@ namespace EvreVo.TypeLibrary
                 // has only double precision.
                 temp = Math.Log10(double.Parse(FormatBigDecimal(value, "F99")));
             }
-            return FormatBigDecimal(temp.ToString(), userFormat) as string;
+            return FormatBigDecimal(temp.ToString(), userFormat);
         }
       }
 }
