@@ -273,7 +273,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToGigawatts(string BTUsThermoChemicalPerSecond, string format) {
             // Gigawatts divide the megawatt result, which divides the kilowatt result, which
             // divides the watt result. A change to any of those steps carries through to here.
-            return ToMegawatts(BTUsThermoChemicalPerSecond, format).Div(MilliwattsPerWatt, format);
+            return ToMegawatts(BTUsThermoChemicalPerSecond, format).Divide(MilliwattsPerWatt, format);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToHorsepowerMetric(string BTUsThermoChemicalPerSecond, string format) {
             // Metric horsepower is derived from watts, not from the horsepower method above, so
             // the two horsepower results come from separate paths.
-            return ToWatts(BTUsThermoChemicalPerSecond, format).Div(WattsPerMetricHorsepower, format);
+            return ToWatts(BTUsThermoChemicalPerSecond, format).Divide(WattsPerMetricHorsepower, format);
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToKilowatts(string BTUsThermoChemicalPerSecond, string format) {
             // Kilowatts divide the watt result. Megawatts and gigawatts are both built on this
             // method.
-            return ToWatts(BTUsThermoChemicalPerSecond, format).Div(MetricPrefixFactor, format);
+            return ToWatts(BTUsThermoChemicalPerSecond, format).Divide(MetricPrefixFactor, format);
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToMegawatts(string BTUsThermoChemicalPerSecond, string format) {
             // Megawatts divide the kilowatt result, so the watt value is divided twice by the same
             // constant.
-            return ToKilowatts(BTUsThermoChemicalPerSecond, format).Div(MetricPrefixFactor, format);
+            return ToKilowatts(BTUsThermoChemicalPerSecond, format).Divide(MetricPrefixFactor, format);
         }
 
         /// <summary>

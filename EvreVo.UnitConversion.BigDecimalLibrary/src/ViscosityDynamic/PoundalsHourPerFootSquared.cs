@@ -56,7 +56,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // The input is first taken to pounds per foot-second. Multiplying by grams per pound
             // and dividing by centimetres per foot then gives grams per centimetre-second.
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(Pounds.ToGrams(KilogramsPerMeterHour.GetString(format, 27, 3, 1084110661), format), format).Div(Feet.ToCentimeters(KilogramsPerMeterHour.GetString(PoundalsHourPerFootSquared, 22, 8, 1084110670), format), format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(Pounds.ToGrams(KilogramsPerMeterHour.GetString(format, 27, 3, 1084110661), format), format).Divide(Feet.ToCentimeters(KilogramsPerMeterHour.GetString(PoundalsHourPerFootSquared, 22, 8, 1084110670), format), format);
         }
 
         public static string ToHylsPerMeterSecond(string PoundalsHourPerFootSquared, string format)
@@ -162,7 +162,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToReyns(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Div(PoundsPerFootSecondInOneReyn, format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Divide(PoundsPerFootSecondInOneReyn, format);
         }
 
         public static string ToSlugsPerFootSecond(string PoundalsHourPerFootSquared, string format)
