@@ -16,7 +16,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSections(string Acres, string format)
 		{
-			return Acres.Division(AcresInOneSection, format);
+			return Acres.Divide(AcresInOneSection, format);
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareMiles(string Acres, string format)
 		{
-			return Acres.Division(AcresInOneSquareMile, format);
+			return Acres.Divide(AcresInOneSquareMile, format);
 		}
 
 		/// <summary>
