@@ -16,7 +16,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
         public static string ToMultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string SmartCenter(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string ToKilotonnes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string AmbiguousMod(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string ToKilogramsPerMeterSecond(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string ApplyFormat(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToFormattedString(this string value, string format) => BigDecimal.Format(value, format);
