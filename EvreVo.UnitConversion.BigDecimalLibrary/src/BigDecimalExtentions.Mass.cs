@@ -6,7 +6,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// <summary>
     /// The names the Mass, Force, Torque, Area, Viscosity, electric, FuelConsumption, Illumination,
     /// LuminousIntensity and MagneticFlux converters call on strings. The owner names do what the owner
-    /// does unkeyed: ToKilotonnes multiplies, ToKilogramsPerMeterSecond divides, ToRadiansPerSecond formats.
+    /// does unkeyed: ToKilotonnes multiplies, ToRadiansPerSecond formats.
     /// </summary>
     public static partial class BigDecimalExtentions
     {
@@ -16,7 +16,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
         public static string ToMultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string SmartCenter(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string ToKilotonnes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string ToKilogramsPerMeterSecond(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string ApplyFormat(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToFormattedString(this string value, string format) => BigDecimal.Format(value, format);
         public static string RoundToFormat(this string value, string format) => BigDecimal.Format(value, format);

@@ -24,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         /// </summary>
         public static string ToCandela(string LumensPerSteradian, string format)
         {
-            var candela = LumensPerSteradian.ToKilogramsPerMeterSecond(
+            var candela = LumensPerSteradian.Divide(
                 LumensPerSteradianInOneCandela,
                 format);
             return candela;
@@ -86,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToHefnerUnits(string LumensPerSteradian, string format)
         {
             var hefner = LumensPerSteradian
-                    .ToKilogramsPerMeterSecond(LumensPerSteradianInOneHefnerUnit, format);
+                    .Divide(LumensPerSteradianInOneHefnerUnit, format);
             return hefner;
         }
 
@@ -103,7 +103,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToViolle(string LumensPerSteradian, string format)
         {
             var  violle = LumensPerSteradian
-                    .ToKilogramsPerMeterSecond(LumensPerSteradianInOneViolle, format);
+                    .Divide(LumensPerSteradianInOneViolle, format);
             return violle;
         }
     }

@@ -19,7 +19,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         /// </summary>
         public static string ToCandela(string Violle, string format)
         {
-            var candela = ToLumensPerSteradian(Violle, format).ToKilogramsPerMeterSecond(
+            var candela = ToLumensPerSteradian(Violle, format).Divide(
                 LumensPerSteradianInOneCandela,
                 format);
             return candela;
@@ -76,7 +76,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToHefnerUnits(string Violle, string format)
         {
             var hefner = ToLumensPerSteradian(Violle, format)
-                    .ToKilogramsPerMeterSecond(LumensPerSteradianInOneHefnerUnit, format);
+                    .Divide(LumensPerSteradianInOneHefnerUnit, format);
             return hefner;
         }
 
