@@ -11,7 +11,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     public static partial class BigDecimalExtentions
     {
         public static string Multiplication(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string Mul(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string MultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string ToMultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string SmartCenter(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);

@@ -3,7 +3,7 @@ using EvreVo.UnitConversion.BigDecimalLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 {
     /// <summary>
-    /// All conversions are static and pass the value as decimal text through the Mul and Divide string
+    /// All conversions are static and pass the value as decimal text through the Multiply and Divide string
     /// extensions, with format applied at every step. Every unit derives from ToMeters, where one
     /// Earth–Sun distance is 149597870700 meters, so changing that factor shifts every result.
     /// </summary>
@@ -14,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             // Angstroms hang off the nanometer chain, and picometers, femtometers, attometers,
             // Bohr radii and electron radii all build on it. Changing this chain changes every one
             // of those results.
-            return ToNanometers(EarthsDistancefromSun, format).Mul("10", format);
+            return ToNanometers(EarthsDistancefromSun, format).Multiply("10", format);
         }
         public static string ToAstronomicalUnitsua(string EarthsDistancefromSun, string format)
         {
@@ -24,7 +24,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToAttometersam(string EarthsDistancefromSun, string format)
         {
-            return ToNanometers(EarthsDistancefromSun, format).Mul("1000000000", format);
+            return ToNanometers(EarthsDistancefromSun, format).Multiply("1000000000", format);
         }
         public static string ToBohrRadius(string EarthsDistancefromSun, string format)
         {
@@ -33,7 +33,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToCentimeters(string EarthsDistancefromSun, string format)
         {
-            return ToMeters(EarthsDistancefromSun, format).Mul("100", format);
+            return ToMeters(EarthsDistancefromSun, format).Multiply("100", format);
         }
         public static string ToCubitsGreek(string EarthsDistancefromSun, string format)
         {
@@ -45,9 +45,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToEarthsDistancefromSun(string EarthsDistancefromSun, string format)
         {
-            // Multiplying by 1 leaves the value unchanged but passes it through Mul, so the output
+            // Multiplying by 1 leaves the value unchanged but passes it through Multiply, so the output
             // has the same format as every other conversion.
-            return EarthsDistancefromSun.Mul("1", format);
+            return EarthsDistancefromSun.Multiply("1", format);
         }
         public static string ToEarthsEquatorialRadius(string EarthsDistancefromSun, string format)
         {
@@ -106,7 +106,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         public static string ToLinksUS(string EarthsDistancefromSun, string format)
         {
             // One link is 0.999998 US survey links, so the links value shrinks by that factor.
-            return ToLinks(EarthsDistancefromSun, format).Mul("0.999998", format);
+            return ToLinks(EarthsDistancefromSun, format).Multiply("0.999998", format);
         }
         public static string ToLongReeds(string EarthsDistancefromSun, string format)
         {
@@ -118,7 +118,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToMeters(string EarthsDistancefromSun, string format)
         {
-            return EarthsDistancefromSun.Mul("149597870700", format);
+            return EarthsDistancefromSun.Multiply("149597870700", format);
         }
         public static string ToMicrometers(string EarthsDistancefromSun, string format)
         {
@@ -136,7 +136,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         }
         public static string ToMillimeters(string EarthsDistancefromSun, string format)
         {
-            return ToCentimeters(EarthsDistancefromSun, format).Mul("10", format);
+            return ToCentimeters(EarthsDistancefromSun, format).Multiply("10", format);
         }
         public static string ToMils(string EarthsDistancefromSun, string format)
         {
@@ -193,7 +193,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         public static string ToTwips(string EarthsDistancefromSun, string format)
         {
             // Twips are 20 per point, so any rounding in the points value carries over into twips.
-            return ToPoints(EarthsDistancefromSun, format).Mul("20", format);
+            return ToPoints(EarthsDistancefromSun, format).Multiply("20", format);
         }
         public static string ToYards(string EarthsDistancefromSun, string format)
         {

@@ -27,48 +27,48 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// It is the only method here that never reaches ToInches.
 		/// </summary>
 		public static string ToNails(string Nails, string format) { return Nails.Normalize(format); }
-		public static string ToAngstromsA(string Nails, string format) { return ToNanometers(Nails, format).Mul("10", format); }
-		public static string ToMicrons(string Nails, string format) { return ToMillimeters(Nails, format).Mul("1000", format); }
-		public static string ToMicrometers(string Nails, string format) { return ToMillimeters(Nails, format).Mul("1000", format); }
-		public static string ToNanometers(string Nails, string format) { return ToMicrons(Nails, format).Mul("1000", format); }
+		public static string ToAngstromsA(string Nails, string format) { return ToNanometers(Nails, format).Multiply("10", format); }
+		public static string ToMicrons(string Nails, string format) { return ToMillimeters(Nails, format).Multiply("1000", format); }
+		public static string ToMicrometers(string Nails, string format) { return ToMillimeters(Nails, format).Multiply("1000", format); }
+		public static string ToNanometers(string Nails, string format) { return ToMicrons(Nails, format).Multiply("1000", format); }
 		/// <summary>
 		/// This result goes through angstroms rather than nanometers, so picometers and femtometers
 		/// keep whatever rounding the angstrom step adds.
 		/// </summary>
-		public static string ToPicometerspm(string Nails, string format) { return ToAngstromsA(Nails, format).Mul("100", format); }
-		public static string ToFemtometersfm(string Nails, string format) { return ToPicometerspm(Nails, format).Mul("1000", format); }
-		public static string ToAttometersam(string Nails, string format) { return ToNanometers(Nails, format).Mul("1000000000", format); }
+		public static string ToPicometerspm(string Nails, string format) { return ToAngstromsA(Nails, format).Multiply("100", format); }
+		public static string ToFemtometersfm(string Nails, string format) { return ToPicometerspm(Nails, format).Multiply("1000", format); }
+		public static string ToAttometersam(string Nails, string format) { return ToNanometers(Nails, format).Multiply("1000000000", format); }
 		/// <summary>
 		/// This result goes through the chain centimeters, millimeters, microns, nanometers and
-		/// attometers before the division. Each Mul or Divide takes the format, so rounding can build
+		/// attometers before the division. Each Multiply or Divide takes the format, so rounding can build
 		/// up once per link. Deep chains like this one may differ in the last digits from a single
 		/// combined factor.
 		/// </summary>
 		public static string ToBohrRadius(string Nails, string format) { return ToAttometersam(Nails, format).Divide("52917721.0903", format); }
 		public static string ToElectronRadius(string Nails, string format) { return ToAttometersam(Nails, format).Divide("2817.9403262", format); }
-		public static string ToMillimeters(string Nails, string format) { return ToCentimeters(Nails, format).Mul("10", format); }
-		public static string ToCentimeters(string Nails, string format) { return ToInches(Nails, format).Mul("2.54", format); }
+		public static string ToMillimeters(string Nails, string format) { return ToCentimeters(Nails, format).Multiply("10", format); }
+		public static string ToCentimeters(string Nails, string format) { return ToInches(Nails, format).Multiply("2.54", format); }
 		/// <summary>
 		/// Every conversion below except ToNails ends in this one multiplication, so a change to
 		/// this factor shifts every other result. For example, 1 nail gives 1 × 2.25 = 2.25 here.
 		/// </summary>
-		public static string ToInches(string Nails, string format) { return Nails.Mul("2.25", format); }
-		public static string ToMils(string Nails, string format) { return ToInches(Nails, format).Mul("1000", format); }
+		public static string ToInches(string Nails, string format) { return Nails.Multiply("2.25", format); }
+		public static string ToMils(string Nails, string format) { return ToInches(Nails, format).Multiply("1000", format); }
 		public static string ToSpans(string Nails, string format) { return ToInches(Nails, format).Divide("9", format); }
 		public static string ToHands(string Nails, string format) { return ToInches(Nails, format).Divide("4", format); }
 		public static string ToFingers(string Nails, string format) { return ToInches(Nails, format).Divide("0.875", format); }
 		public static string ToCubitsGreek(string Nails, string format) { return ToInches(Nails, format).Divide("18.22", format); }
 		public static string ToCubitsUK(string Nails, string format) { return ToInches(Nails, format).Divide("18", format); }
 		public static string ToFeet(string Nails, string format) { return ToInches(Nails, format).Divide("12", format); }
-		public static string ToTwips(string Nails, string format) { return ToPoints(Nails, format).Mul("20", format); }
-		public static string ToPoints(string Nails, string format) { return ToInches(Nails, format).Mul("72", format); }
+		public static string ToTwips(string Nails, string format) { return ToPoints(Nails, format).Multiply("20", format); }
+		public static string ToPoints(string Nails, string format) { return ToInches(Nails, format).Multiply("72", format); }
 		public static string ToLinks(string Nails, string format) { return ToInches(Nails, format).Divide("7.92", format); }
 		/// <summary>
 		/// Yards divides feet, which already divided inches. For 1 nail that is 2.25 / 12 / 3.
 		/// Miles adds a third division by 1760.
 		/// </summary>
 		public static string ToYards(string Nails, string format) { return ToFeet(Nails, format).Divide("3", format); }
-		public static string ToLinksUS(string Nails, string format) { return ToLinks(Nails, format).Mul("0.999998", format); }
+		public static string ToLinksUS(string Nails, string format) { return ToLinks(Nails, format).Multiply("0.999998", format); }
 		public static string ToLongReeds(string Nails, string format) { return ToInches(Nails, format).Divide("126", format); }
 		public static string ToMiles(string Nails, string format) { return ToYards(Nails, format).Divide("1760", format); }
 		/// <summary>

@@ -15,7 +15,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
             // The abwatt value is built on the microwatt result, so it passes through the whole
             // watt, milliwatt and microwatt chain. Any change to those three methods also changes
             // this result.
-            return ToMicrowatts(BTUsThermoChemicalPerSecond, format).Mul(AbwattsPerMicrowatt, format);
+            return ToMicrowatts(BTUsThermoChemicalPerSecond, format).Multiply(AbwattsPerMicrowatt, format);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
             // The per-hour value comes from the per-minute value, which comes from the per-second
             // value. The format is handed to every step, so each intermediate result is produced
             // with the caller's format before the next multiplication.
-            return ToBTUsITPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToBTUsITPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToBTUsITPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This is scaled from the per-second result. Keep the two methods together, because
             // the per-hour method depends on this one.
-            return ToBTUsITPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToBTUsITPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToBTUsMeanPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This builds on the per-minute result, not the per-second one. Anything that changes
             // the minute step also reaches this hour step.
-            return ToBTUsMeanPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToBTUsMeanPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in BTUsMeanPerMinute.</returns>
         public static string ToBTUsMeanPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // The scaling is applied to the per-second result that is returned just below.
-            return ToBTUsMeanPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToBTUsMeanPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToBTUsThermoChemicalPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This chains through the per-minute method instead of scaling the input directly. The
             // hour result therefore carries whatever the minute step produced.
-            return ToBTUsThermoChemicalPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToBTUsThermoChemicalPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToBTUsThermoChemicalPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This is the only per-minute method in the class that scales the raw input. The
             // others scale a per-second result that was first converted to another unit.
-            return BTUsThermoChemicalPerSecond.Mul(SecondsPerMinute, format);
+            return BTUsThermoChemicalPerSecond.Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToCaloriesITPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // The hour result depends on the minute result, and through it on the per-second
             // energy conversion.
-            return ToCaloriesITPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToCaloriesITPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in CaloriesITPerMinute.</returns>
         public static string ToCaloriesITPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second value returned by the energy conversion.
-            return ToCaloriesITPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);   
+            return ToCaloriesITPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);   
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         {
             // This chains through the per-minute method, so a change in either step changes the
             // hour result.
-            return ToCaloriesMeanPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToCaloriesMeanPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in CaloriesMeanPerMinute.</returns>
         public static string ToCaloriesMeanPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second value produced by the energy conversion below.
-            return ToCaloriesMeanPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToCaloriesMeanPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToCaloriesThermoChemicalPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This is the hour step of the thermochemical calorie chain, and it is built on the
             // minute result.
-            return ToCaloriesThermoChemicalPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToCaloriesThermoChemicalPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in CaloriesThermoChemicalPerMinute.</returns>
         public static string ToCaloriesThermoChemicalPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second result returned by the energy conversion.
-            return ToCaloriesThermoChemicalPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToCaloriesThermoChemicalPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in FootPoundsPerHour.</returns>
         public static string ToFootPoundsPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This is the hour step built on the foot-pound per-minute result.
-            return ToFootPoundsPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToFootPoundsPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in FootPoundsPerMinute.</returns>
         public static string ToFootPoundsPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second foot-pound value.
-            return ToFootPoundsPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToFootPoundsPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in JoulesPerHour.</returns>
         public static string ToJoulesPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This is the hour step, and it is built on the joule per-minute result.
-            return ToJoulesPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToJoulesPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in JoulesPerMinute.</returns>
         public static string ToJoulesPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the joules-per-second value, which has the same number as watts.
-            return ToJoulesPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToJoulesPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilocaloriesITPerHour.</returns>
         public static string ToKilocaloriesITPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This is the hour step built on the per-minute kilocalorie result.
-            return ToKilocaloriesITPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToKilocaloriesITPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilocaloriesITPerMinute.</returns>
         public static string ToKilocaloriesITPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second kilocalorie value from the energy conversion.
-            return ToKilocaloriesITPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToKilocaloriesITPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
         
         /// <summary>
@@ -377,7 +377,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToKilocaloriesMeanPerHour(string BTUsThermoChemicalPerSecond, string format)
         {
             // This is the hour step built on the mean kilocalorie per-minute result.
-            return ToKilocaloriesMeanPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToKilocaloriesMeanPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilocaloriesMeanPerMinute.</returns>
         public static string ToKilocaloriesMeanPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second value returned below.
-            return ToKilocaloriesMeanPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToKilocaloriesMeanPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilocaloriesThermoChemicalPerHour.</returns>
         public static string ToKilocaloriesThermoChemicalPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This is the hour step built on the thermochemical kilocalorie per-minute result.
-            return ToKilocaloriesThermoChemicalPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToKilocaloriesThermoChemicalPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
         
         /// <summary>
@@ -421,7 +421,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilocaloriesThermoChemicalPerMinute.</returns>
         public static string ToKilocaloriesThermoChemicalPerMinute(string BTUsThermoChemicalPerSecond, string format) {
 	        // This scales the per-second thermochemical kilocalorie value.
-	        return ToKilocaloriesThermoChemicalPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+	        return ToKilocaloriesThermoChemicalPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilogramMetersPerHour.</returns>
         public static string ToKilogramMetersPerHour(string BTUsThermoChemicalPerSecond, string format) {
             // This is the hour step built on the kilogram-meter per-minute result.
-            return ToKilogramMetersPerMinute(BTUsThermoChemicalPerSecond, format).Mul(MinutesPerHour, format);
+            return ToKilogramMetersPerMinute(BTUsThermoChemicalPerSecond, format).Multiply(MinutesPerHour, format);
         }
 
         /// <summary>
@@ -454,7 +454,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         /// <returns>Returns the String representation in KilogramMetersPerMinute.</returns>
         public static string ToKilogramMetersPerMinute(string BTUsThermoChemicalPerSecond, string format) {
             // This scales the per-second kilogram-meter value.
-            return ToKilogramMetersPerSecond(BTUsThermoChemicalPerSecond, format).Mul(SecondsPerMinute, format);
+            return ToKilogramMetersPerSecond(BTUsThermoChemicalPerSecond, format).Multiply(SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToMicrowatts(string BTUsThermoChemicalPerSecond, string format) {
             // Microwatts multiply the milliwatt result. The abwatt conversion depends on this
             // value.
-            return ToMilliwatts(BTUsThermoChemicalPerSecond, format).Mul(MetricPrefixFactor, format);
+            return ToMilliwatts(BTUsThermoChemicalPerSecond, format).Multiply(MetricPrefixFactor, format);
         }
 
         /// <summary>
@@ -514,7 +514,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Power {
         public static string ToMilliwatts(string BTUsThermoChemicalPerSecond, string format) {
 	        // Milliwatts multiply the watt result by the same constant that the kilowatt step
 	        // divides by.
-	        return ToWatts(BTUsThermoChemicalPerSecond, format).Mul(MetricPrefixFactor, format);
+	        return ToWatts(BTUsThermoChemicalPerSecond, format).Multiply(MetricPrefixFactor, format);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
     {
         public static string ToCentipoises(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(Liters.GetString(1, 1641410814, 14), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(Liters.GetString(1, 1641410814, 14), format);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToGramsForceSecondPerCentimeterSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(CentimetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.GetString(null, 7, 7, 1084110657), format), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(CentimetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.GetString(null, 7, 7, 1084110657), format), format);
         }
 
         /// <summary>
@@ -56,50 +56,50 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // The input is first taken to pounds per foot-second. Multiplying by grams per pound
             // and dividing by centimetres per foot then gives grams per centimetre-second.
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(Pounds.ToGrams(KilogramsPerMeterHour.GetString(format, 27, 3, 1084110661), format), format).Divide(Feet.ToCentimeters(KilogramsPerMeterHour.GetString(PoundalsHourPerFootSquared, 22, 8, 1084110670), format), format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Multiply(Pounds.ToGrams(KilogramsPerMeterHour.GetString(format, 27, 3, 1084110661), format), format).Divide(Feet.ToCentimeters(KilogramsPerMeterHour.GetString(PoundalsHourPerFootSquared, 22, 8, 1084110670), format), format);
         }
 
         public static string ToHylsPerMeterSecond(string PoundalsHourPerFootSquared, string format)
         {
             // This chains from the gram-force result, so it also carries that method's gravity
             // factor.
-            return ToGramsForceSecondPerCentimeterSquared(PoundalsHourPerFootSquared, format).Mul(GradiansPerHour.GetString(607223788, 27, 6, 9L), format);
+            return ToGramsForceSecondPerCentimeterSquared(PoundalsHourPerFootSquared, format).Multiply(GradiansPerHour.GetString(607223788, 27, 6, 9L), format);
         }
 
         public static string ToKilogramsForceSecondPerMeterSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToKilogramsPerMeterSecond(PoundalsHourPerFootSquared, format).Mul(MetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.GetString(null, 10, 3, 1084110661), format), format);
+            return ToKilogramsPerMeterSecond(PoundalsHourPerFootSquared, format).Multiply(MetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.GetString(null, 10, 3, 1084110661), format), format);
         }
 
         public static string ToKilogramsPerMeterHour(string PoundalsHourPerFootSquared, string format)
         {
             // This scales the per-second result to a per-hour one using the hour-to-second factor.
-            return ToKilogramsPerMeterSecond(PoundalsHourPerFootSquared, format).Mul(Hours.ToSeconds(KilogramsPerMeterHour.GetString(format, 14, 7, 1084110657), format), format);
+            return ToKilogramsPerMeterSecond(PoundalsHourPerFootSquared, format).Multiply(Hours.ToSeconds(KilogramsPerMeterHour.GetString(format, 14, 7, 1084110657), format), format);
         }
 
         public static string ToKilogramsPerMeterSecond(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(PoundsPerMinute.GetString(7, typeof(KilogramMetersPerSecond), 2097057971, null), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(PoundsPerMinute.GetString(7, typeof(KilogramMetersPerSecond), 2097057971, null), format);
         }
 
         public static string ToMillipascalsSecond(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(Liters.GetString(1, 1641410814, 6), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(Liters.GetString(1, 1641410814, 6), format);
         }
 
         public static string ToMillipoises(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(KilolitersPerDay.GetString(11, 1923806857, 5, null), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(KilolitersPerDay.GetString(11, 1923806857, 5, null), format);
         }
 
         public static string ToNewtonsSecondPerMeterSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(PoundsPerMinute.GetString(6, typeof(NewtonsSecondPerMeterSquared), 2097057970, null), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(PoundsPerMinute.GetString(6, typeof(NewtonsSecondPerMeterSquared), 2097057970, null), format);
         }
 
         public static string ToPascalsSecond(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(PoundsPerMinute.GetString(1, typeof(PascalsSecond), 2097057973, null), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(PoundsPerMinute.GetString(1, typeof(PascalsSecond), 2097057973, null), format);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoiseuilles(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Mul(PoundsPerMinute.GetString(0, typeof(Kilobecquerels), 2097057972, null), format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Multiply(PoundsPerMinute.GetString(0, typeof(Kilobecquerels), 2097057972, null), format);
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoundsForceSecondPerFootSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(FeetPerSecondSquared.ToGravity(KilogramsPerMeterHour.GetString(null, 26, 5, 1084110659), format), format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Multiply(FeetPerSecondSquared.ToGravity(KilogramsPerMeterHour.GetString(null, 26, 5, 1084110659), format), format);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoundsForceSecondPerInchSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsForceSecondPerFootSquared(PoundalsHourPerFootSquared, format).Mul(SquareInches.ToSquareFeet(KilogramsPerMeterHour.GetString(null, 26, 8, 1084110670), format), format);
+            return ToPoundsForceSecondPerFootSquared(PoundalsHourPerFootSquared, format).Multiply(SquareInches.ToSquareFeet(KilogramsPerMeterHour.GetString(null, 26, 8, 1084110670), format), format);
         }
 
         /// <summary>
@@ -152,12 +152,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoundsPerFootHour(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(SecondsInOneHour, format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Multiply(SecondsInOneHour, format);
         }
 
         public static string ToPoundsPerFootSecond(string PoundalsHourPerFootSquared, string format)
         {
-            return PoundalsHourPerFootSquared.Mul(BarrelsLiquidPerHour.GetString(1760906768, null, 0, 10L), format);
+            return PoundalsHourPerFootSquared.Multiply(BarrelsLiquidPerHour.GetString(1760906768, null, 0, 10L), format);
         }
 
         public static string ToReyns(string PoundalsHourPerFootSquared, string format)
@@ -167,7 +167,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToSlugsPerFootSecond(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Mul(Pounds.ToSlugs(KilogramsPerMeterHour.GetString(format, 2, 3, 1084110661), format), format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Multiply(Pounds.ToSlugs(KilogramsPerMeterHour.GetString(format, 2, 3, 1084110661), format), format);
         }
     }
 }
