@@ -24,7 +24,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToCents(string Acres, string format)
 		{
-			return Acres.Multiplication(CentsInOneAcre, format);
+			return Acres.Multiply(CentsInOneAcre, format);
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ public sealed class Acres : Constants
 			// Each step passes along a result already formatted with the caller's format, so any
 			// rounding that format applies happens at every step. For example, 1 acre gives 100
 			// cents, and 100 × 48.4 gives 4840 square yards.
-			return ToCents(Acres, format).Multiplication(SquareYardsInOneCent, format);
+			return ToCents(Acres, format).Multiply(SquareYardsInOneCent, format);
 		}
 
 		/// <summary>
@@ -43,7 +43,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareFeet(string Acres, string format)
 		{
-			return ToSquareYards(Acres, format).Multiplication(SquareFeetInOneSquareYard, format);
+			return ToSquareYards(Acres, format).Multiply(SquareFeetInOneSquareYard, format);
 		}
 
 		/// <summary>
@@ -52,7 +52,7 @@ public sealed class Acres : Constants
 		public static string ToSquareInches(string Acres, string format)
 		{
 			// 1 acre → 4840 yd² × 9 = 43560 ft² × 144 = 6272640 in².
-			return ToSquareFeet(Acres, format).Multiplication(SquareInchesInOneSquareFoot, format);
+			return ToSquareFeet(Acres, format).Multiply(SquareInchesInOneSquareFoot, format);
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ public sealed class Acres : Constants
 		{
 			// This goes through square miles, so the exact 640 divisor comes before the metric
 			// factor. For example, 640 acres gives 1 mile², which gives 2.589988110336 km².
-			return ToSquareMiles(Acres, format).Multiplication(SquareKilometersInOneSquareMile, format);
+			return ToSquareMiles(Acres, format).Multiply(SquareKilometersInOneSquareMile, format);
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareMeters(string Acres, string format)
 		{
-			return ToSquareKilometers(Acres, format).Multiplication(SquareMetersInOneSquareKilometer, format);
+			return ToSquareKilometers(Acres, format).Multiply(SquareMetersInOneSquareKilometer, format);
 		}
 
 		/// <summary>
@@ -87,7 +87,7 @@ public sealed class Acres : Constants
 		public static string ToHectares(string Acres, string format)
 		{
 			// 1 acre → 1/640 mi² × 2.589988110336 × 100 = 0.40468564224 ha.
-			return ToSquareKilometers(Acres, format).Multiplication(HectaresInOneSquareKilometer, format);
+			return ToSquareKilometers(Acres, format).Multiply(HectaresInOneSquareKilometer, format);
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToDunams(string Acres, string format)
 		{
-			return ToHectares(Acres, format).Multiplication(DunamsInOneHectare, format);
+			return ToHectares(Acres, format).Multiply(DunamsInOneHectare, format);
 		}
 
 		/// <summary>
@@ -103,7 +103,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToAres(string Acres, string format)
 		{
-			return ToDunams(Acres, format).Multiplication(AresInOneDunam, format);
+			return ToDunams(Acres, format).Multiply(AresInOneDunam, format);
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ public sealed class Acres : Constants
 		{
 			// This is the deepest metric chain, reaching square nanometres. Each extra step adds
 			// one more formatting pass, so a format that limits digits affects it most.
-			return ToSquareMeters(Acres, format).Multiplication(SquareCentimetersInOneSquareMeter, format);
+			return ToSquareMeters(Acres, format).Multiply(SquareCentimetersInOneSquareMeter, format);
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareMillimeters(string Acres, string format)
 		{
-			return ToSquareCentimeters(Acres, format).Multiplication(SquareMillimetersInOneSquareCentimeter, format);
+			return ToSquareCentimeters(Acres, format).Multiply(SquareMillimetersInOneSquareCentimeter, format);
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareMicrometers(string Acres, string format)
 		{
-			return ToSquareMillimeters(Acres, format).Multiplication(SquareMicrometersInOneSquareMillimeter, format);
+			return ToSquareMillimeters(Acres, format).Multiply(SquareMicrometersInOneSquareMillimeter, format);
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareMicrons(string Acres, string format)
 		{
-			return ToSquareMicrometers(Acres, format).Multiplication(SquareMicronsInOneSquareMicrometer, format);
+			return ToSquareMicrometers(Acres, format).Multiply(SquareMicronsInOneSquareMicrometer, format);
 		}
 
 		/// <summary>
@@ -145,7 +145,7 @@ public sealed class Acres : Constants
 		/// </summary>
 		public static string ToSquareNanometers(string Acres, string format)
 		{
-			return ToSquareMicrons(Acres, format).Multiplication(SquareNanometersInOneSquareMicron, format);
+			return ToSquareMicrons(Acres, format).Multiply(SquareNanometersInOneSquareMicron, format);
 		}
 	}
 }
