@@ -10,8 +10,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string MultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string ToMultiplyBy(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string SmartCenter(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string ToKilotonnes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string ApplyFormat(this string value, string format) => BigDecimal.Format(value, format);

@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// <summary>
         /// One millinewton is 100 dynes, so this gives newtons times 100000.
         /// </summary>
-        public static string ToDynes(string Crinals, string format) => ToMillinewtons(Crinals, format).MultiplyBy("100", format);
+        public static string ToDynes(string Crinals, string format) => ToMillinewtons(Crinals, format).Multiply("100", format);
         /// <summary>
         /// A funal is 1000 newtons.
         /// </summary>
@@ -32,14 +32,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// </summary>
         public static string ToKipsForce(string Crinals, string format) => ToKilopoundsForce(Crinals, format).ToFormattedString(format);
         public static string ToMeganewtons(string Crinals, string format) => ToKilonewtons(Crinals, format).DivideBy("1000", format);
-        public static string ToMicronewtons(string Crinals, string format) => ToMillinewtons(Crinals, format).MultiplyBy("1000", format);
-        public static string ToMillinewtons(string Crinals, string format) => ToNewtons(Crinals, format).MultiplyBy("1000", format);
-        public static string ToNanonewtons(string Crinals, string format) => ToMicronewtons(Crinals, format).MultiplyBy("1000", format);
+        public static string ToMicronewtons(string Crinals, string format) => ToMillinewtons(Crinals, format).Multiply("1000", format);
+        public static string ToMillinewtons(string Crinals, string format) => ToNewtons(Crinals, format).Multiply("1000", format);
+        public static string ToNanonewtons(string Crinals, string format) => ToMicronewtons(Crinals, format).Multiply("1000", format);
         /// <summary>
         /// Every other conversion builds on this one: one newton is 10 crinals.
         /// </summary>
         public static string ToNewtons(string Crinals, string format) => Crinals.DivideBy("10", format);
-        public static string ToOuncesForce(string Crinals, string format) => ToPoundsForce(Crinals, format).MultiplyBy("16", format);
+        public static string ToOuncesForce(string Crinals, string format) => ToPoundsForce(Crinals, format).Multiply("16", format);
         /// <summary>
         /// A pound force is 453.59237 gram force.
         /// </summary>

@@ -59,7 +59,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         {
             // This multiplies the input by a constant instead of returning it unchanged, so the
             // output is always reformatted with the given format.
-            return Nanograms.MultiplyBy(GetNanogramsInOneNanogram(format), format);
+            return Nanograms.Multiply(GetNanogramsInOneNanogram(format), format);
         }
 
         public static string ToOunces(string Nanograms, string format)

@@ -26,7 +26,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             // Most conversions here start from ToPoises, so any change to ToPoises also changes
             // every method built on it. The argument passed to Liters.ValueInMilliliters selects
             // the factor, and it differs from the one in ToMillipascalsSecond.
-            return (ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(Liters.ValueInMilliliters(4), format));
+            return (ToPoises(NewtonsSecondPerMeterSquared, format).Multiply(Liters.ValueInMilliliters(4), format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -47,7 +47,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             // The factor is obtained by converting KilogramsPerMeterHour.UnitValue with
             // CentimetersPerSecondSquared.ToGravity. It is recomputed on every call and rounded to
             // the caller's format.
-            return (ToGramsPerCentimeterSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(CentimetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.UnitValue, format), format));
+            return (ToGramsPerCentimeterSecond(NewtonsSecondPerMeterSquared, format).Multiply(CentimetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.UnitValue, format), format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This builds on the grams-force result, so it inherits both of that method's
             // roundings before applying its own factor.
-            return (ToGramsForceSecondPerCentimeterSquared(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(GradiansPerHour.ValueInRadians, format));
+            return (ToGramsForceSecondPerCentimeterSquared(NewtonsSecondPerMeterSquared, format).Multiply(GradiansPerHour.ValueInRadians, format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -75,7 +75,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This is one of the few conversions applied directly to the input rather than through
             // ToPoises.
-            return NewtonsSecondPerMeterSquared.ToMultiplyBy(MetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.UnitValue, format), format);
+            return NewtonsSecondPerMeterSquared.Multiply(MetersPerSecondSquared.ToGravity(KilogramsPerMeterHour.UnitValue, format), format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -85,7 +85,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // The factor comes from converting KilogramsPerMeterHour.UnitValue with
             // Hours.ToSeconds. Changing either of those changes this result.
-            return NewtonsSecondPerMeterSquared.ToMultiplyBy(Hours.ToSeconds(KilogramsPerMeterHour.UnitValue, format), format);
+            return NewtonsSecondPerMeterSquared.Multiply(Hours.ToSeconds(KilogramsPerMeterHour.UnitValue, format), format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -97,7 +97,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             // PoundsPerMinute. PoundsPerMinute.ValueInTonsPerSquareInch and
             // PoundsPerMinute.ValueInWattYears below are written without a namespace and resolve
             // through the using directives instead.
-            return ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(FlowMass.PoundsPerMinute.ValueInKilogramsPerSecond, format);
+            return ToPoises(NewtonsSecondPerMeterSquared, format).Multiply(FlowMass.PoundsPerMinute.ValueInKilogramsPerSecond, format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -105,7 +105,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>MillipascalsSecond as string</returns>
         public static string ToMillipascalsSecond(string NewtonsSecondPerMeterSquared, string format)
         {
-            return (ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(Liters.ValueInMilliliters(6), format));
+            return (ToPoises(NewtonsSecondPerMeterSquared, format).Multiply(Liters.ValueInMilliliters(6), format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -113,7 +113,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>Millipoises as string</returns>
         public static string ToMillipoises(string NewtonsSecondPerMeterSquared, string format)
         {
-            return (ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(KilolitersPerDay.ValueInCubicMetersPerSecond, format));
+            return (ToPoises(NewtonsSecondPerMeterSquared, format).Multiply(KilolitersPerDay.ValueInCubicMetersPerSecond, format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -131,7 +131,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>PascalsSecond as string</returns>
         public static string ToPascalsSecond(string NewtonsSecondPerMeterSquared, string format)
         {
-            return (ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(PoundsPerMinute.ValueInTonsPerSquareInch, format));
+            return (ToPoises(NewtonsSecondPerMeterSquared, format).Multiply(PoundsPerMinute.ValueInTonsPerSquareInch, format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -141,7 +141,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This is the base step for most other methods in this class. Its single factor is
             // read from GradiansPerHour.ValueInDegrees.
-            return (NewtonsSecondPerMeterSquared.ToMultiplyBy(GradiansPerHour.ValueInDegrees, format));
+            return (NewtonsSecondPerMeterSquared.Multiply(GradiansPerHour.ValueInDegrees, format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -149,7 +149,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>Poiseuilles as string</returns>
         public static string ToPoiseuilles(string NewtonsSecondPerMeterSquared, string format)
         {
-            return (ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(PoundsPerMinute.ValueInWattYears, format));
+            return (ToPoises(NewtonsSecondPerMeterSquared, format).Multiply(PoundsPerMinute.ValueInWattYears, format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -178,7 +178,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             // The gravity factor is derived by converting KilogramsPerMeterHour.UnitValue with
             // FeetPerSecondSquared.ToGravity. ToPoundsForceSecondPerInchSquared builds on this
             // result.
-            return (ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(FeetPerSecondSquared.ToGravity(KilogramsPerMeterHour.UnitValue, format), format));
+            return (ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).Multiply(FeetPerSecondSquared.ToGravity(KilogramsPerMeterHour.UnitValue, format), format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -188,7 +188,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This takes the per-square-foot result and applies a factor from
             // SquareInches.ToSquareFeet.
-            return (ToPoundsForceSecondPerFootSquared(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(SquareInches.ToSquareFeet(KilogramsPerMeterHour.UnitValue, format), format));
+            return (ToPoundsForceSecondPerFootSquared(NewtonsSecondPerMeterSquared, format).Multiply(SquareInches.ToSquareFeet(KilogramsPerMeterHour.UnitValue, format), format));
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -196,7 +196,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>PoundsPerFootHour as string</returns>
         public static string ToPoundsPerFootHour(string NewtonsSecondPerMeterSquared, string format)
         {
-            return ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(BarrelsLiquidPerHour.ValueInCubicMeters, format);
+            return ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).Multiply(BarrelsLiquidPerHour.ValueInCubicMeters, format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -209,7 +209,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
             // truncates. ToPoundsForceSecondPerFootSquared, ToPoundsPerFootHour,
             // ToPoundalsSecondPerFootSquared, ToReyns and ToSlugsPerFootSecond all depend on this
             // method.
-            return ToGramsPerCentimeterSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(Grams.ToPounds(KilogramsPerMeterHour.UnitValue, format), format).ToMultiplyBy(Feet.ToCentimeters(KilogramsPerMeterHour.UnitValue, format), format);
+            return ToGramsPerCentimeterSecond(NewtonsSecondPerMeterSquared, format).Multiply(Grams.ToPounds(KilogramsPerMeterHour.UnitValue, format), format).Multiply(Feet.ToCentimeters(KilogramsPerMeterHour.UnitValue, format), format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -227,7 +227,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // The slug factor comes from converting KilogramsPerMeterHour.UnitValue with
             // Pounds.ToSlugs.
-            return (ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyBy(Pounds.ToSlugs(KilogramsPerMeterHour.UnitValue, format), format));
+            return (ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).Multiply(Pounds.ToSlugs(KilogramsPerMeterHour.UnitValue, format), format));
         }
     }
 }
