@@ -5,13 +5,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
     /// The names the Mass, Force, Torque, Area, Viscosity, electric, FuelConsumption, Illumination,
-    /// LuminousIntensity and MagneticFlux converters call on strings. The owner names do what the owner
-    /// does unkeyed: ToKilotonnes multiplies, ToRadiansPerSecond formats.
+    /// LuminousIntensity and MagneticFlux converters call on strings. The owner name does what the owner
+    /// does unkeyed: ToRadiansPerSecond formats.
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string SmartCenter(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string ToKilotonnes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string ApplyFormat(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToFormattedString(this string value, string format) => BigDecimal.Format(value, format);
         public static string RoundToFormat(this string value, string format) => BigDecimal.Format(value, format);

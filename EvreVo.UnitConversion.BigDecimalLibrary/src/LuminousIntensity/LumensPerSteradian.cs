@@ -38,7 +38,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles =
                 LumensPerSteradian
-                    .ToKilotonnes(CandlesInOneLumenPerSteradian, format);
+                    .Multiply(CandlesInOneLumenPerSteradian, format);
             return candles;
         }
 
@@ -50,14 +50,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles = 
                 ToCandela(LumensPerSteradian, format)
-                    .ToKilotonnes(CandlesGermanInOneCandela, format);
+                    .Multiply(CandlesGermanInOneCandela, format);
             return candles;
         }
 
         public static string ToCandlesInternational(string LumensPerSteradian, string format)
         {
             var candles = ToCandela(LumensPerSteradian, format)
-                    .ToKilotonnes(CandlesInternationalInOneCandela, format);
+                    .Multiply(CandlesInternationalInOneCandela, format);
             return candles;
         }
 
@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles =
                 ToCandela(LumensPerSteradian, format)
-                    .ToKilotonnes(CandlesUKInOneCandela, format);
+                    .Multiply(CandlesUKInOneCandela, format);
             return candles; 
         }
 
@@ -76,7 +76,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToDecimalBougie(string LumensPerSteradian, string format)
         {
             var decimalBougie = ToViolle(LumensPerSteradian, format)
-                    .ToKilotonnes(DecimalBougiesInOneViolle, format);
+                    .Multiply(DecimalBougiesInOneViolle, format);
             return decimalBougie;
         }
 

@@ -32,7 +32,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles =
                 ToLumensPerSteradian(Violle, format)
-                    .ToKilotonnes(CandlesInOneLumenPerSteradian, format);
+                    .Multiply(CandlesInOneLumenPerSteradian, format);
             return candles;
         }
 
@@ -40,14 +40,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var candles =
                 ToCandela(Violle, format)
-                    .ToKilotonnes(CandlesGermanInOneCandela, format);
+                    .Multiply(CandlesGermanInOneCandela, format);
             return candles;
         }
 
         public static string ToCandlesInternational(string Violle, string format)
         {
             var candles = ToCandela(Violle, format)
-                    .ToKilotonnes(CandlesInternationalInOneCandela, format);
+                    .Multiply(CandlesInternationalInOneCandela, format);
             return candles;
         }
 
@@ -55,7 +55,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         {
             var canddles = 
                 ToCandela(Violle, format)
-                    .ToKilotonnes(CandlesUKInOneCandela, format);
+                    .Multiply(CandlesUKInOneCandela, format);
             return canddles;
         }
 
@@ -65,7 +65,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToDecimalBougie(string Violle, string format)
         {
             var decimalBougie = Violle
-                    .ToKilotonnes(DecimalBougiesInOneViolle, format);
+                    .Multiply(DecimalBougiesInOneViolle, format);
             return decimalBougie;
         }
 
@@ -83,7 +83,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         public static string ToLumensPerSteradian(string Violle, string format)
         {
             var  lumensupersteradian = Violle
-                    .ToKilotonnes(LumensPerSteradianInOneViolle, format);
+                    .Multiply(LumensPerSteradianInOneViolle, format);
             return lumensupersteradian;
         }
 

@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         {
             string KilogramsInOneTonne = GetKilogramsInOneTonne();
             // Base step for the kilogram-based results (grains, milligrams through picograms, quintals).
-            return (Tonnes.SmartCenter(KilogramsInOneTonne, format));
+            return (Tonnes.Multiply(KilogramsInOneTonne, format));
         }
 
         public static string ToKilopounds(string Tonnes, string format)
