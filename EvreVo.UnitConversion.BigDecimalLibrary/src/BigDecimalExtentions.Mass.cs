@@ -10,9 +10,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string ApplyFormat(this string value, string format) => BigDecimal.Format(value, format);
-        public static string ToFormattedString(this string value, string format) => BigDecimal.Format(value, format);
-        public static string RoundToFormat(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToBigDecimal(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToBigDecimal(this double value, string format) => BigDecimal.Format(value.ToString("R", CultureInfo.InvariantCulture), format);
         public static string ToRadiansPerSecond(this string value, string format) => BigDecimal.Format(value, format);

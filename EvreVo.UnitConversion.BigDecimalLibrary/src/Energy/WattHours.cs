@@ -105,7 +105,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToJoules(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).ToFormattedString(format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Format(format);
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToNewtonMeters(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).ToFormattedString(format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Format(format);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToWattHours(string WattHours, string format)
         {
-            return WattHours.ToFormattedString(format);
+            return WattHours.Format(format);
         }
 
         public static string ToWattMinutes(string WattHours, string format)

@@ -8,7 +8,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// given format.
         /// </summary>
         public static string ToAtomicUnitsForce(string Crinals, string format) => ToNanonewtons(Crinals, format).DivideBy(GetNanonewtonsInOneAtomicUnitForce(format), format);
-        public static string ToCrinals(string Crinals, string format) => Crinals.ToFormattedString(format);
+        public static string ToCrinals(string Crinals, string format) => Crinals.Format(format);
         /// <summary>
         /// One millinewton is 100 dynes, so this gives newtons times 100000.
         /// </summary>
@@ -23,14 +23,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// 100000 dynes, which is about 101.97 gram force.
         /// </summary>
         public static string ToGramsForce(string Crinals, string format) => ToDynes(Crinals, format).DivideBy("980.665", format);
-        public static string ToJoulesPerMeter(string Crinals, string format) => ToNewtons(Crinals, format).ToFormattedString(format);
+        public static string ToJoulesPerMeter(string Crinals, string format) => ToNewtons(Crinals, format).Format(format);
         public static string ToKilogramsForce(string Crinals, string format) => ToGramsForce(Crinals, format).DivideBy("1000", format);
         public static string ToKilonewtons(string Crinals, string format) => ToNewtons(Crinals, format).DivideBy("1000", format);
         public static string ToKilopoundsForce(string Crinals, string format) => ToPoundsForce(Crinals, format).DivideBy("1000", format);
         /// <summary>
         /// A kip equals a kilopound force, so only the format changes.
         /// </summary>
-        public static string ToKipsForce(string Crinals, string format) => ToKilopoundsForce(Crinals, format).ToFormattedString(format);
+        public static string ToKipsForce(string Crinals, string format) => ToKilopoundsForce(Crinals, format).Format(format);
         public static string ToMeganewtons(string Crinals, string format) => ToKilonewtons(Crinals, format).DivideBy("1000", format);
         public static string ToMicronewtons(string Crinals, string format) => ToMillinewtons(Crinals, format).Multiply("1000", format);
         public static string ToMillinewtons(string Crinals, string format) => ToNewtons(Crinals, format).Multiply("1000", format);

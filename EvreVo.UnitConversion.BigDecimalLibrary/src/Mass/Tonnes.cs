@@ -123,7 +123,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         public static string ToTonnes(string Tonnes, string format)
         {
             // Only method that applies no unit step; it just applies format to the input.
-            return (Tonnes.RoundToFormat(format));
+            return (Tonnes.Format(format));
         }
 
         public static string ToTons(string Tonnes, string format)

@@ -40,7 +40,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToDynesSecondPerCentimeterSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).ApplyFormat(format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Format(format);
         }
 
         public static string ToGramsForceSecondPerCentimeterSquared(string PoundalsHourPerFootSquared, string format)
@@ -107,7 +107,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoises(string PoundalsHourPerFootSquared, string format)
         {
-            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).ApplyFormat(format);
+            return ToGramsPerCentimeterSecond(PoundalsHourPerFootSquared, format).Format(format);
         }
 
         public static string ToPoiseuilles(string PoundalsHourPerFootSquared, string format)
@@ -120,7 +120,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoundalsHourPerFootSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return PoundalsHourPerFootSquared.ApplyFormat(format);
+            return PoundalsHourPerFootSquared.Format(format);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string ToPoundalsSecondPerFootSquared(string PoundalsHourPerFootSquared, string format)
         {
-            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).ApplyFormat(format);
+            return ToPoundsPerFootSecond(PoundalsHourPerFootSquared, format).Format(format);
         }
 
         public static string ToPoundsForceSecondPerFootSquared(string PoundalsHourPerFootSquared, string format)
