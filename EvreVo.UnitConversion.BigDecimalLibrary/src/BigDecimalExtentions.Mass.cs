@@ -5,14 +5,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
     /// The names the Mass, Force, Torque, Area, Viscosity, electric, FuelConsumption, Illumination,
-    /// LuminousIntensity and MagneticFlux converters call on strings. The owner name does what the owner
-    /// does unkeyed: ToRadiansPerSecond formats.
+    /// LuminousIntensity and MagneticFlux converters call on strings.
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string ToBigDecimal(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToBigDecimal(this double value, string format) => BigDecimal.Format(value.ToString("R", CultureInfo.InvariantCulture), format);
-        public static string ToRadiansPerSecond(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToMultiplyInto<T>(this string value, string format) => BigDecimal.Format(value, format);
         public static string Reciprocal(this string value) => BigDecimal.Divide("1", value, "E40");
     }

@@ -14,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 
 		public static string ToFlame(string NoonDaySunBrightness, string format)
 		{
-			return ToFootCandles(NoonDaySunBrightness, format).Divide(Volume.Liters.ConversionFactor.Reciprocal().ToBigDecimal(format), format);
+			return ToFootCandles(NoonDaySunBrightness, format).Divide(Volume.Liters.ConversionFactor.Reciprocal().Format(format), format);
 		}
 
 		public static string ToFootCandles(string NoonDaySunBrightness, string format)
@@ -26,24 +26,24 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 
 		public static string ToLumensPerSquareCentimeter(string NoonDaySunBrightness, string format)
 		{
-			return ToCentimeterCandles(NoonDaySunBrightness, format).ToBigDecimal(format);
+			return ToCentimeterCandles(NoonDaySunBrightness, format).Format(format);
 		}
 
 		public static string ToLumensPerSquareFoot(string NoonDaySunBrightness, string format)
 		{
-			return ToFootCandles(NoonDaySunBrightness, format).ToBigDecimal(format);
+			return ToFootCandles(NoonDaySunBrightness, format).Format(format);
 		}
 
 		public static string ToLumensPerSquareMeter(string NoonDaySunBrightness, string format)
 		{
 			// Lumens per square meter, lux and meter-candles all return the same value,
 			// reformatted.
-			return ToMeterCandles(NoonDaySunBrightness, format).ToBigDecimal(format);
+			return ToMeterCandles(NoonDaySunBrightness, format).Format(format);
 		}
 
 		public static string ToLux(string NoonDaySunBrightness, string format)
 		{
-			return ToMeterCandles(NoonDaySunBrightness, format).ToBigDecimal(format);
+			return ToMeterCandles(NoonDaySunBrightness, format).Format(format);
 		}
 
 		public static string ToMeterCandles(string NoonDaySunBrightness, string format)
@@ -55,24 +55,24 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 
 		public static string ToMilliPhots(string NoonDaySunBrightness, string format)
 		{
-			return ToPhots(NoonDaySunBrightness, format).Multiply(FlowVolume.KilolitersPerDay.ConversionFactor.Reciprocal().ToBigDecimal(format), format);
+			return ToPhots(NoonDaySunBrightness, format).Multiply(FlowVolume.KilolitersPerDay.ConversionFactor.Reciprocal().Format(format), format);
 		}
 
 		public static string ToNoonDaySunBrightness(string NoonDaySunBrightness, string format)
 		{
-			return NoonDaySunBrightness.ToBigDecimal(format);
+			return NoonDaySunBrightness.Format(format);
 		}
 
 		public static string ToNox(string NoonDaySunBrightness, string format)
 		{
 			// Multiplies by the reciprocal of the same factor that Nox.ToLux divides by, so the
 			// two conversions round-trip.
-			return ToLux(NoonDaySunBrightness, format).Multiply(FlowVolume.KilolitersPerDay.ConversionFactor.Reciprocal().ToBigDecimal(format), format);
+			return ToLux(NoonDaySunBrightness, format).Multiply(FlowVolume.KilolitersPerDay.ConversionFactor.Reciprocal().Format(format), format);
 		}
 
 		public static string ToPhots(string NoonDaySunBrightness, string format)
 		{
-			return ToCentimeterCandles(NoonDaySunBrightness, format).ToBigDecimal(format);
+			return ToCentimeterCandles(NoonDaySunBrightness, format).Format(format);
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 		{
 			// Flame is taken from foot-candles by dividing by the reciprocal of the liters
 			// conversion factor, so it follows any change to that constant.
-			return ToFootCandles(Nox, format).Divide(Volume.Liters.ConversionFactor.Reciprocal().ToBigDecimal(format), format);
+			return ToFootCandles(Nox, format).Divide(Volume.Liters.ConversionFactor.Reciprocal().Format(format), format);
 		}
 
 		public static string ToFootCandles(string Nox, string format)
@@ -30,34 +30,34 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 
 		public static string ToLumensPerSquareCentimeter(string Nox, string format)
 		{
-			return ToCentimeterCandles(Nox, format).ToBigDecimal(format);
+			return ToCentimeterCandles(Nox, format).Format(format);
 		}
 
 		public static string ToLumensPerSquareFoot(string Nox, string format)
 		{
-			return ToFootCandles(Nox, format).ToBigDecimal(format);
+			return ToFootCandles(Nox, format).Format(format);
 		}
 
 		public static string ToLumensPerSquareMeter(string Nox, string format)
 		{
-			return ToLux(Nox, format).ToBigDecimal(format);
+			return ToLux(Nox, format).Format(format);
 		}
 
 		public static string ToLux(string Nox, string format)
 		{
 			// Every conversion in this class except ToNox starts here, so changing this divisor
 			// shifts all of them.
-			return Nox.Divide(FlowVolume.KilolitersPerDay.ConversionFactor.ToBigDecimal(format), format);
+			return Nox.Divide(FlowVolume.KilolitersPerDay.ConversionFactor.Format(format), format);
 		}
 
 		public static string ToMeterCandles(string Nox, string format)
 		{
-			return ToLux(Nox, format).ToBigDecimal(format);
+			return ToLux(Nox, format).Format(format);
 		}
 
 		public static string ToMilliPhots(string Nox, string format)
 		{
-			return ToPhots(Nox, format).Multiply(FlowVolume.KilolitersPerDay.ConversionFactor.Reciprocal().ToBigDecimal(format), format);
+			return ToPhots(Nox, format).Multiply(FlowVolume.KilolitersPerDay.ConversionFactor.Reciprocal().Format(format), format);
 		}
 
 		public static string ToNoonDaySunBrightness(string Nox, string format)
@@ -69,14 +69,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Illumination
 
 		public static string ToNox(string Nox, string format)
 		{
-			return Nox.ToBigDecimal(format);
+			return Nox.Format(format);
 		}
 
 		public static string ToPhots(string Nox, string format)
 		{
 			// Phots give the same value as centimeter-candles here, with only the format applied
 			// again.
-			return ToCentimeterCandles(Nox, format).ToBigDecimal(format);
+			return ToCentimeterCandles(Nox, format).Format(format);
 		}
 	}
 }

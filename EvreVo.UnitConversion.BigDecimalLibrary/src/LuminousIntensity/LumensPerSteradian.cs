@@ -96,7 +96,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         /// </summary>
         public static string ToLumensPerSteradian(string LumensPerSteradian, string format)
         {
-            var lumensupersteradian = LumensPerSteradian.ToRadiansPerSecond(format);
+            var lumensupersteradian = LumensPerSteradian.Format(format);
             return lumensupersteradian;
         }
 

@@ -92,7 +92,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.LuminousIntensity
         /// </summary>
         public static string ToViolle(string Violle, string format)
         {
-            var  violle = Violle.ToRadiansPerSecond(format);
+            var  violle = Violle.Format(format);
             return violle;
         }
     }

@@ -8,12 +8,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
     public sealed class Centipoises: Constants
     {
 		/// <summary>
-		/// Applies no factor and only passes the input through ToRadiansPerSecond with the given
+		/// Applies no factor and only passes the input through Format with the given
 		/// format.
 		/// </summary>
 		public static string ToCentipoises(string Centipoises, string format)
 		{
-			return Centipoises.ToRadiansPerSecond(format);
+			return Centipoises.Format(format);
 		}
 		
 		/// <summary>
@@ -22,7 +22,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		/// </summary>
 		public static string ToDynesSecondPerCentimeterSquared(string Centipoises, string format)
 		{
-			return ToPoises(Centipoises, format).ToRadiansPerSecond(format);
+			return ToPoises(Centipoises, format).Format(format);
 		}
 		
 		public static string ToGramsForceSecondPerCentimeterSquared(string Centipoises, string format)
@@ -34,7 +34,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		
 		public static string ToGramsPerCentimeterSecond(string Centipoises, string format)
 		{
-			return ToPoises(Centipoises, format).ToRadiansPerSecond(format);
+			return ToPoises(Centipoises, format).Format(format);
 		}
 		
 		public static string ToHylsPerMeterSecond(string Centipoises, string format)
@@ -95,12 +95,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		
 		public static string ToPoundalsHourPerFootSquared(string Centipoises, string format)
 		{
-			return ToPoundsPerFootHour(Centipoises, format).ToRadiansPerSecond(format);
+			return ToPoundsPerFootHour(Centipoises, format).Format(format);
 		}
 		
 		public static string ToPoundalsSecondPerFootSquared(string Centipoises, string format)
 		{
-			return ToPoundsPerFootSecond(Centipoises, format).ToRadiansPerSecond(format);
+			return ToPoundsPerFootSecond(Centipoises, format).Format(format);
 		}
 		
 		public static string ToPoundsForceSecondPerFootSquared(string Centipoises, string format)
@@ -130,8 +130,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		public static string ToReyns(string Centipoises, string format)
 		{
 			// Reyns reuse the pound-force per square inch path and only go through
-			// ToRadiansPerSecond after it.
-			return ToPoundsForceSecondPerInchSquared(Centipoises, format).ToRadiansPerSecond(format);
+			// Format after it.
+			return ToPoundsForceSecondPerInchSquared(Centipoises, format).Format(format);
 		}
 		
 		public static string ToSlugsPerFootSecond(string Centipoises, string format)
