@@ -8,8 +8,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string Amplify(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string Times(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string Reduce(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string Dividedby(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string FormatValue(this string value, string format) => BigDecimal.Format(value, format);

@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToArcMinutes(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Amplify("60", format);
+			return ToDegrees(Gradians, format).Multiply("60", format);
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// This goes through ToArcMinutes, so the value is formatted three times: degrees, then
 			// arc minutes, then arc seconds. For example, 1 gradian gives 0.9, then 54, then 3240.
-			return ToArcMinutes(Gradians, format).Amplify("60", format);
+			return ToArcMinutes(Gradians, format).Multiply("60", format);
 		}
 
 		/// <summary>
@@ -48,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToCentiturns(string Gradians, string format)
 		{
 			// For example, 100 gradians becomes 90 degrees, then 0.25 turn, then 25 centiturns.
-			return ToTurns(Gradians, format).Amplify("100", format);
+			return ToTurns(Gradians, format).Multiply("100", format);
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// This is the base step for the other units, since 1 gradian equals 0.9 degrees. For
 			// example, 200 gradians gives 180 degrees.
-			return Gradians.Amplify("0.9", format);
+			return Gradians.Multiply("0.9", format);
 		}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToMicrodegrees(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Amplify("1000000", format);
+			return ToDegrees(Gradians, format).Multiply("1000000", format);
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// This chains degrees, radians, milliradians and then microradians, applying the
 			// format at each stage.
-			return ToMilliradians(Gradians, format).Amplify("1000", format);
+			return ToMilliradians(Gradians, format).Multiply("1000", format);
 		}
 
 		/// <summary>
@@ -94,7 +94,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToMillidegrees(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Amplify("1000", format);
+			return ToDegrees(Gradians, format).Multiply("1000", format);
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToMilliradians(string Gradians, string format)
 		{
-			return ToRadians(Gradians, format).Amplify("1000", format);
+			return ToRadians(Gradians, format).Multiply("1000", format);
 		}
 
 		/// <summary>
@@ -111,7 +111,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToMilliturns(string Gradians, string format)
 		{
 			// For example, 4 gradians becomes 3.6 degrees, then 0.01 turn, then 10 milliturns.
-			return ToTurns(Gradians, format).Amplify("1000", format);
+			return ToTurns(Gradians, format).Multiply("1000", format);
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// This uses the same factor of 60 as ToArcMinutes, so the two methods return the same
 			// value.
-			return ToDegrees(Gradians, format).Amplify("60", format);
+			return ToDegrees(Gradians, format).Multiply("60", format);
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToNanodegrees(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Amplify("1000000000", format);
+			return ToDegrees(Gradians, format).Multiply("1000000000", format);
 		}
 
 		/// <summary>
@@ -139,7 +139,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// This adds another factor of 1000 on top of the microradian chain, so rounding from
 			// the earlier stages is multiplied up as well.
-			return ToMicroradians(Gradians, format).Amplify("1000", format);
+			return ToMicroradians(Gradians, format).Multiply("1000", format);
 		}
 
 		/// <summary>
@@ -185,7 +185,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// This follows the same chain and factors as ToArcSeconds, so both methods give equal
 			// results for the same input.
-			return ToMinutes(Gradians, format).Amplify("60", format);
+			return ToMinutes(Gradians, format).Multiply("60", format);
 		}
 
 		/// <summary>

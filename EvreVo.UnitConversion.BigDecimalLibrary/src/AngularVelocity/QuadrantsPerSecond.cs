@@ -30,7 +30,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
                 // and 90 divided by 1/86400 gives 7,776,000 degrees per day. The multiplication
                 // comes first and the division second. The same format is passed to both the
                 // factor lookups and the arithmetic calls, not only to the final result.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -44,7 +44,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // Same pattern, but the divisor is one second in hours (1/3600). For example, 1
                 // quadrant per second is 90 × 3600 = 324,000 degrees per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -58,7 +58,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // Here the divisor is one second in minutes (1/60). For example, 1 quadrant per
                 // second is 90 × 60 = 5,400 degrees per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -72,7 +72,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is already seconds, so no division step is needed. Only the angle
                 // factor applies, for example 2 quadrants per second is 180 degrees per second.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToDegrees(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -85,7 +85,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // A quadrant is 100 gradians, so 1 quadrant per second is 100 × 86400 = 8,640,000
                 // gradians per day.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -98,7 +98,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToGradiansPerHour(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 100 × 3600 = 360,000 gradians per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -111,7 +111,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToGradiansPerMinute(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 100 × 60 = 6,000 gradians per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -125,7 +125,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the angle factor of 100 gradians per
                 // quadrant is applied.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToGradians(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -138,7 +138,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // A quadrant is 2 octants, so 1 quadrant per second is 2 × 86400 = 172,800 octants
                 // per day.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -151,7 +151,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToOctantsPerHour(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 2 × 3600 = 7,200 octants per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -164,7 +164,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToOctantsPerMinute(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 2 × 60 = 120 octants per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -178,7 +178,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the factor of 2 octants per quadrant is
                 // applied.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToOctants(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -191,7 +191,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // A quadrant is 8 compass points (32 per turn), so 1 quadrant per second is 8 ×
                 // 86400 = 691,200 points per day.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -204,7 +204,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToPointsPerHour(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 8 × 3600 = 28,800 points per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -217,7 +217,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToPointsPerMinute(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 8 × 60 = 480 points per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -231,7 +231,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the factor of 8 points per quadrant is
                 // applied.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToPoints(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -282,10 +282,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             /// <returns>The converted value in QuadrantsPerSecond.</returns>
             public static String ToQuadrantsPerSecond(String QuadrantsPerSecond, String format)
             {
-                // Multiplying by one still routes the value through Times with the caller's
+                // Multiplying by one still routes the value through Multiply with the caller's
                 // format. The result therefore comes out in the same shape as every other
                 // conversion here, rather than being the input text returned as given.
-                return QuadrantsPerSecond.Times(decimal.One.ToString(), format);
+                return QuadrantsPerSecond.Multiply(decimal.One.ToString(), format);
             }
 
             /// <summary>
@@ -300,7 +300,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
                 // multiplication already in a finite form. For example, 1 quadrant per second is
                 // about 1.5708 × 86400 ≈ 135,716.8 radians per day. Any rounding in the factor is
                 // scaled up by 86400 as well.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -314,7 +314,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // For example, 1 quadrant per second is about 1.5708 × 3600 ≈ 5,654.9 radians per
                 // hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -328,7 +328,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // For example, 1 quadrant per second is about 1.5708 × 60 ≈ 94.25 radians per
                 // minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -342,7 +342,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the pi/2 factor is applied. The precision of
                 // the result is bounded by the precision of that factor.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToRadians(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -355,7 +355,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // A quadrant is 1.5 sextants (90 of 60 degrees), so 1 quadrant per second is 1.5 ×
                 // 86400 = 129,600 sextants per day.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -368,7 +368,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToSextantsPerHour(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 1.5 × 3600 = 5,400 sextants per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -381,7 +381,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToSextantsPerMinute(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 1.5 × 60 = 90 sextants per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -395,7 +395,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the factor of 1.5 sextants per quadrant is
                 // applied.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSextants(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -408,7 +408,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // A quadrant is 3 signs of 30 degrees, so 1 quadrant per second is 3 × 86400 =
                 // 259,200 signs per day.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -421,7 +421,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToSignsPerHour(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 3 × 3600 = 10,800 signs per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -434,7 +434,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToSignsPerMinute(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 3 × 60 = 180 signs per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -448,7 +448,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the factor of 3 signs per quadrant is
                 // applied.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToSigns(decimal.One.ToString(), format), format);
             }
 
             /// <summary>
@@ -461,7 +461,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // A quadrant is a quarter turn, so 1 quadrant per second is 0.25 × 86400 = 21,600
                 // turns per day.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format).Divide((Seconds.ToDays(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -474,7 +474,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToTurnsPerHour(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 0.25 × 3600 = 900 turns per hour.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format).Divide((Seconds.ToHours(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -487,7 +487,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             public static String ToTurnsPerMinute(String QuadrantsPerSecond, String format)
             {
                 // For example, 1 quadrant per second is 0.25 × 60 = 15 turns per minute.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format).Divide((Seconds.ToMinutes(decimal.One.ToString(), format)),
                     format);
             }
 
@@ -501,7 +501,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
             {
                 // The time unit is unchanged, so only the factor of 0.25 turns per quadrant is
                 // applied. For example, 4 quadrants per second is 1 turn per second.
-                return QuadrantsPerSecond.Times(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format);
+                return QuadrantsPerSecond.Multiply(Angle.Quadrants.ToTurns(decimal.One.ToString(), format), format);
             }
         }
     }

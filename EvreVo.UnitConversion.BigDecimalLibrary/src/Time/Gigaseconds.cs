@@ -87,26 +87,26 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToKiloseconds(string Gigaseconds, string format)
         {
-            return (ToMegaseconds(Gigaseconds, format).Times(KilolitersPerDay._1000, format)) as string;
+            return (ToMegaseconds(Gigaseconds, format).Multiply(KilolitersPerDay._1000, format)) as string;
         }
 
         public static string ToMegaseconds(string Gigaseconds, string format)
         {
             // One gigasecond is 1000 megaseconds; every finer unit multiplies by a further 1000
             // down this chain.
-            return (Gigaseconds.Times(KilolitersPerDay._1000, format)) as string; ;
+            return (Gigaseconds.Multiply(KilolitersPerDay._1000, format)) as string; ;
         }
 
         public static string ToMicroseconds(string Gigaseconds, string format)
         {
             // Microseconds of 1 gigasecond are 1e15, so the format must hold that many integer
             // digits.
-            return ((ToMilliseconds(Gigaseconds,format).Times(KilolitersPerDay._1000, format)));
+            return ((ToMilliseconds(Gigaseconds,format).Multiply(KilolitersPerDay._1000, format)));
         }
 
         public static string ToMilliseconds(string Gigaseconds, string format)
         {
-            return (ToSeconds(Gigaseconds, format).Times(KilolitersPerDay._1000, format));
+            return (ToSeconds(Gigaseconds, format).Multiply(KilolitersPerDay._1000, format));
         }
 
         public static string ToMinutes(string Gigaseconds, string format)
@@ -125,7 +125,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         {
             // Seconds go through megaseconds and kiloseconds, so 1 gigasecond gives 1000 × 1000 ×
             // 1000 = 1e9 seconds.
-            return (ToKiloseconds(Gigaseconds, format).Times(KilolitersPerDay._1000, format)) as string;
+            return (ToKiloseconds(Gigaseconds, format).Multiply(KilolitersPerDay._1000, format)) as string;
         }
 
         public static string ToWeeks(string Gigaseconds, string format)
