@@ -8,8 +8,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string Reduce(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
-        public static string Dividedby(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string FormatValue(this string value, string format) => BigDecimal.Format(value, format);
         public static string ToFormat(this string value, string format) => BigDecimal.Format(value, format);
         public static string Round(this string value, string format) => BigDecimal.Format(value, format);

@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToBinaryDegrees(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Reduce("1.40625", format);
+			return ToDegrees(Gradians, format).Divide("1.40625", format);
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToBinaryRadians(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Reduce("1.40625", format);
+			return ToDegrees(Gradians, format).Divide("1.40625", format);
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToOctants(string Gradians, string format)
 		{
 			// For example, 50 gradians becomes 45 degrees, which is 1 octant.
-			return ToDegrees(Gradians, format).Reduce("45", format);
+			return ToDegrees(Gradians, format).Divide("45", format);
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		/// </summary>
 		public static string ToPoints(string Gradians, string format)
 		{
-			return ToDegrees(Gradians, format).Reduce("11.25", format);
+			return ToDegrees(Gradians, format).Divide("11.25", format);
 		}
 
 		/// <summary>
@@ -165,7 +165,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToQuadrants(string Gradians, string format)
 		{
 			// For example, 100 gradians becomes 90 degrees, which is 1 quadrant.
-			return ToDegrees(Gradians, format).Reduce("90", format);
+			return ToDegrees(Gradians, format).Divide("90", format);
 		}
 
 		/// <summary>
@@ -175,7 +175,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		{
 			// The divisor is produced by Constants using the same format, so the precision of the
 			// radian result depends on the caller's format.
-			return ToDegrees(Gradians, format).Reduce(Constants.GetDegreesInOneRadian(format), format);
+			return ToDegrees(Gradians, format).Divide(Constants.GetDegreesInOneRadian(format), format);
 		}
 
 		/// <summary>
@@ -194,7 +194,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToSextants(string Gradians, string format)
 		{
 			// For example, 200 gradians becomes 180 degrees, which is 3 sextants.
-			return ToDegrees(Gradians, format).Reduce("60", format);
+			return ToDegrees(Gradians, format).Divide("60", format);
 		}
 
 		/// <summary>
@@ -203,7 +203,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToSigns(string Gradians, string format)
 		{
 			// For example, 100 gradians becomes 90 degrees, which is 3 signs.
-			return ToDegrees(Gradians, format).Reduce("30", format);
+			return ToDegrees(Gradians, format).Divide("30", format);
 		}
 
 		/// <summary>
@@ -212,7 +212,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
 		public static string ToTurns(string Gradians, string format)
 		{
 			// A full circle is 400 gradians, which is 360 degrees and therefore 1 turn.
-			return ToDegrees(Gradians, format).Reduce("360", format);
+			return ToDegrees(Gradians, format).Divide("360", format);
 		}
 	}
 }

@@ -32,17 +32,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         {
             // Centuries divide decades by 10, so they carry the rounding of years and decades too;
             // a coarse format can zero out small inputs before they reach this step.
-            return (ToDecadesGregorian(Gigaseconds,format).Dividedby("10", format)) as string;
+            return (ToDecadesGregorian(Gigaseconds,format).Divide("10", format)) as string;
         }
 
         public static string ToCenturiesJulian(string Gigaseconds, string format)
         {
-            return (ToDecadesJulian(Gigaseconds, format).Dividedby("10", format)) as string;
+            return (ToDecadesJulian(Gigaseconds, format).Divide("10", format)) as string;
         }
 
         public static string ToCenturiesTropical(string Gigaseconds, string format)
         {
-            return (ToDecadesTropical(Gigaseconds, format).Dividedby("10", format)) as string;
+            return (ToDecadesTropical(Gigaseconds, format).Divide("10", format)) as string;
         }
 
         public static string ToDays(string Gigaseconds, string format)
@@ -50,28 +50,28 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
             // Each conversion chains through the next smaller unit and formats at every step, so
             // rounding from the format compounds along the chain: days pass through kiloseconds,
             // seconds, minutes and hours, each rounded in turn.
-            return (ToHours(Gigaseconds, format).Dividedby(BarrelsLiquidPerHour.OneDay, format)) as string;
+            return (ToHours(Gigaseconds, format).Divide(BarrelsLiquidPerHour.OneDay, format)) as string;
         }
 
         public static string ToDecadesGregorian(string Gigaseconds, string format)
         {
-            return (ToYearsGregorian(Gigaseconds, format).Dividedby("10", format)) as string;
+            return (ToYearsGregorian(Gigaseconds, format).Divide("10", format)) as string;
         }
 
         public static string ToDecadesJulian(string Gigaseconds, string format)
         {
-            return (ToYearsJulian(Gigaseconds, format).Dividedby("10", format)) as string;
+            return (ToYearsJulian(Gigaseconds, format).Divide("10", format)) as string;
         }
 
         public static string ToDecadesTropical(string Gigaseconds, string format)
         {
-            return (ToYearsTropical(Gigaseconds, format).Dividedby("10", format)) as string;
+            return (ToYearsTropical(Gigaseconds, format).Divide("10", format)) as string;
         }
 
         public static string ToFortnights(string Gigaseconds, string format)
         {
             // A fortnight is two weeks, so this halves the week count.
-            return (ToWeeks(Gigaseconds, format).Dividedby("2", format)) as string;
+            return (ToWeeks(Gigaseconds, format).Divide("2", format)) as string;
         }
 
         public static string ToGigaseconds(string Gigaseconds, string format)
@@ -82,7 +82,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToHours(string Gigaseconds, string format)
         {
-            return (ToMinutes(Gigaseconds, format).Dividedby(BarrelsDryPerMinute._60, format)) as string;
+            return (ToMinutes(Gigaseconds, format).Divide(BarrelsDryPerMinute._60, format)) as string;
         }
 
         public static string ToKiloseconds(string Gigaseconds, string format)
@@ -111,14 +111,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToMinutes(string Gigaseconds, string format)
         {
-            return (ToSeconds(Gigaseconds, format).Dividedby(BarrelsDryPerMinute._60, format)) as string;
+            return (ToSeconds(Gigaseconds, format).Divide(BarrelsDryPerMinute._60, format)) as string;
         }
 
         public static string ToMonths(string Gigaseconds, string format)
         {
             // 30.4375 is 365.25 / 12, so a month here is one twelfth of a Julian year of days
             // rather than a calendar month.
-            return (ToDays(Gigaseconds, format).Dividedby("30.4375", format)) as string;
+            return (ToDays(Gigaseconds, format).Divide("30.4375", format)) as string;
         }
 
         public static string ToSeconds(string Gigaseconds, string format)
@@ -130,36 +130,36 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
 
         public static string ToWeeks(string Gigaseconds, string format)
         {
-            return (ToDays(Gigaseconds, format).Dividedby(GallonsUSPerSecond._7, format)) as string;
+            return (ToDays(Gigaseconds, format).Divide(GallonsUSPerSecond._7, format)) as string;
         }
 
         public static string ToYears360Days(string Gigaseconds, string format)
         {
-            return (ToDays(Gigaseconds, format).Dividedby(KilolitersPerDay._360, format)) as string;
+            return (ToDays(Gigaseconds, format).Divide(KilolitersPerDay._360, format)) as string;
         }
 
         public static string ToYears365Days(string Gigaseconds, string format)
         {
-            return (ToDays(Gigaseconds, format).Dividedby(Farads._365, format)) as string;
+            return (ToDays(Gigaseconds, format).Divide(Farads._365, format)) as string;
         }
 
         public static string ToYearsGregorian(string Gigaseconds, string format)
         {
             // Gregorian year of 365.2425 days; 1 gigasecond is 1e9 / 86400 = 11574.07 days, about
             // 31.69 Gregorian years.
-            return (ToDays(Gigaseconds, format).Dividedby(FlowMass.PoundsPerMinute._365_2425, format)) as string;
+            return (ToDays(Gigaseconds, format).Divide(FlowMass.PoundsPerMinute._365_2425, format)) as string;
         }
 
         public static string ToYearsJulian(string Gigaseconds, string format)
         {
             // Julian year of 365.25 days, the same length the month divisor assumes.
-            return (ToDays(Gigaseconds, format).Dividedby(BarrelsLiquidPerHour._365_25, format)) as string;
+            return (ToDays(Gigaseconds, format).Divide(BarrelsLiquidPerHour._365_25, format)) as string;
         }
 
         public static string ToYearsTropical(string Gigaseconds, string format)
         {
             // Tropical year approximated as 365.2422 days.
-            return (ToDays(Gigaseconds, format).Dividedby(Liters._365_2422, format)) as string;
+            return (ToDays(Gigaseconds, format).Divide(Liters._365_2422, format)) as string;
         }
 
         public Gigaseconds()
