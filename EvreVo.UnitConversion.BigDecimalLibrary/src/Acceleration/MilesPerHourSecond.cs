@@ -44,10 +44,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Acceleration
         public static string ToMilesPerHourMinute( string MilesPerHourSecond, string format)
             => MilesPerHourSecond.Multiply(HrMin, format);
         /// <summary>
-        /// Identity conversion still passes through FormatValue so every method returns text in the
+        /// Identity conversion still passes through Format so every method returns text in the
         /// requested format.
         /// </summary>
-        public static string ToMilesPerHourSecond( string MilesPerHourSecond, string format) => MilesPerHourSecond.FormatValue(format);
+        public static string ToMilesPerHourSecond( string MilesPerHourSecond, string format) => MilesPerHourSecond.Format(format);
         public static string ToMilesPerSecondSquared( string MilesPerHourSecond, string format) 
             => MilesPerHourSecond.Multiply(MilesPerHour.ToMilesPerSecond(One, format), format);
         public static string ToMillimetersPerSecondSquared( string MilesPerHourSecond, string format) 

@@ -44,7 +44,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Acceleration
         /// without rounding through a factor.
         /// </summary>
         public static string ToMilesPerSecondSquared( string MilesPerSecondSquared, string format) 
-            => MilesPerSecondSquared.FormatValue(format);
+            => MilesPerSecondSquared.Format(format);
         public static string ToMillimetersPerSecondSquared( string MilesPerSecondSquared, string format) 
             => MilesPerSecondSquared.Multiply(MilesPerSecond.ToMillimetersPerSecond(One, format), format);
     }

@@ -253,7 +253,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.AngularVelocity
         {
             // Source and target units are the same. The input is only re-rendered in the requested
             // format and no arithmetic is done on it.
-            return QuadrantsPerMinute.ToFormat(format);
+            return QuadrantsPerMinute.Format(format);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ public sealed class Acres : Constants
 		public static string ToAcres(string Acres, string format)
 		{
 			// Only formats the value. The number itself is not changed.
-			return Acres.ToFormat(format);
+			return Acres.Format(format);
 		}
 
 		/// <summary>

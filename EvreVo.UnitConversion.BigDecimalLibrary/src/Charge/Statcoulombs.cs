@@ -41,6 +41,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Charge {
         /// Same unit, so only the format is applied, for output consistent with the other methods.
         /// </summary>
         public static string ToStatcoulombs(string Statcoulombs, string format) =>
-            Statcoulombs.ToFormat(format);
+            Statcoulombs.Format(format);
     }
 }

@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Conductance {
         // convert to Other Units of Conductance
 
         public static string ToAbmhos(string Abmhos, string format) =>
-            Abmhos.ToFormat(format);
+            Abmhos.Format(format);
      
         public static string ToGemmhos(string Abmhos, string format) =>
             ToMicromhos(Abmhos, format).Multiply(GemmhosInOneMicromho, format);

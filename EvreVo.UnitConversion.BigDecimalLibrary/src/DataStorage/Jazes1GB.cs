@@ -23,12 +23,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
     public sealed class Jazes1GB : Constants
     {
         /// <summary>
-        /// Returns the input only passed through ToFormat with no scaling, so output in the source
+        /// Returns the input only passed through Format with no scaling, so output in the source
         /// unit is formatted the same way as every other conversion.
         /// </summary>
         public static string ToJazes1GB(string Jazes1GB, string format)
         {
-            var ToJazes1GB = Jazes1GB.ToFormat(format);
+            var ToJazes1GB = Jazes1GB.Format(format);
             return ToJazes1GB;
         }
 

@@ -221,7 +221,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToNewtonMeters(string ThermsMean, string format)
         {
-            return ToJoules(ThermsMean, format).FormatValue(format);
+            return ToJoules(ThermsMean, format).Format(format);
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToThermsMean(string ThermsMean, string format)
         {
-            return ThermsMean.FormatValue(format) as string;
+            return ThermsMean.Format(format) as string;
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToWattSeconds(string ThermsMean, string format)
         {
-            return ToJoules(ThermsMean, format).FormatValue(format);
+            return ToJoules(ThermsMean, format).Format(format);
         }
 
         public static string ToWattYears360Days(string ThermsMean, string format)

@@ -155,19 +155,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		{
 			// Cubic metres return the matching kilolitre result re-formatted, with no further
 			// factor. The two families must stay equal.
-			return ToKilolitersPerDay(OuncesUSPerHour, format).ToFormat(format);
+			return ToKilolitersPerDay(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToCubicMetersPerHour(string OuncesUSPerHour, string format)
 		{
-			return ToKilolitersPerHour(OuncesUSPerHour, format).ToFormat(format);
+			return ToKilolitersPerHour(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToCubicMetersPerMinute(string OuncesUSPerHour, string format)
 		{
-			return ToKilolitersPerMinute(OuncesUSPerHour, format).ToFormat(format);
+			return ToKilolitersPerMinute(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToCubicMetersPerSecond(string OuncesUSPerHour, string format)
 		{
-			return ToKilolitersPerSecond(OuncesUSPerHour, format).ToFormat(format);
+			return ToKilolitersPerSecond(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToCubicMillimetersPerHour(string OuncesUSPerHour, string format)
 		{
@@ -317,15 +317,15 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		{
 			// Millilitres mirror cubic centimetres, re-formatted with no factor, so the two
 			// families always agree.
-			return ToCubicCentimetersPerHour(OuncesUSPerHour, format).ToFormat(format);
+			return ToCubicCentimetersPerHour(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToMillilitersPerMinute(string OuncesUSPerHour, string format)
 		{
-			return ToCubicCentimetersPerMinute(OuncesUSPerHour, format).ToFormat(format);
+			return ToCubicCentimetersPerMinute(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToMillilitersPerSecond(string OuncesUSPerHour, string format)
 		{
-			return ToCubicCentimetersPerSecond(OuncesUSPerHour, format).ToFormat(format);
+			return ToCubicCentimetersPerSecond(OuncesUSPerHour, format).Format(format);
 		}
 		public static string ToOuncesUKPerHour(string OuncesUSPerHour, string format)
 		{
@@ -345,7 +345,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 		{
 			// The input is only re-formatted here, with no arithmetic, so this is the one result
 			// that reflects the input exactly up to formatting.
-			return OuncesUSPerHour.ToFormat(format);
+			return OuncesUSPerHour.Format(format);
 		}
 		public static string ToOuncesUSPerMinute(string OuncesUSPerHour, string format)
 		{

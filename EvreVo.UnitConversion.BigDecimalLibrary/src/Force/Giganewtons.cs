@@ -26,7 +26,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// No scaling is applied; the input is only rewritten in the requested format.
         /// </summary>
         public static string ToGiganewtons(string Giganewtons, string format)
-            => Giganewtons.ToFormat(format);
+            => Giganewtons.Format(format);
 
         public static string ToGramsForce(string Giganewtons, string format)
             => ToDynes(Giganewtons, format).Divide("980.665", format);
@@ -35,7 +35,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// One joule per meter equals one newton, so the value is only reformatted.
         /// </summary>
         public static string ToJoulesPerMeter(string Giganewtons, string format)
-            => ToNewtons(Giganewtons, format).ToFormat(format);
+            => ToNewtons(Giganewtons, format).Format(format);
 
         public static string ToKilogramsForce(string Giganewtons, string format)
             => ToGramsForce(Giganewtons, format).Divide("1000", format);
@@ -50,7 +50,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         /// Kips are treated as identical to kilopounds-force.
         /// </summary>
         public static string ToKipsForce(string Giganewtons, string format)
-            => ToKilopoundsForce(Giganewtons, format).ToFormat(format);
+            => ToKilopoundsForce(Giganewtons, format).Format(format);
 
         public static string ToMeganewtons(string Giganewtons, string format)
             => Giganewtons.Multiply("1000", format);

@@ -43,12 +43,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
 
         public static string ToJoulesPerMeter(string KilogramsForce, string format)
         {
-            return ToNewtons(KilogramsForce, format).ToFormat(format);
+            return ToNewtons(KilogramsForce, format).Format(format);
         }
 
         public static string ToKilogramsForce(string KilogramsForce, string format)
         {
-            return KilogramsForce.ToFormat(format);
+            return KilogramsForce.Format(format);
         }
 
         public static string ToKilonewtons(string KilogramsForce, string format)
@@ -64,7 +64,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         public static string ToKipsForce(string KilogramsForce, string format)
         {
             // A kip is a kilopound, so this only reapplies the format.
-            return ToKilopoundsForce(KilogramsForce, format).ToFormat(format);
+            return ToKilopoundsForce(KilogramsForce, format).Format(format);
         }
 
         public static string ToMeganewtons(string KilogramsForce, string format)

@@ -100,7 +100,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // One joule per meter equals one newton, so this only applies the format to the newton
             // value and does no further arithmetic.
-            return "" + ToNewtons(KilopoundsForce, format).FormatValue
+            return "" + ToNewtons(KilopoundsForce, format).Format
                 (format);
         }
 
@@ -141,7 +141,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // The source and target units are the same, so the input is only formatted and not
             // scaled.
-            return "" + KilopoundsForce.FormatValue
+            return "" + KilopoundsForce.Format
                 (format);
         }
 
@@ -155,7 +155,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Force
         {
             // A kip is a kilopound, so this returns the same text as ToKilopoundsForce for the
             // same input and format.
-            return "" + KilopoundsForce.FormatValue
+            return "" + KilopoundsForce.Format
                 (format);
         }
 

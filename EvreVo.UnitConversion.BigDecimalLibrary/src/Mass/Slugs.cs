@@ -42,7 +42,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
         /// <summary>
         /// The value is only formatted. No arithmetic is done.
         /// </summary>
-        public static string ToSlugs(string Slugs, string format) => Slugs.FormatValue(format);
+        public static string ToSlugs(string Slugs, string format) => Slugs.Format(format);
         public static string ToTonnes(string Slugs, string format) => ToKilograms(Slugs, format).Divide(Flow.KilolitersPerDay.PerDay, format);
         public static string ToTons(string Slugs, string format) => ToKilopounds(Slugs, format).Divide(Volume.Liters.LiterInOneBarrelOil, format);
     }

@@ -77,7 +77,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         public static string ToGigaseconds(string Gigaseconds, string format)
         {
             //Gigaseconds are fundamental unit
-            return (Gigaseconds.ToFormat(format));
+            return (Gigaseconds.Format(format));
         }
 
         public static string ToHours(string Gigaseconds, string format)

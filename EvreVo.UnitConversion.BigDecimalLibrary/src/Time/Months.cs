@@ -131,7 +131,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         {
             // No arithmetic is done here; only the format is applied, so the result keeps the
             // identity conversion in line with the other methods.
-            return Months.ToFormat(format);
+            return Months.Format(format);
         }
         /// <summary>
         /// Convert Months To Seconds
