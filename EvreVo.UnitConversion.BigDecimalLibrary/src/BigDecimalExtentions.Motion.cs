@@ -8,8 +8,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string Round(this string value, string format) => BigDecimal.Format(value, format);
-        public static string RoundTo(this string value, string format) => BigDecimal.Format(value, format);
         public static double ParseDecimal(this string value) => double.Parse(value, CultureInfo.InvariantCulture);
 
         /// <summary>

@@ -599,7 +599,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 		{
 			// Same-unit conversion applies only the format, with no multiply or divide. The input
 			// comes back in the requested format.
-			return Terabytes1012bytes.Round(format);
+			return Terabytes1012bytes.Format(format);
 		}
 		/// <summary>
 		/// Terabytes (10^12 bytes). Convert Terabytes1012bytes to Words.

@@ -145,7 +145,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// The input is already in microns, so it is only rounded to `format` and not converted.
         /// </summary>
         public static string ToMicrons(string Microns, string format) =>
-            Microns.Round(format);
+            Microns.Format(format);
 
         /// <summary>
         /// Miles depend on yards, which depend on feet, which depend on inches. That makes four

@@ -142,7 +142,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToMiles(string Miles, string format)
         {
-            return (Miles.Round(format));
+            return (Miles.Format(format));
         }
         public static string ToMillimeters(string Miles, string format)
         {

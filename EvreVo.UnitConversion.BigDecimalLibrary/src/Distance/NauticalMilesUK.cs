@@ -177,12 +177,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             return ToMeters(NauticalMilesUK, format).Divide((GetMetersInOneNauticalMileInternational(format)), format);
         }
     /// <summary>
-    /// This is an identity conversion. It applies only Round, so the output matches the other
+    /// This is an identity conversion. It applies only Format, so the output matches the other
     /// methods in format without any scaling.
     /// </summary>
     public static string ToNauticalMilesUK (string NauticalMilesUK , string format)
         {
-            return NauticalMilesUK.Round(format);
+            return NauticalMilesUK.Format(format);
         }
     /// <summary>
     /// This chains through astronomical units. ToKiloparsecskpc and ToMegaparsecsmpc divide this

@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         /// </summary>
         public static string ToCentimetersOfWaterAt4DegreesCelsius(string CentimetersOfWaterAt4DegreesCelsius, string format)
         {
-            return CentimetersOfWaterAt4DegreesCelsius.Round(
+            return CentimetersOfWaterAt4DegreesCelsius.Format(
                 format
         );
         }
@@ -490,7 +490,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
             return ToPoundsPerSquareInch(
                 CentimetersOfWaterAt4DegreesCelsius,
                 format
-        ).Round(
+        ).Format(
                 format
         );
         }

@@ -212,9 +212,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
 		public static string ToPascals(string Pascals, string format)
 		{
-			// No arithmetic is done here. The input is only passed through Round with the caller's
+			// No arithmetic is done here. The input is only passed through Format with the caller's
 			// format.
-			var result = (Pascals).Round(format);
+			var result = (Pascals).Format(format);
 			return result;
 		}
 
@@ -240,9 +240,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
 		public static string ToPSI(string Pascals, string format)
 		{
-			// This gives the same value as ToPoundsPerSquareInch, with one more Round using the
+			// This gives the same value as ToPoundsPerSquareInch, with one more Format using the
 			// same format.
-			var result = (ToPoundsPerSquareInch(Pascals, format)).Round(format);
+			var result = (ToPoundsPerSquareInch(Pascals, format)).Format(format);
 			return result;
 		}
 

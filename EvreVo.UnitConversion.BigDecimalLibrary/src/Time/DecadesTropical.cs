@@ -49,7 +49,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         public static string ToDecadesTropical(string DecadesTropical, string format)
         {
             // No conversion happens here; the value is only rounded to the requested format.
-            return (DecadesTropical.RoundTo(format));
+            return (DecadesTropical.Format(format));
         }
 
 

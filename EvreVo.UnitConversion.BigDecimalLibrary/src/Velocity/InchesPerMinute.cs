@@ -114,7 +114,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		/// <param name="InchesPerMinute">The InchesPerMinute <see cref="string"/> to convert to InchesPerMinute</param>
 		/// <param name="format">The format of the InchesPerMinute <see cref="string"/> to convert, Select from the defined <see cref="DecimalFormats"/> Constants</param>
 		/// <returns>The InchesPerMinute <see cref="string"/> converted to InchesPerMinute</returns>
-		public static string ToInchesPerMinute(string InchesPerMinute, string format) { return InchesPerMinute.Round(format); } // End public static string ToInchesPerMinute(string InchesPerMinute, string format)
+		public static string ToInchesPerMinute(string InchesPerMinute, string format) { return InchesPerMinute.Format(format); } // End public static string ToInchesPerMinute(string InchesPerMinute, string format)
 
 		/// <summary>
 		/// Method to convert a <see cref="string"/> from InchesPerMinute to InchesPerSecond
@@ -204,9 +204,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		/// <returns>The InchesPerMinute <see cref="string"/> converted to KPH</returns>
 		public static string ToKPH(string InchesPerMinute, string format)
         {
-            // KPH is the kilometre-per-hour result with one more Round in the same format applied
-            // on top.
-            return ToKilometersPerHour(InchesPerMinute, format).Round(format);
+            // KPH is the kilometre-per-hour result with one more Format call, in the same format,
+            // applied on top.
+            return ToKilometersPerHour(InchesPerMinute, format).Format(format);
 		} // End public static string ToKPH(string InchesPerMinute, string format)
 
 		/// <summary>
@@ -361,9 +361,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Velocity
 		/// <returns>The InchesPerMinute <see cref="string"/> converted to MPH</returns>
 		public static string ToMPH(string InchesPerMinute, string format)
         {
-            // MPH is the miles-per-hour result with one extra Round in the same format applied on
-            // top.
-            return ToMilesPerHour(InchesPerMinute, format).Round(format);
+            // MPH is the miles-per-hour result with one extra Format call, in the same format,
+            // applied on top.
+            return ToMilesPerHour(InchesPerMinute, format).Format(format);
 		} // End public static string ToMPH(string InchesPerMinute, string format)
 
 		/// <summary>

@@ -33,7 +33,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		{
 			// One dyne-second per square centimetre is one poise, which is one gram per centimetre
 			// second. For those units the value is only rounded, never scaled.
-			return DynesSecondPerCentimeterSquared.Round(format);
+			return DynesSecondPerCentimeterSquared.Format(format);
 		}
 
 		public static string ToGramsForceSecondPerCentimeterSquared(string DynesSecondPerCentimeterSquared, string format)
@@ -46,7 +46,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToGramsPerCentimeterSecond(string DynesSecondPerCentimeterSquared, string format)
 		{
-			return DynesSecondPerCentimeterSquared.Round(format);
+			return DynesSecondPerCentimeterSquared.Format(format);
 		}
 
 		public static string ToHylsPerMeterSecond(string DynesSecondPerCentimeterSquared, string format)
@@ -96,7 +96,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToPoises(string DynesSecondPerCentimeterSquared, string format)
 		{
-			return DynesSecondPerCentimeterSquared.Round(format);
+			return DynesSecondPerCentimeterSquared.Format(format);
 		}
 
 		public static string ToPoiseuilles(string DynesSecondPerCentimeterSquared, string format)
@@ -108,12 +108,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		{
 			// A poundal per square foot times a second equals a pound per foot second, so only
 			// rounding is needed.
-			return ToPoundsPerFootHour(DynesSecondPerCentimeterSquared, format).Round(format);
+			return ToPoundsPerFootHour(DynesSecondPerCentimeterSquared, format).Format(format);
 		}
 
 		public static string ToPoundalsSecondPerFootSquared(string DynesSecondPerCentimeterSquared, string format)
 		{
-			return ToPoundsPerFootSecond(DynesSecondPerCentimeterSquared, format).Round(format);
+			return ToPoundsPerFootSecond(DynesSecondPerCentimeterSquared, format).Format(format);
 		}
 
 		public static string ToPoundsForceSecondPerFootSquared(string DynesSecondPerCentimeterSquared, string format)
@@ -148,7 +148,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToReyns(string DynesSecondPerCentimeterSquared, string format)
 		{
-			return ToPoundsForceSecondPerInchSquared(DynesSecondPerCentimeterSquared, format).Round(format);
+			return ToPoundsForceSecondPerInchSquared(DynesSecondPerCentimeterSquared, format).Format(format);
 		}
 
 		public static string ToSlugsPerFootSecond(string DynesSecondPerCentimeterSquared, string format)

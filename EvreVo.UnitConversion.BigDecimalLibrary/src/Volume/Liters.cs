@@ -153,7 +153,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToCubicMicrons(string Liters, string format)
         {
-            return ToCubicMicrometers(Liters, format).Round(format);
+            return ToCubicMicrometers(Liters, format).Format(format);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
 				/// </summary>
         public static string ToLiters(string Liters, string format)
         {
-            return Liters.Round(format);
+            return Liters.Format(format);
         }
 
         /// <summary>
