@@ -7,52 +7,52 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
     {
         public static string ToGigatonnes(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneGigatonne(format), format);
+            return Nanograms.Divide(GetNanogramsInOneGigatonne(format), format);
         }
 
         public static string ToGrains(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneGrain(format), format);
+            return Nanograms.Divide(GetNanogramsInOneGrain(format), format);
         }
 
         public static string ToGrams(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneGram(format), format);
+            return Nanograms.Divide(GetNanogramsInOneGram(format), format);
         }
 
         public static string ToKilograms(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneKilogram(format), format);
+            return Nanograms.Divide(GetNanogramsInOneKilogram(format), format);
         }
 
         public static string ToKilopounds(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneKilopound(format), format);
+            return Nanograms.Divide(GetNanogramsInOneKilopound(format), format);
         }
 
         public static string ToKilotonnes(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneKilotonne(format), format);
+            return Nanograms.Divide(GetNanogramsInOneKilotonne(format), format);
         }
 
         public static string ToKips(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneKip(format), format);
+            return Nanograms.Divide(GetNanogramsInOneKip(format), format);
         }
 
         public static string ToMegatonnes(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneMegatonne(format), format);
+            return Nanograms.Divide(GetNanogramsInOneMegatonne(format), format);
         }
 
         public static string ToMicrograms(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneMicrogram(format), format);
+            return Nanograms.Divide(GetNanogramsInOneMicrogram(format), format);
         }
 
         public static string ToMilligrams(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneMilligram(format), format);
+            return Nanograms.Divide(GetNanogramsInOneMilligram(format), format);
         }
 
         public static string ToNanograms(string Nanograms, string format)
@@ -64,49 +64,49 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Mass
 
         public static string ToOunces(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneOunce(format), format);
+            return Nanograms.Divide(GetNanogramsInOneOunce(format), format);
         }
 
         public static string ToPicograms(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOnePicogram(format), format);
+            return Nanograms.Divide(GetNanogramsInOnePicogram(format), format);
         }
 
         public static string ToPoints(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOnePoint(format), format);
+            return Nanograms.Divide(GetNanogramsInOnePoint(format), format);
         }
 
         public static string ToPounds(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOnePound(format), format);
+            return Nanograms.Divide(GetNanogramsInOnePound(format), format);
         }
 
         public static string ToQuarters(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneQuarter(format), format);
+            return Nanograms.Divide(GetNanogramsInOneQuarter(format), format);
         }
 
         public static string ToQuintals(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneQuintal(format), format);
+            return Nanograms.Divide(GetNanogramsInOneQuintal(format), format);
         }
 
         public static string ToSlugs(string Nanograms, string format)
         {
             // The divisor comes from GetPoundsInOneSlug, a pounds-based constant, and it is
             // applied to the output of ToPounds.
-            return ToPounds(Nanograms, format).DivideBy(GetPoundsInOneSlug(format), format);
+            return ToPounds(Nanograms, format).Divide(GetPoundsInOneSlug(format), format);
         }
 
         public static string ToTonnes(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneTonne(format), format);
+            return Nanograms.Divide(GetNanogramsInOneTonne(format), format);
         }
 
         public static string ToTons(string Nanograms, string format)
         {
-            return Nanograms.DivideBy(GetNanogramsInOneTon(format), format);
+            return Nanograms.Divide(GetNanogramsInOneTon(format), format);
         }
     }
 }

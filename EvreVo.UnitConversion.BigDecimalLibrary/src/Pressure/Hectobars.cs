@@ -14,7 +14,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // The same format string is passed at every stage of every chain, so each intermediate
             // result is already shaped by that format before the next factor is applied.
-            return ToBars(Hectobars, format).DivideBy("1.01325", format);
+            return ToBars(Hectobars, format).Divide("1.01325", format);
         }
 
         /// <summary>
@@ -36,12 +36,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // Water columns come from millimeters of mercury, so they pass through ToAtmospheres,
             // ToBars and the mercury factors first.
-            return ToMillimetersOfMercuryAt0DegreesCelsius(Hectobars, format).DivideBy("0.73554", format);
+            return ToMillimetersOfMercuryAt0DegreesCelsius(Hectobars, format).Divide("0.73554", format);
         }
 
         public static string ToDynesPerSquareCentimeter(string Hectobars, string format)
         {
-            return ToDynesPerSquareMeter(Hectobars, format).DivideBy("10000", format);
+            return ToDynesPerSquareMeter(Hectobars, format).Divide("10000", format);
         }
 
         /// <summary>
@@ -61,17 +61,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToFeetOfWaterAt39DegreesFahrenheit(string Hectobars, string format)
         {
-            return ToInchesOfWaterAt39DegreesFahrenheit(Hectobars, format).DivideBy("12", format);
+            return ToInchesOfWaterAt39DegreesFahrenheit(Hectobars, format).Divide("12", format);
         }
 
         public static string ToGigapascals(string Hectobars, string format)
         {
-            return ToMegapascals(Hectobars, format).DivideBy("1000", format);
+            return ToMegapascals(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToGramsPerSquareCentimeter(string Hectobars, string format)
         {
-            return ToDynesPerSquareCentimeter(Hectobars, format).DivideBy("980.665", format);
+            return ToDynesPerSquareCentimeter(Hectobars, format).Divide("980.665", format);
         }
 
         public static string ToGramsPerSquareInch(string Hectobars, string format)
@@ -94,37 +94,37 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToHectopascals(string Hectobars, string format)
         {
-            return ToPascals(Hectobars, format).DivideBy("100", format);
+            return ToPascals(Hectobars, format).Divide("100", format);
         }
 
         public static string ToInchesOfMercuryAt0DegreesCelsius(string Hectobars, string format)
         {
-            return ToCentimetersOfMercuryAt0DegreesCelsius(Hectobars, format).DivideBy("2.54", format);
+            return ToCentimetersOfMercuryAt0DegreesCelsius(Hectobars, format).Divide("2.54", format);
         }
 
         public static string ToInchesOfWaterAt39DegreesFahrenheit(string Hectobars, string format)
         {
-            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).DivideBy("2.54", format);
+            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).Divide("2.54", format);
         }
 
         public static string ToKilogramsPerSquareCentimeter(string Hectobars, string format)
         {
-            return ToGramsPerSquareCentimeter(Hectobars, format).DivideBy("1000", format);
+            return ToGramsPerSquareCentimeter(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToKilogramsPerSquareMeter(string Hectobars, string format)
         {
-            return ToGramsPerSquareMeter(Hectobars, format).DivideBy("1000", format);
+            return ToGramsPerSquareMeter(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToKilopascals(string Hectobars, string format)
         {
-            return ToPascals(Hectobars, format).DivideBy("1000", format);
+            return ToPascals(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToMegapascals(string Hectobars, string format)
         {
-            return ToKilopascals(Hectobars, format).DivideBy("1000", format);
+            return ToKilopascals(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToMetersOfSeaWater(string Hectobars, string format)
@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToMetersOfWaterAt4DegreesCelsius(string Hectobars, string format)
         {
-            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).DivideBy("100", format);
+            return ToCentimetersOfWaterAt4DegreesCelsius(Hectobars, format).Divide("100", format);
         }
 
         public static string ToMillibars(string Hectobars, string format)
@@ -154,7 +154,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
 
         public static string ToNanonewtonsPerSquareMicron(string Hectobars, string format)
         {
-            return ToNewtonsPerSquareMeter(Hectobars, format).DivideBy("1000", format);
+            return ToNewtonsPerSquareMeter(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToNewtonsPerSquareMeter(string Hectobars, string format)
@@ -197,7 +197,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         {
             // Divides by a multi-digit text constant, so the result carries whatever digits the
             // division and the format produce.
-            return ToGramsPerSquareInch(Hectobars, format).DivideBy("453.59237", format);
+            return ToGramsPerSquareInch(Hectobars, format).Divide("453.59237", format);
         }
 
         public static string ToPoundsPerSquareYard(string Hectobars, string format)
@@ -216,23 +216,23 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         public static string ToTonnesPerSquareCentimeter(string Hectobars, string format)
         {
             // Dividing by 1000, so 2000 kilograms become 2 tonnes.
-            return ToKilogramsPerSquareCentimeter(Hectobars, format).DivideBy("1000", format);
+            return ToKilogramsPerSquareCentimeter(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToTonnesPerSquareMeter(string Hectobars, string format)
         {
             // Same scaling as above: the value is divided by 1000.
-            return ToKilogramsPerSquareMeter(Hectobars, format).DivideBy("1000", format);
+            return ToKilogramsPerSquareMeter(Hectobars, format).Divide("1000", format);
         }
 
         public static string ToTonsPerSquareFoot(string Hectobars, string format)
         {
-            return ToPoundsPerSquareFoot(Hectobars, format).DivideBy("2000", format);
+            return ToPoundsPerSquareFoot(Hectobars, format).Divide("2000", format);
         }
 
         public static string ToTonsPerSquareInch(string Hectobars, string format)
         {
-            return ToPoundsPerSquareInch(Hectobars, format).DivideBy("2000", format);
+            return ToPoundsPerSquareInch(Hectobars, format).Divide("2000", format);
         }
     }
 }

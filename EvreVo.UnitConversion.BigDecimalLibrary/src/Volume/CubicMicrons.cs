@@ -42,21 +42,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         {
             // Depends on ToAcreInches, so acre-feet inherit any change to the cubic-centimeter,
             // cubic-inch or acre-inch divisors.
-            string ToAcreFeet = ToAcreInches(CubicMicrons, format).DividedBy("12", format);
+            string ToAcreFeet = ToAcreInches(CubicMicrons, format).Divide("12", format);
 
             return ToAcreFeet;
         }
 
         public static string ToAcreInches(string CubicMicrons, string format)
         {
-            string ToAcreInches = ToCubicInches(CubicMicrons, format).DividedBy("6272640", format);
+            string ToAcreInches = ToCubicInches(CubicMicrons, format).Divide("6272640", format);
 
             return ToAcreInches;
         }
 
         public static string ToBarrelsDry(string CubicMicrons, string format)
         {
-            string ToBarrelsDry = ToCubicInches(CubicMicrons, format).DividedBy("7056", format);
+            string ToBarrelsDry = ToCubicInches(CubicMicrons, format).Divide("7056", format);
 
             return ToBarrelsDry;
         }
@@ -67,21 +67,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToBarrelsLiquid(string CubicMicrons, string format)
         {
-            string ToBarrelsLiquid = ToBarrelsOil(CubicMicrons, format).DividedBy("0.75", format);
+            string ToBarrelsLiquid = ToBarrelsOil(CubicMicrons, format).Divide("0.75", format);
 
             return ToBarrelsLiquid;
         }
 
         public static string ToBarrelsOil(string CubicMicrons, string format)
         {
-            string ToBarrelsOil = ToCubicInches(CubicMicrons, format).DividedBy("9702", format);
+            string ToBarrelsOil = ToCubicInches(CubicMicrons, format).Divide("9702", format);
 
             return ToBarrelsOil;
         }
 
         public static string ToCentiliters(string CubicMicrons, string format)
         {
-            string ToCentiliters = ToCubicCentimeters(CubicMicrons, format).DividedBy("10", format);
+            string ToCentiliters = ToCubicCentimeters(CubicMicrons, format).Divide("10", format);
 
             return ToCentiliters;
         }
@@ -93,14 +93,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         public static string ToCubicCentimeters(string CubicMicrons, string format)
         {
             // The input string is used as is, with no parsing or validation in this method.
-            string ToCubicCentimeters = CubicMicrons.DividedBy("1000000000000", format);
+            string ToCubicCentimeters = CubicMicrons.Divide("1000000000000", format);
 
             return ToCubicCentimeters;
         }
 
         public static string ToCubicFeet(string CubicMicrons, string format)
         {
-            string ToCubicFeet = ToCubicInches(CubicMicrons, format).DividedBy("1728", format);
+            string ToCubicFeet = ToCubicInches(CubicMicrons, format).Divide("1728", format);
 
             return ToCubicFeet;
         }
@@ -111,14 +111,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToCubicInches(string CubicMicrons, string format)
         {
-            string ToCubicInches = ToCubicCentimeters(CubicMicrons, format).DividedBy("16.387064", format);
+            string ToCubicInches = ToCubicCentimeters(CubicMicrons, format).Divide("16.387064", format);
 
             return ToCubicInches;
         }
 
         public static string ToCubicMeters(string CubicMicrons, string format)
         {
-            string ToCubicMeters = ToCubicCentimeters(CubicMicrons, format).DividedBy("1641410860", format);
+            string ToCubicMeters = ToCubicCentimeters(CubicMicrons, format).Divide("1641410860", format);
 
             return ToCubicMeters;
         }
@@ -150,7 +150,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToCubicMillimeters(string CubicMicrons, string format)
         {
-            string ToCubicMillimeters = CubicMicrons.DividedBy("1000000000", format);
+            string ToCubicMillimeters = CubicMicrons.Divide("1000000000", format);
 
             return ToCubicMillimeters;
         }
@@ -161,7 +161,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToCubicYards(string CubicMicrons, string format)
         {
-            string ToCubicYards = ToCubicFeet(CubicMicrons, format).DividedBy("27", format);
+            string ToCubicYards = ToCubicFeet(CubicMicrons, format).Divide("27", format);
 
             return ToCubicYards;
         }
@@ -172,35 +172,35 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToGallonsUKDry(string CubicMicrons, string format)
         {
-            string ToGallonsUKDry = ToQuartsUKDry(CubicMicrons, format).DividedBy("4", format);
+            string ToGallonsUKDry = ToQuartsUKDry(CubicMicrons, format).Divide("4", format);
 
             return ToGallonsUKDry;
         }
 
         public static string ToGallonsUK(string CubicMicrons, string format)
         {
-            string ToGallonsUK = ToQuartsUK(CubicMicrons, format).DividedBy("4", format);
+            string ToGallonsUK = ToQuartsUK(CubicMicrons, format).Divide("4", format);
 
             return ToGallonsUK;
         }
 
         public static string ToGallonsUSDry(string CubicMicrons, string format)
         {
-            string ToGallonsUSDry = ToQuartsUSDry(CubicMicrons, format).DividedBy("4", format);
+            string ToGallonsUSDry = ToQuartsUSDry(CubicMicrons, format).Divide("4", format);
 
             return ToGallonsUSDry;
         }
 
         public static string ToGallonsUS(string CubicMicrons, string format)
         {
-            string ToGallonsUS = ToQuartsUS(CubicMicrons, format).DividedBy("4", format);
+            string ToGallonsUS = ToQuartsUS(CubicMicrons, format).Divide("4", format);
 
             return ToGallonsUS;
         }
 
         public static string ToKiloliters(string CubicMicrons, string format)
         {
-            string ToKiloliters = ToLiters(CubicMicrons, format).DividedBy("1000", format);
+            string ToKiloliters = ToLiters(CubicMicrons, format).Divide("1000", format);
 
             return ToKiloliters;
         }
@@ -210,14 +210,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToLiters(string CubicMicrons, string format)
         {
-            string ToLiters = ToCentiliters(CubicMicrons, format).DividedBy("100", format);
+            string ToLiters = ToCentiliters(CubicMicrons, format).Divide("100", format);
 
             return ToLiters;
         }
 
         public static string ToMegaGallonsUK(string CubicMicrons, string format)
         {
-            string ToMegaGallonsUK = ToGallonsUK(CubicMicrons, format).DividedBy("1000000", format);
+            string ToMegaGallonsUK = ToGallonsUK(CubicMicrons, format).Divide("1000000", format);
 
             return ToMegaGallonsUK;
         }
@@ -227,7 +227,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToMegaGallonsUS(string CubicMicrons, string format)
         {
-            string ToMegaGallonsUS = ToGallonsUS(CubicMicrons, format).DividedBy("1000000", format);
+            string ToMegaGallonsUS = ToGallonsUS(CubicMicrons, format).Divide("1000000", format);
 
             return ToMegaGallonsUS;
         }
@@ -273,14 +273,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToQuartsUKDry(string CubicMicrons, string format)
         {
-            string ToQuartsUKDry = ToCubicCentimeters(CubicMicrons, format).DividedBy("1136.5225", format);
+            string ToQuartsUKDry = ToCubicCentimeters(CubicMicrons, format).Divide("1136.5225", format);
 
             return ToQuartsUKDry;
         }
 
         public static string ToQuartsUK(string CubicMicrons, string format)
         {
-            string ToQuartsUK = ToCubicCentimeters(CubicMicrons, format).DividedBy("1136.5225", format);
+            string ToQuartsUK = ToCubicCentimeters(CubicMicrons, format).Divide("1136.5225", format);
 
             return ToQuartsUK;
         }
@@ -290,7 +290,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToQuartsUSDry(string CubicMicrons, string format)
         {
-            string ToQuartsUSDry = ToCentiliters(CubicMicrons, format).DividedBy("110.1220942715", format);
+            string ToQuartsUSDry = ToCentiliters(CubicMicrons, format).Divide("110.1220942715", format);
 
             return ToQuartsUSDry;
         }
@@ -300,7 +300,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// </summary>
         public static string ToQuartsUS(string CubicMicrons, string format)
         {
-            string ToQuartsUS = ToCubicInches(CubicMicrons, format).DividedBy("57.75", format);
+            string ToQuartsUS = ToCubicInches(CubicMicrons, format).Divide("57.75", format);
 
             return ToQuartsUS;
         }
