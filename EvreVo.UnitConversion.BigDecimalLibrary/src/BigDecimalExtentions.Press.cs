@@ -11,8 +11,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     {
         public static string รท(this string value, decimal operand, string format) => BigDecimal.Divide(value, operand.ToString(CultureInfo.InvariantCulture), format);
         public static string x(this string value, decimal operand, string format) => BigDecimal.Multiply(value, operand.ToString(CultureInfo.InvariantCulture), format);
-        public static string FormatNumber(this string value, string format) => BigDecimal.Format(value, format);
-        public static string ConvertToDimensionless(this string value, string format) => BigDecimal.Format(value, format);
         public static string Sub(this string value, string format, string operand) => BigDecimal.Subtract(value, operand, format);
 
         /// <summary>

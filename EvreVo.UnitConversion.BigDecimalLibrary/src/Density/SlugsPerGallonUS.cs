@@ -338,7 +338,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         {
             // No conversion is needed; the input is only reformatted so the output matches the
             // other methods.
-            return SlugsPerGallonUS.FormatNumber(format);
+            return SlugsPerGallonUS.Format(format);
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 		/// <summary>
 		/// Returns this watt year (360-day) converted to joules using BigDecimal.
 		/// </summary>
-		public static string ToJoules(string WattYears360Days, string format) => ToWattSeconds(WattYears360Days, format).FormatNumber(format);
+		public static string ToJoules(string WattYears360Days, string format) => ToWattSeconds(WattYears360Days, format).Format(format);
 
 		/// <summary>
 		/// Returns this watt year (360-day) converted to kilocalories (International Steam Table) using BigDecimal.
@@ -176,7 +176,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 		/// <summary>
 		/// Returns this watt year (360-day) converted to newton meters using BigDecimal.
 		/// </summary>
-		public static string ToNewtonMeters(string WattYears360Days, string format) => ToWattSeconds(WattYears360Days, format).FormatNumber(format);
+		public static string ToNewtonMeters(string WattYears360Days, string format) => ToWattSeconds(WattYears360Days, format).Format(format);
 
 		/// <summary>
 		/// Returns this watt year (360-day) converted to therms (International Steam Table) using BigDecimal.
@@ -216,7 +216,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy {
 		/// <summary>
 		/// Returns this watt year (360-day) converted to watt years (360-day) using BigDecimal.
 		/// </summary>
-		public static string ToWattYears360Days(string WattYears360Days, string format) => WattYears360Days.FormatNumber(format);
+		public static string ToWattYears360Days(string WattYears360Days, string format) => WattYears360Days.Format(format);
 
 		/// <summary>
 		/// Returns this watt year (360-day) converted to watt years (365-day) using BigDecimal.

@@ -148,9 +148,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
             string format)
         {
             // The input is already in this unit, so no factor is applied. It only goes through
-            // ConvertToDimensionless with the given format.
+            // Format with the given format.
             return (CubicInches
-                   .ConvertToDimensionless(
+                   .Format(
                        format) as string);
         }
 
@@ -199,12 +199,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
             string format)
         {
             // This adds no factor. It passes the cubic micrometer result through
-            // ConvertToDimensionless, so it always matches ToCubicMicrometers for the same format,
+            // Format, so it always matches ToCubicMicrometers for the same format,
             // apart from what that call does to the text.
             return (ToCubicMicrometers(
                        CubicInches,
                        format)
-                       .ConvertToDimensionless(
+                       .Format(
                            format));
         }
 

@@ -41,7 +41,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// Cubic microns and cubic micrometers are the same unit, so this only reformats the
         /// micrometer result.
         /// </summary>
-        public static string ToCubicMicrons(string OuncesUK, string format) => ToCubicMicrometers(OuncesUK, format).FormatNumber(format);
+        public static string ToCubicMicrons(string OuncesUK, string format) => ToCubicMicrometers(OuncesUK, format).Format(format);
         public static string ToCubicMillimeters(string OuncesUK, string format) => ToCubicCentimeters(OuncesUK, format).Multiply(FlowVolume.KilolitersPerDay.GetString(1, 1923806861, 1, null), format);
         public static string ToCubicYards(string OuncesUK, string format) => ToCubicFeet(OuncesUK, format).Divide(FlowVolume.BarrelsDryPerMinute.GetString(7, 1209721098, '\u0007'), format);
         /// <summary>
@@ -61,7 +61,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Volume
         /// <summary>
         /// The value is only reformatted. No arithmetic is applied.
         /// </summary>
-        public static string ToOuncesUK(string OuncesUK, string format) => OuncesUK.FormatNumber(format);
+        public static string ToOuncesUK(string OuncesUK, string format) => OuncesUK.Format(format);
         public static string ToOuncesUS(string OuncesUK, string format) => ToQuartsUS(OuncesUK, format).Multiply(AngularVelocity.GradiansPerHour.GetString(607223785, 2, 4, 1L), format);
         public static string ToQuartsUKDry(string OuncesUK, string format) => OuncesUK.Divide(ViscosityDynamic.KilogramsPerMeterHour.GetString(null, 9, 8, 1084110719), format);
         public static string ToQuartsUK(string OuncesUK, string format) => OuncesUK.Divide(ViscosityDynamic.KilogramsPerMeterHour.GetString(null, 24, 6, 1084110705), format);
