@@ -21,7 +21,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Each step parses the string, applies one factor and formats the result again with
             // the caller's format, so the cubic-feet-per-day value is already rounded before this
             // division. Any rounding in the earlier steps carries into the acre figure.
-            string ConversionResult = CubicFeetPerDay.DividebyandConvert(Constants.AcreInToFeet, format);
+            string ConversionResult = CubicFeetPerDay.Divide(Constants.AcreInToFeet, format);
             return ConversionResult;
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The divisor is expressed in cubic feet, so the input to this step must stay in cubic
             // feet per day. Feeding it a value in another volume unit would silently scale the
             // result.
-            string ConversionResult = CubicFeetPerDay.DividebyandConvert(Constants.AcreInchInCubicFeet, format);
+            string ConversionResult = CubicFeetPerDay.Divide(Constants.AcreInchInCubicFeet, format);
             return ConversionResult;
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesPerHour = ToCubicInchesPerHour(CubicCentimetersPerHour, format);
             // The divisor is the dry-barrel size in cubic inches, so the value passed in must be
             // in cubic inches per hour, which ToCubicInchesPerHour provides.
-            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Constants.BarrelDryUSInCubicIn, format);
+            string ConversionResult = CubicInchesPerHour.Divide(Constants.BarrelDryUSInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -80,7 +80,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Per-minute barrels are taken from cubic inches per minute, which are themselves
             // divided down from the hourly cubic-inch value. This gives two rounded steps before
             // this one.
-            string ConversionResult = CubicInchesPerMinute.DividebyandConvert(Constants.BarrelDryUSInCubicIn, format);
+            string ConversionResult = CubicInchesPerMinute.Divide(Constants.BarrelDryUSInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesPerSecond = ToCubicInchesPerSecond(CubicCentimetersPerHour, format);
             // Cubic inches per second come from cubic inches per minute, not from the hourly value
             // directly. This gives three formatted steps before this division.
-            string ConversionResult = CubicInchesPerSecond.DividebyandConvert(Constants.BarrelDryUSInCubicIn, format);
+            string ConversionResult = CubicInchesPerSecond.Divide(Constants.BarrelDryUSInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Liquid barrels are derived from oil barrels, so this result depends on
             // BarrelOilInCubicIn as well as on BarrelLiquidUSInBarrelOil. Changing either constant
             // changes all four liquid-barrel methods.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.BarrelLiquidUSInBarrelOil, format);
+            ConversionResult = ConversionResult.Divide(Constants.BarrelLiquidUSInBarrelOil, format);
             return ConversionResult;
         }
         /// <summary>
@@ -122,7 +122,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToBarrelsOilPerHour(CubicCentimetersPerHour, format);
             // Same ratio as the daily method, applied to the hourly oil-barrel value.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.BarrelLiquidUSInBarrelOil, format);
+            ConversionResult = ConversionResult.Divide(Constants.BarrelLiquidUSInBarrelOil, format);
             return ConversionResult;
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToBarrelsOilPerMinute(CubicCentimetersPerHour, format);
             // Same ratio, applied to the per-minute oil-barrel value.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.BarrelLiquidUSInBarrelOil, format);
+            ConversionResult = ConversionResult.Divide(Constants.BarrelLiquidUSInBarrelOil, format);
             return ConversionResult;
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToBarrelsOilPerSecond(CubicCentimetersPerHour, format);
             // Same ratio, applied to the per-second oil-barrel value.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.BarrelLiquidUSInBarrelOil, format);
+            ConversionResult = ConversionResult.Divide(Constants.BarrelLiquidUSInBarrelOil, format);
             return ConversionResult;
         }
         /// <summary>
@@ -172,7 +172,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // All oil and liquid barrel methods pass through this division or its per-minute and
             // per-second equivalents. The divisor is in cubic inches, so the input must be cubic
             // inches.
-            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Constants.BarrelOilInCubicIn, format);
+            string ConversionResult = CubicInchesPerHour.Divide(Constants.BarrelOilInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesPerMinute = ToCubicInchesPerMinute(CubicCentimetersPerHour, format);
             // Uses cubic inches per minute, so the minute conversion happens before the barrel
             // division, not after it.
-            string ConversionResult = CubicInchesPerMinute.DividebyandConvert(Constants.BarrelOilInCubicIn, format);
+            string ConversionResult = CubicInchesPerMinute.Divide(Constants.BarrelOilInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -197,7 +197,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicInchesPerSecond = ToCubicInchesPerSecond(CubicCentimetersPerHour, format);
             // Uses cubic inches per second, which come through the per-minute value.
-            string ConversionResult = CubicInchesPerSecond.DividebyandConvert(Constants.BarrelOilInCubicIn, format);
+            string ConversionResult = CubicInchesPerSecond.Divide(Constants.BarrelOilInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToMillilitersPerHour(CubicCentimetersPerHour, format);
             // Centilitres are derived from the millilitre value, so ToLitersPerHour, the kilolitre
             // methods, the cubic-metre methods and ToQuartsUSDryPerHour all inherit this step.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.millilitersInCentiliter, format);
+            ConversionResult = ConversionResult.Divide(Constants.millilitersInCentiliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -225,7 +225,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToMillilitersPerMinute(CubicCentimetersPerHour, format);
             // The per-minute chain goes input, then cubic centimetres per minute, then millilitres
             // per minute, then this step. Each of those is formatted in turn.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.millilitersInCentiliter, format);
+            ConversionResult = ConversionResult.Divide(Constants.millilitersInCentiliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToMillilitersPerSecond(CubicCentimetersPerHour, format);
             // The per-second chain adds the minute-to-second division before this step.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.millilitersInCentiliter, format);
+            ConversionResult = ConversionResult.Divide(Constants.millilitersInCentiliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This is the single place where the hour-to-minute division is applied to the raw
             // input. All per-minute and per-second metric, UK quart and UK gallon methods build on
             // it. For example, 120 cubic centimetres per hour gives 2 per minute.
-            string ConversionResult = CubicCentimetersPerHour.DividebyandConvert(Constants.MinutesPerHour, format);
+            string ConversionResult = CubicCentimetersPerHour.Divide(Constants.MinutesPerHour, format);
             return ConversionResult;
         }
         /// <summary>
@@ -277,7 +277,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Seconds are reached by dividing the per-minute value again rather than dividing the
             // input by seconds per hour once. For example, 7200 per hour gives 120 per minute and
             // then 2 per second. The extra formatting step can round the per-minute value first.
-            string ConversionResult = CubicCentimetersPerMinute.DividebyandConvert(Constants.SecondsPerMinute, format);
+            string ConversionResult = CubicCentimetersPerMinute.Divide(Constants.SecondsPerMinute, format);
             return ConversionResult;
         }
         /// <summary>
@@ -303,7 +303,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToCubicInchesPerHour(CubicCentimetersPerHour, format);
             // Cubic feet come from cubic inches, not from cubic centimetres directly. This makes
             // the result depend on CubicInchInCubicCm as well as on CubicFootInCubicIn.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.CubicFootInCubicIn, format);
+            ConversionResult = ConversionResult.Divide(Constants.CubicFootInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -315,7 +315,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCubicInchesPerMinute(CubicCentimetersPerHour, format);
             // Same divisor as the hourly method, applied to cubic inches per minute.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.CubicFootInCubicIn, format);
+            ConversionResult = ConversionResult.Divide(Constants.CubicFootInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -327,7 +327,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCubicInchesPerSecond(CubicCentimetersPerHour, format);
             // Same divisor, applied to cubic inches per second.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.CubicFootInCubicIn, format);
+            ConversionResult = ConversionResult.Divide(Constants.CubicFootInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -352,7 +352,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // This is the root of every imperial-volume chain: cubic feet, cubic yards, acre
             // measures, US liquid quarts, gallons and ounces, and all barrels. Changing this
             // divisor or its rounding shifts every one of those results.
-            string ConversionResult = CubicCentimetersPerHour.DividebyandConvert(Constants.CubicInchInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerHour.Divide(Constants.CubicInchInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -366,7 +366,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Minutes are taken from cubic inches per hour after the unit change. The unit
             // division therefore happens before the time division, and each step is rounded
             // separately.
-            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Constants.MinutesPerHour, format);
+            string ConversionResult = CubicInchesPerHour.Divide(Constants.MinutesPerHour, format);
             return ConversionResult;
         }
         /// <summary>
@@ -381,7 +381,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesPerHour = ToCubicInchesPerMinute(CubicCentimetersPerHour, format);
             // Converts the per-minute cubic-inch value to seconds. All per-second barrel,
             // cubic-foot, cubic-yard and US quart methods use this.
-            string ConversionResult = CubicInchesPerHour.DividebyandConvert(Constants.SecondsPerMinute, format);
+            string ConversionResult = CubicInchesPerHour.Divide(Constants.SecondsPerMinute, format);
             return ConversionResult;
         }
         /// <summary>
@@ -497,7 +497,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicFeetPerHour = ToCubicFeetPerHour(CubicCentimetersPerHour, format);
             // Cubic yards come from cubic feet, which come from cubic inches. This chain has three
             // rounded steps before this division.
-            string ConversionResult = CubicFeetPerHour.DividebyandConvert(Constants.CubicYardInCubicFeet, format);
+            string ConversionResult = CubicFeetPerHour.Divide(Constants.CubicYardInCubicFeet, format);
             return ConversionResult;
         }
         /// <summary>
@@ -509,7 +509,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicFeetPerMinute = ToCubicFeetPerMinute(CubicCentimetersPerHour, format);
             // Same divisor, applied to cubic feet per minute.
-            string ConversionResult = CubicFeetPerMinute.DividebyandConvert(Constants.CubicYardInCubicFeet, format);
+            string ConversionResult = CubicFeetPerMinute.Divide(Constants.CubicYardInCubicFeet, format);
             return ConversionResult;
         }
         /// <summary>
@@ -521,7 +521,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicFeetPerSecond = ToCubicFeetPerSecond(CubicCentimetersPerHour, format);
             // Same divisor, applied to cubic feet per second.
-            string ConversionResult = CubicFeetPerSecond.DividebyandConvert(Constants.CubicYardInCubicFeet, format);
+            string ConversionResult = CubicFeetPerSecond.Divide(Constants.CubicYardInCubicFeet, format);
             return ConversionResult;
         }
         /// <summary>
@@ -746,7 +746,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToLitersPerHour(CubicCentimetersPerHour, format);
             // Kilolitres come from litres, which come from centilitres and millilitres. This is
             // four formatted steps from the raw input.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.litersPerKiloliter, format);
+            ConversionResult = ConversionResult.Divide(Constants.litersPerKiloliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -758,7 +758,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToLitersPerMinute(CubicCentimetersPerHour, format);
             // Same divisor, applied to litres per minute.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.litersPerKiloliter, format);
+            ConversionResult = ConversionResult.Divide(Constants.litersPerKiloliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -770,7 +770,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToLitersPerSecond(CubicCentimetersPerHour, format);
             // Same divisor, applied to litres per second.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.litersPerKiloliter, format);
+            ConversionResult = ConversionResult.Divide(Constants.litersPerKiloliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -795,7 +795,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToCentilitersPerHour(CubicCentimetersPerHour, format);
             // Litres are reached through centilitres rather than by dividing millilitres directly.
             // The centilitre value is therefore rounded in between.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.centilitersInLiter, format);
+            ConversionResult = ConversionResult.Divide(Constants.centilitersInLiter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -807,7 +807,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCentilitersPerMinute(CubicCentimetersPerHour, format);
             // Same divisor, applied to centilitres per minute.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.centilitersInLiter, format);
+            ConversionResult = ConversionResult.Divide(Constants.centilitersInLiter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -819,7 +819,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCentilitersPerSecond(CubicCentimetersPerHour, format);
             // Same divisor, applied to centilitres per second.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.centilitersInLiter, format);
+            ConversionResult = ConversionResult.Divide(Constants.centilitersInLiter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -832,7 +832,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToGallonsUKPerDay(CubicCentimetersPerHour, format);
             // Divides the daily UK gallon figure. The hourly, daily and mega steps are each
             // rounded, so a format with few decimals can reduce small flows to zero at this step.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.GallonsInMegaGallon, format);
+            ConversionResult = ConversionResult.Divide(Constants.GallonsInMegaGallon, format);
             return ConversionResult;
         }
         /// <summary>
@@ -845,7 +845,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToGallonsUSPerDay(CubicCentimetersPerHour, format);
             // Divides the daily US gallon figure. The same rounding consideration as the UK method
             // applies.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.GallonsInMegaGallon, format);
+            ConversionResult = ConversionResult.Divide(Constants.GallonsInMegaGallon, format);
             return ConversionResult;
         }
         /// <summary>
@@ -971,7 +971,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // This is a single division of the raw input. It has the same divisor and result as
             // ToQuartsUKPerHour.
-            string ConversionResult = CubicCentimetersPerHour.DividebyandConvert(Constants.QuartUKInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerHour.Divide(Constants.QuartUKInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -983,7 +983,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicCentimetersPerMinute = ToCubicCentimetersPerMinute(CubicCentimetersPerHour, format);
             // The minute conversion happens first, then the quart division.
-            string ConversionResult = CubicCentimetersPerMinute.DividebyandConvert(Constants.QuartUKInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerMinute.Divide(Constants.QuartUKInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -996,7 +996,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicCentimetersPerSecond = ToCubicCentimetersPerSecond(CubicCentimetersPerHour, format);
             // The second conversion happens first, going through the minute value, then the quart
             // division.
-            string ConversionResult = CubicCentimetersPerSecond.DividebyandConvert(Constants.QuartUKInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerSecond.Divide(Constants.QuartUKInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1007,7 +1007,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUKPerHour(String CubicCentimetersPerHour, string format)
         {
             // This is the base of the UK quart, UK gallon and UK ounce hourly chains.
-            string ConversionResult = CubicCentimetersPerHour.DividebyandConvert(Constants.QuartUKInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerHour.Divide(Constants.QuartUKInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1019,7 +1019,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicCentimetersPerMinute = ToCubicCentimetersPerMinute(CubicCentimetersPerHour, format);
             // Per-minute UK quarts come from the per-minute cubic-centimetre value.
-            string ConversionResult = CubicCentimetersPerMinute.DividebyandConvert(Constants.QuartUKInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerMinute.Divide(Constants.QuartUKInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1031,7 +1031,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicCentimetersPerSecond = ToCubicCentimetersPerSecond(CubicCentimetersPerHour, format);
             // Per-second UK quarts come from the per-second cubic-centimetre value.
-            string ConversionResult = CubicCentimetersPerSecond.DividebyandConvert(Constants.QuartUKInCubicCm, format);
+            string ConversionResult = CubicCentimetersPerSecond.Divide(Constants.QuartUKInCubicCm, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1046,7 +1046,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The divisor is in centilitres, so the input must be the centilitre value, not cubic
             // centimetres. Passing cubic centimetres here would scale the result by millilitres
             // per centilitre.
-            string ConversionResult = CubicCentimetersToLiquidUS.DividebyandConvert(Constants.QuartDryUSInCentiliters, format);
+            string ConversionResult = CubicCentimetersToLiquidUS.Divide(Constants.QuartDryUSInCentiliters, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1058,7 +1058,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicCentimetersToLiquidUS = ToCentilitersPerMinute(CubicCentimetersPerHour, format);
             // Same divisor, applied to centilitres per minute.
-            string ConversionResult = CubicCentimetersToLiquidUS.DividebyandConvert(Constants.QuartDryUSInCentiliters, format);
+            string ConversionResult = CubicCentimetersToLiquidUS.Divide(Constants.QuartDryUSInCentiliters, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1070,7 +1070,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicCentimetersToLiquidUS = ToCentilitersPerSecond(CubicCentimetersPerHour, format);
             // Same divisor, applied to centilitres per second.
-            string ConversionResult = CubicCentimetersToLiquidUS.DividebyandConvert(Constants.QuartDryUSInCentiliters, format);
+            string ConversionResult = CubicCentimetersToLiquidUS.Divide(Constants.QuartDryUSInCentiliters, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1083,7 +1083,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToCubicInchesPerHour(CubicCentimetersPerHour, format);
             // US liquid quarts come from the cubic-inch path. US liquid gallons and ounces build
             // on this step.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.QuartLiquidUSInCubicIn, format);
+            ConversionResult = ConversionResult.Divide(Constants.QuartLiquidUSInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1095,7 +1095,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCubicInchesPerMinute(CubicCentimetersPerHour, format);
             // Same divisor, applied to cubic inches per minute.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.QuartLiquidUSInCubicIn, format);
+            ConversionResult = ConversionResult.Divide(Constants.QuartLiquidUSInCubicIn, format);
             return ConversionResult;
         }
         /// <summary>
@@ -1107,7 +1107,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCubicInchesPerSecond(CubicCentimetersPerHour, format);
             // Same divisor, applied to cubic inches per second.
-            ConversionResult = ConversionResult.DividebyandConvert(Constants.QuartLiquidUSInCubicIn, format);
+            ConversionResult = ConversionResult.Divide(Constants.QuartLiquidUSInCubicIn, format);
             return ConversionResult;
         }
 

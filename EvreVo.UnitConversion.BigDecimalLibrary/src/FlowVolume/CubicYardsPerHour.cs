@@ -19,13 +19,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// such as acre feet per day, carry more rounding than short ones.
         /// </summary>
         public static string ToAcreFeetPerDay(string CubicYardsPerHour, string format)
-        { return ToCubicFeetPerDay(CubicYardsPerHour, format).divide(NumberString.acreFoot, format); }
+        { return ToCubicFeetPerDay(CubicYardsPerHour, format).Divide(NumberString.acreFoot, format); }
         /// <summary>
         /// This divides cubic feet per day by a constant from CubicMetersPerHour. It does not
         /// divide acre feet per day by an inches factor, so it does not depend on ToAcreFeetPerDay.
         /// </summary>
         public static string ToAcreInchesPerDay(string CubicYardsPerHour, string format)
-        { return ToCubicFeetPerDay(CubicYardsPerHour, format).divide(CubicMetersPerHour.acreInch, format); }
+        { return ToCubicFeetPerDay(CubicYardsPerHour, format).Divide(CubicMetersPerHour.acreInch, format); }
         /// <summary>
         /// The per-day barrel rates are the per-hour rates times BarrelsLiquidPerHour.cubicFoot82.
         /// Every "PerDay" method in this class uses that same constant, so changing it moves all
@@ -39,23 +39,23 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// two must not be swapped.
         /// </summary>
         public static string ToBarrelsDryPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerHour(CubicYardsPerHour, format).divide(KilolitersPerDay.barrelDry82, format); }
+        { return ToCubicInchesPerHour(CubicYardsPerHour, format).Divide(KilolitersPerDay.barrelDry82, format); }
         public static string ToBarrelsDryPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).divide(KilolitersPerDay.barrelDry82, format); }
+        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).Divide(KilolitersPerDay.barrelDry82, format); }
         public static string ToBarrelsDryPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).divide(KilolitersPerDay.barrelDry82, format); }
+        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).Divide(KilolitersPerDay.barrelDry82, format); }
         /// <summary>
         /// The liquid barrel rates are built on the oil barrel rates, not on cubic inches. Any
         /// change to the oil divisor also changes every BarrelsLiquid result.
         /// </summary>
         public static string ToBarrelsLiquidPerDay(string CubicYardsPerHour, string format)
-        { return ToBarrelsOilPerDay(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelLiquid82, format); }
+        { return ToBarrelsOilPerDay(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelLiquid82, format); }
         public static string ToBarrelsLiquidPerHour(string CubicYardsPerHour, string format)
-        { return ToBarrelsOilPerHour(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelLiquid82, format); }
+        { return ToBarrelsOilPerHour(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelLiquid82, format); }
         public static string ToBarrelsLiquidPerMinute(string CubicYardsPerHour, string format)
-        { return ToBarrelsOilPerMinute(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelLiquid82, format); }
+        { return ToBarrelsOilPerMinute(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelLiquid82, format); }
         public static string ToBarrelsLiquidPerSecond(string CubicYardsPerHour, string format)
-        { return ToBarrelsOilPerSecond(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelLiquid82, format); }
+        { return ToBarrelsOilPerSecond(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelLiquid82, format); }
         public static string ToBarrelsOilPerDay(string CubicYardsPerHour, string format)
         { return ToBarrelsOilPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.barrelOil82, format); }
         /// <summary>
@@ -63,21 +63,21 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// The four oil methods, and the liquid methods built on them, all share this divisor.
         /// </summary>
         public static string ToBarrelsOilPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerHour(CubicYardsPerHour, format).divide(ViscosityDynamic.KilogramsPerMeterHour.litersPerBarrelOil, format); }
+        { return ToCubicInchesPerHour(CubicYardsPerHour, format).Divide(ViscosityDynamic.KilogramsPerMeterHour.litersPerBarrelOil, format); }
         public static string ToBarrelsOilPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).divide(ViscosityDynamic.KilogramsPerMeterHour.litersPerBarrelOil, format); }
+        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).Divide(ViscosityDynamic.KilogramsPerMeterHour.litersPerBarrelOil, format); }
         public static string ToBarrelsOilPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).divide(ViscosityDynamic.KilogramsPerMeterHour.litersPerBarrelOil, format); }
+        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).Divide(ViscosityDynamic.KilogramsPerMeterHour.litersPerBarrelOil, format); }
         /// <summary>
         /// The centiliter rates divide milliliters by NumberString.hectare10. Liters, kiloliters,
         /// cubic meters and the US dry quarts are all derived from these results in turn.
         /// </summary>
         public static string ToCentilitersPerHour(string CubicYardsPerHour, string format)
-        { return ToMillilitersPerHour(CubicYardsPerHour, format).divide(NumberString.hectare10, format); }
+        { return ToMillilitersPerHour(CubicYardsPerHour, format).Divide(NumberString.hectare10, format); }
         public static string ToCentilitersPerMinute(string CubicYardsPerHour, string format)
-        { return ToMillilitersPerMinute(CubicYardsPerHour, format).divide(NumberString.hectare10, format); }
+        { return ToMillilitersPerMinute(CubicYardsPerHour, format).Divide(NumberString.hectare10, format); }
         public static string ToCentilitersPerSecond(string CubicYardsPerHour, string format)
-        { return ToMillilitersPerSecond(CubicYardsPerHour, format).divide(NumberString.hectare10, format); }
+        { return ToMillilitersPerSecond(CubicYardsPerHour, format).Divide(NumberString.hectare10, format); }
         /// <summary>
         /// Cubic centimeters per hour comes from cubic inches per hour. The per-minute and
         /// per-second cubic centimeter rates are then divided down from this one, not taken from
@@ -90,9 +90,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// divides again, so the per-second value passes through both steps' rounding.
         /// </summary>
         public static string ToCubicCentimetersPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelDry82, format); }
+        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicCentimetersPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelDry82, format); }
+        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicFeetPerDay(string CubicYardsPerHour, string format)
         { return ToCubicFeetPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
@@ -100,9 +100,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// valueOfPound1. The two divisors are separate members and are not interchangeable.
         /// </summary>
         public static string ToCubicFeetPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerHour(CubicYardsPerHour, format).divide(FlowMass.PoundsPerMinute.valueOfPound4, format); }
+        { return ToCubicInchesPerHour(CubicYardsPerHour, format).Divide(FlowMass.PoundsPerMinute.valueOfPound4, format); }
         public static string ToCubicFeetPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).divide(FlowMass.PoundsPerMinute.valueOfPound1, format); }
+        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).Divide(FlowMass.PoundsPerMinute.valueOfPound1, format); }
         /// <summary>
         /// This is the start of the whole cubic inch chain. Cubic yards per second is multiplied
         /// into cubic feet per second, which feeds cubic inches per second, then per minute, then
@@ -159,9 +159,9 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// feet per second starts here.
         /// </summary>
         public static string ToCubicYardsPerMinute(string CubicYardsPerHour, string format)
-        { return CubicYardsPerHour.divide(BarrelsDryPerMinute.barrelDry82, format); }
+        { return CubicYardsPerHour.Divide(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicYardsPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicYardsPerMinute(CubicYardsPerHour, format).divide(BarrelsDryPerMinute.barrelDry82, format); }
+        { return ToCubicYardsPerMinute(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToGallonsUKDryPerDay(string CubicYardsPerHour, string format)
         { return ToGallonsUKDryPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
@@ -207,11 +207,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToKilolitersPerDay(string CubicYardsPerHour, string format)
         { return ToKilolitersPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         public static string ToKilolitersPerHour(string CubicYardsPerHour, string format)
-        { return ToLitersPerHour(CubicYardsPerHour, format).divide(KilolitersPerDay.cubicDecimeters71, format); }
+        { return ToLitersPerHour(CubicYardsPerHour, format).Divide(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToKilolitersPerMinute(string CubicYardsPerHour, string format)
-        { return ToLitersPerMinute(CubicYardsPerHour, format).divide(KilolitersPerDay.cubicDecimeters71, format); }
+        { return ToLitersPerMinute(CubicYardsPerHour, format).Divide(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToKilolitersPerSecond(string CubicYardsPerHour, string format)
-        { return ToLitersPerSecond(CubicYardsPerHour, format).divide(KilolitersPerDay.cubicDecimeters71, format); }
+        { return ToLitersPerSecond(CubicYardsPerHour, format).Divide(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToLitersPerDay(string CubicYardsPerHour, string format)
         { return ToLitersPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
@@ -220,19 +220,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// centiliters.
         /// </summary>
         public static string ToLitersPerHour(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerHour(CubicYardsPerHour, format).divide(CentilitersPerLiter, format); }
+        { return ToCentilitersPerHour(CubicYardsPerHour, format).Divide(CentilitersPerLiter, format); }
         public static string ToLitersPerMinute(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerMinute(CubicYardsPerHour, format).divide(CentilitersPerLiter, format); }
+        { return ToCentilitersPerMinute(CubicYardsPerHour, format).Divide(CentilitersPerLiter, format); }
         public static string ToLitersPerSecond(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerSecond(CubicYardsPerHour, format).divide(CentilitersPerLiter, format); }
+        { return ToCentilitersPerSecond(CubicYardsPerHour, format).Divide(CentilitersPerLiter, format); }
         /// <summary>
         /// The UK and US mega-gallon rates divide by different constants: oneLiter_20_022 for UK
         /// and oneLiter for US. Keep each paired with its own gallon chain.
         /// </summary>
         public static string ToMegaGallonsUKPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUKPerDay(CubicYardsPerHour, format).divide(GallonsPerMegaGallon, format); }
+        { return ToGallonsUKPerDay(CubicYardsPerHour, format).Divide(GallonsPerMegaGallon, format); }
         public static string ToMegaGallonsUSPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUSPerDay(CubicYardsPerHour, format).divide(GallonsPerMegaGallon, format); }
+        { return ToGallonsUSPerDay(CubicYardsPerHour, format).Divide(GallonsPerMegaGallon, format); }
         /// <summary>
         /// Milliliters are reported as equal to cubic centimeters, with reformatting only.
         /// </summary>
@@ -263,37 +263,37 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// identical results. To change one without the other, give it its own divisor.
         /// </summary>
         public static string ToQuartsUKDryPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).divide(Current.Gilbert.litersInAUSLiquidPint, format); }
+        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).Divide(Current.Gilbert.litersInAUSLiquidPint, format); }
         public static string ToQuartsUKDryPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).divide(Current.Gilbert.litersInAUSLiquidPint, format); }
+        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).Divide(Current.Gilbert.litersInAUSLiquidPint, format); }
         public static string ToQuartsUKDryPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).divide(Current.Gilbert.litersInAUSLiquidPint, format); }
+        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).Divide(Current.Gilbert.litersInAUSLiquidPint, format); }
         public static string ToQuartsUKPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).divide(Current.Gilbert.litersInAUSLiquidPint, format); }
+        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).Divide(Current.Gilbert.litersInAUSLiquidPint, format); }
         public static string ToQuartsUKPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).divide(Current.Gilbert.litersInAUSLiquidPint, format); }
+        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).Divide(Current.Gilbert.litersInAUSLiquidPint, format); }
         public static string ToQuartsUKPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).divide(Current.Gilbert.litersInAUSLiquidPint, format); }
+        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).Divide(Current.Gilbert.litersInAUSLiquidPint, format); }
         /// <summary>
         /// The US dry quarts divide centiliters by BarrelsLiquidPerHour.cubicFoot82, the same
         /// member used as the daily factor. Changing that member for the daily rates changes these
         /// results too.
         /// </summary>
         public static string ToQuartsUSDryPerHour(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerHour(CubicYardsPerHour, format).divide(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToCentilitersPerHour(CubicYardsPerHour, format).Divide(BarrelsLiquidPerHour.cubicFoot82, format); }
         public static string ToQuartsUSDryPerMinute(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerMinute(CubicYardsPerHour, format).divide(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToCentilitersPerMinute(CubicYardsPerHour, format).Divide(BarrelsLiquidPerHour.cubicFoot82, format); }
         public static string ToQuartsUSDryPerSecond(string CubicYardsPerHour, string format)
-        { return ToCentilitersPerSecond(CubicYardsPerHour, format).divide(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToCentilitersPerSecond(CubicYardsPerHour, format).Divide(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// The US liquid quarts divide cubic inches by Volume.Liters.quart82. The US gallons and US
         /// ounces are built on these, so this divisor reaches all three families.
         /// </summary>
         public static string ToQuartsUSPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerHour(CubicYardsPerHour, format).divide(Volume.Liters.quart82, format); }
+        { return ToCubicInchesPerHour(CubicYardsPerHour, format).Divide(Volume.Liters.quart82, format); }
         public static string ToQuartsUSPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).divide(Volume.Liters.quart82, format); }
+        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).Divide(Volume.Liters.quart82, format); }
         public static string ToQuartsUSPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).divide(Volume.Liters.quart82, format); }
+        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).Divide(Volume.Liters.quart82, format); }
     }
 }
