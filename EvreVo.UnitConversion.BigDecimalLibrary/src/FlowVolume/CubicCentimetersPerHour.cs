@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The per-day value is the per-hour value scaled by hours per day. With a format that
             // keeps few decimals, the hourly rounding is multiplied too: an hourly value rounded
             // to 0.01 can be off by up to 0.24 per day.
-            string ConversionResult = BarrelsDryPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = BarrelsDryPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -158,7 +158,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string BarrelOilPerHour = ToBarrelsOilPerHour(CubicCentimetersPerHour, format);
             // Daily oil barrels are the rounded hourly oil-barrel value times hours per day.
-            string ConversionResult = BarrelOilPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = BarrelOilPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -250,7 +250,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Multiplying by one does not change the value. The call is there to parse the input
             // and return it in the caller's format, so the result is consistent with every other
             // method. An input that cannot be parsed fails here, as it does elsewhere.
-            string ConversionResult = CubicCentimetersPerHour.MultiplybyandConvert(Constants.one, format);
+            string ConversionResult = CubicCentimetersPerHour.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicFeetPerHour = ToCubicFeetPerHour(CubicCentimetersPerHour, format);
             // Daily cubic feet are the rounded hourly cubic-foot value times hours per day. Both
             // acre methods start from this result.
-            string ConversionResult = CubicFeetPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = CubicFeetPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicInchesPerHour = ToCubicInchesPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly cubic-inch value times hours per day.
-            string ConversionResult = CubicInchesPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = CubicInchesPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -396,7 +396,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string KilolitersPerDay = ToKilolitersPerDay(CubicCentimetersPerHour, format);
             // The multiplication by one leaves the kilolitre value unchanged and only reformats
             // it. Cubic metres are therefore numerically equal to kilolitres here.
-            string ConversionResult = KilolitersPerDay.MultiplybyandConvert(Constants.one, format);
+            string ConversionResult = KilolitersPerDay.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -409,7 +409,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string KilolitersPerHour = ToKilolitersPerHour(CubicCentimetersPerHour, format);
             // Same pass-through as the daily method: cubic metres per hour equal kilolitres per
             // hour.
-            string ConversionResult = KilolitersPerHour.MultiplybyandConvert(Constants.one, format);
+            string ConversionResult = KilolitersPerHour.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -422,7 +422,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The variable name says hours, but it holds the kilolitres-per-minute value.
             string KilolitersPerHour = ToKilolitersPerMinute(CubicCentimetersPerHour, format);
             // The result is reformatted unchanged.
-            string ConversionResult = KilolitersPerHour.MultiplybyandConvert(Constants.one, format);
+            string ConversionResult = KilolitersPerHour.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -435,7 +435,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // The variable name says hours, but it holds the kilolitres-per-second value.
             string KilolitersPerHour = ToKilolitersPerSecond(CubicCentimetersPerHour, format);
             // The result is reformatted unchanged.
-            string ConversionResult = KilolitersPerHour.MultiplybyandConvert(Constants.one, format);
+            string ConversionResult = KilolitersPerHour.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -447,7 +447,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             // Multiplies the raw input directly. The result therefore has only this one formatting
             // step, unlike the per-minute and per-second versions.
-            string ConversionResult = CubicCentimetersPerHour.MultiplybyandConvert(Constants.litersPerKiloliter, format);
+            string ConversionResult = CubicCentimetersPerHour.Multiply(Constants.litersPerKiloliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -460,7 +460,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicCentimetersPerMinute = ToCubicCentimetersPerMinute(CubicCentimetersPerHour, format);
             // Scales the per-minute cubic-centimetre value by the same factor as the hourly
             // method.
-            string ConversionResult = CubicCentimetersPerMinute.MultiplybyandConvert(Constants.litersPerKiloliter, format);
+            string ConversionResult = CubicCentimetersPerMinute.Multiply(Constants.litersPerKiloliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -472,7 +472,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicCentimetersPerSecond = ToCubicCentimetersPerSecond(CubicCentimetersPerHour, format);
             // Scales the per-second cubic-centimetre value by the same factor.
-            string ConversionResult = CubicCentimetersPerSecond.MultiplybyandConvert(Constants.litersPerKiloliter, format);
+            string ConversionResult = CubicCentimetersPerSecond.Multiply(Constants.litersPerKiloliter, format);
             return ConversionResult;
         }
         /// <summary>
@@ -484,7 +484,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicYardsPerHour = ToCubicYardsPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly cubic-yard value times hours per day.
-            string ConversionResult = CubicYardsPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = CubicYardsPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -533,7 +533,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToGallonsUKDryPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly value times hours per day.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.HoursPerDay, format);
+            ConversionResult = ConversionResult.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -547,7 +547,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToQuartsUKDryPerHour(CubicCentimetersPerHour, format);
             // Builds on ToQuartsUKDryPerHour and applies the QuartsToGal factor as a
             // multiplication. Changing that quart method changes all UK dry gallon results.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -559,7 +559,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUKDryPerMinute(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-minute UK dry quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -571,7 +571,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUKDryPerSecond(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-second UK dry quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -584,7 +584,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToGallonsUKPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly UK gallon value times hours per day.
             // ToMegaGallonsUKPerDay builds on this.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.HoursPerDay, format);
+            ConversionResult = ConversionResult.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -597,7 +597,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToQuartsUKPerHour(CubicCentimetersPerHour, format);
             // Builds on ToQuartsUKPerHour and applies QuartsToGal as a multiplication. The same
             // factor is used in every US and UK gallon method.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -609,7 +609,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUKPerMinute(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-minute UK quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -621,7 +621,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUKPerSecond(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-second UK quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -633,7 +633,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToGallonsUSDryPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly value times hours per day.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.HoursPerDay, format);
+            ConversionResult = ConversionResult.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -646,7 +646,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToQuartsUSDryPerHour(CubicCentimetersPerHour, format);
             // US dry gallons come from US dry quarts, which are measured in centilitres. This
             // chain therefore runs through the metric centilitre path, not the cubic-inch path.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -658,7 +658,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUSDryPerMinute(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-minute US dry quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -670,7 +670,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUSDryPerSecond(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-second US dry quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -683,7 +683,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToGallonsUSPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly US gallon value times hours per day.
             // ToMegaGallonsUSPerDay builds on this.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.HoursPerDay, format);
+            ConversionResult = ConversionResult.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -696,7 +696,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string ConversionResult = ToQuartsUSPerHour(CubicCentimetersPerHour, format);
             // US gallons come from US liquid quarts, which come from cubic inches. This result
             // therefore depends on CubicInchInCubicCm.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -708,7 +708,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUSPerMinute(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-minute US quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -720,7 +720,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToQuartsUSPerSecond(CubicCentimetersPerHour, format);
             // Same factor, applied to the per-second US quart value.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.QuartsToGal, format);
+            ConversionResult = ConversionResult.Multiply(Constants.QuartsToGal, format);
             return ConversionResult;
         }
         /// <summary>
@@ -733,7 +733,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string KilolitersPerHour = ToKilolitersPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly kilolitre value times hours per day.
             // ToCubicMetersPerDay returns this value reformatted.
-            string ConversionResult = KilolitersPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = KilolitersPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -782,7 +782,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string LitersPerHour = ToLitersPerHour(CubicCentimetersPerHour, format);
             // The daily value is the rounded hourly litre value times hours per day.
-            string ConversionResult = LitersPerHour.MultiplybyandConvert(Constants.HoursPerDay, format);
+            string ConversionResult = LitersPerHour.Multiply(Constants.HoursPerDay, format);
             return ConversionResult;
         }
         /// <summary>
@@ -858,7 +858,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             // Millilitres and cubic centimetres are the same volume, so the value only passes
             // through formatting. It still fails in the same way as other methods on input that
             // cannot be parsed.
-            string ConversionResult = CubicCentimetersPerHour.MultiplybyandConvert(Constants.one, format);
+            string ConversionResult = CubicCentimetersPerHour.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -870,7 +870,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCubicCentimetersPerMinute(CubicCentimetersPerHour, format);
             // Reformats the per-minute cubic-centimetre value unchanged.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.one, format);
+            ConversionResult = ConversionResult.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -882,7 +882,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string ConversionResult = ToCubicCentimetersPerSecond(CubicCentimetersPerHour, format);
             // Reformats the per-second cubic-centimetre value unchanged.
-            ConversionResult = ConversionResult.MultiplybyandConvert(Constants.one, format);
+            ConversionResult = ConversionResult.Multiply(Constants.one, format);
             return ConversionResult;
         }
         /// <summary>
@@ -897,7 +897,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesUkPerHour = ToQuartsUKPerHour(CubicCentimetersPerHour, format);
             // The variable name says cubic inches, but it holds the UK quarts-per-hour value. The
             // multiplier is ounces per UK quart.
-            string ConversionResult = CubicInchesUkPerHour.MultiplybyandConvert(Constants.OuncesUKInQuart, format);
+            string ConversionResult = CubicInchesUkPerHour.Multiply(Constants.OuncesUKInQuart, format);
             return ConversionResult;
         }
         /// <summary>
@@ -910,7 +910,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesUkPerHour = ToQuartsUKPerMinute(CubicCentimetersPerHour, format);
             // Same factor, applied to the UK quarts-per-minute value. The variable name does not
             // match its content.
-            string ConversionResult = CubicInchesUkPerHour.MultiplybyandConvert(Constants.OuncesUKInQuart, format);
+            string ConversionResult = CubicInchesUkPerHour.Multiply(Constants.OuncesUKInQuart, format);
             return ConversionResult;
         }
         /// <summary>
@@ -922,7 +922,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicInchesUkPerHour = ToQuartsUKPerSecond(CubicCentimetersPerHour, format);
             // Same factor, applied to the UK quarts-per-second value.
-            string ConversionResult = CubicInchesUkPerHour.MultiplybyandConvert(Constants.OuncesUKInQuart, format);
+            string ConversionResult = CubicInchesUkPerHour.Multiply(Constants.OuncesUKInQuart, format);
             return ConversionResult;
         }
         /// <summary>
@@ -935,7 +935,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
             string CubicInchesUsPerHour = ToQuartsUSPerHour(CubicCentimetersPerHour, format);
             // The variable holds US liquid quarts per hour, not cubic inches. The multiplier is
             // ounces per US quart.
-            string ConversionResult = CubicInchesUsPerHour.MultiplybyandConvert(Constants.OuncesUSInQuart, format);
+            string ConversionResult = CubicInchesUsPerHour.Multiply(Constants.OuncesUSInQuart, format);
             return ConversionResult;
         }
         /// <summary>
@@ -947,7 +947,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicInchesUsPerHour = ToQuartsUSPerMinute(CubicCentimetersPerHour, format);
             // Same factor, applied to the US quarts-per-minute value.
-            string ConversionResult = CubicInchesUsPerHour.MultiplybyandConvert(Constants.OuncesUSInQuart, format);
+            string ConversionResult = CubicInchesUsPerHour.Multiply(Constants.OuncesUSInQuart, format);
             return ConversionResult;
         }
         /// <summary>
@@ -959,7 +959,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         {
             string CubicInchesUsPerHour = ToQuartsUSPerSecond(CubicCentimetersPerHour, format);
             // Same factor, applied to the US quarts-per-second value.
-            string ConversionResult = CubicInchesUsPerHour.MultiplybyandConvert(Constants.OuncesUSInQuart, format);
+            string ConversionResult = CubicInchesUsPerHour.Multiply(Constants.OuncesUSInQuart, format);
             return ConversionResult;
         }
         /// <summary>

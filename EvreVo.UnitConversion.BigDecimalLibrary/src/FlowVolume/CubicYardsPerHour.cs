@@ -32,7 +32,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// daily results together.
         /// </summary>
         public static string ToBarrelsDryPerDay(string CubicYardsPerHour, string format)
-        { return ToBarrelsDryPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToBarrelsDryPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// The dry barrel rates divide cubic inches by KilolitersPerDay.barrelDry82. This is a
         /// different member from BarrelsDryPerMinute.barrelDry82, which the time steps use, so the
@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToBarrelsLiquidPerSecond(string CubicYardsPerHour, string format)
         { return ToBarrelsOilPerSecond(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelLiquid82, format); }
         public static string ToBarrelsOilPerDay(string CubicYardsPerHour, string format)
-        { return ToBarrelsOilPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.barrelOil82, format); }
+        { return ToBarrelsOilPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.barrelOil82, format); }
         /// <summary>
         /// The oil barrel rates divide cubic inches by a constant named as liters per oil barrel.
         /// The four oil methods, and the liquid methods built on them, all share this divisor.
@@ -84,7 +84,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// their own cubic inch rates.
         /// </summary>
         public static string ToCubicCentimetersPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.barrelDry82, format); }       
+        { return ToCubicInchesPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.barrelDry82, format); }       
         /// <summary>
         /// Per minute is per hour divided once by BarrelsDryPerMinute.barrelDry82. Per second
         /// divides again, so the per-second value passes through both steps' rounding.
@@ -94,7 +94,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicCentimetersPerSecond(string CubicYardsPerHour, string format)
         { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicFeetPerDay(string CubicYardsPerHour, string format)
-        { return ToCubicFeetPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToCubicFeetPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// Per-hour cubic feet divides by valueOfPound4, but per-minute cubic feet divides by
         /// valueOfPound1. The two divisors are separate members and are not interchangeable.
@@ -112,19 +112,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// without end.
         /// </summary>
         public static string ToCubicFeetPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicYardsPerSecond(CubicYardsPerHour, format).multiply(BarrelsDryPerMinute.barrelDry82, format); }
+        { return ToCubicYardsPerSecond(CubicYardsPerHour, format).Multiply(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicInchesPerDay(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToCubicInchesPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// Cubic inches per hour is built up from per second by multiplying twice by barrelDry82.
         /// It is not derived directly from the input per-hour value.
         /// </summary>
         public static string ToCubicInchesPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).multiply(BarrelsDryPerMinute.barrelDry82, format); }
+        { return ToCubicInchesPerMinute(CubicYardsPerHour, format).Multiply(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicInchesPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).multiply(BarrelsDryPerMinute.barrelDry82, format); }
+        { return ToCubicInchesPerSecond(CubicYardsPerHour, format).Multiply(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToCubicInchesPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicFeetPerSecond(CubicYardsPerHour, format).multiply(FlowMass.PoundsPerMinute.valueOfPound3, format); }
+        { return ToCubicFeetPerSecond(CubicYardsPerHour, format).Multiply(FlowMass.PoundsPerMinute.valueOfPound3, format); }
         /// <summary>
         /// Cubic meters and kiloliters share a value here. This method only reformats the kiloliter
         /// result, so any change to the kiloliter chain changes this one as well.
@@ -138,17 +138,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicMetersPerSecond(string CubicYardsPerHour, string format)
         { return ToKilolitersPerSecond(CubicYardsPerHour, format).formatNumber(format); }
         public static string ToCubicMillimetersPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).multiply(KilolitersPerDay.cubicDecimeters71, format); }
+        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).Multiply(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToCubicMillimetersPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).multiply(KilolitersPerDay.cubicDecimeters71, format); }
+        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).Multiply(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToCubicMillimetersPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).multiply(KilolitersPerDay.cubicDecimeters71, format); }
+        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).Multiply(KilolitersPerDay.cubicDecimeters71, format); }
         /// <summary>
         /// The cubic yard rates work straight from the input string, with no intermediate unit.
         /// These are the only methods that do not depend on the cubic inch chain.
         /// </summary>
         public static string ToCubicYardsPerDay(string CubicYardsPerHour, string format)
-        { return CubicYardsPerHour.multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return CubicYardsPerHour.Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// The input is returned unchanged in value and only formatted to the caller's format.
         /// </summary>
@@ -163,49 +163,49 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicYardsPerSecond(string CubicYardsPerHour, string format)
         { return ToCubicYardsPerMinute(CubicYardsPerHour, format).Divide(BarrelsDryPerMinute.barrelDry82, format); }
         public static string ToGallonsUKDryPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUKDryPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToGallonsUKDryPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// The UK dry gallons come from the UK dry quarts times GallonsUKPerMinute.quart82. Because
         /// the UK dry and UK liquid quarts compute the same value, the dry and liquid UK gallons
         /// also match.
         /// </summary>
         public static string ToGallonsUKDryPerHour(string CubicYardsPerHour, string format)
-        { return ToQuartsUKDryPerHour(CubicYardsPerHour, format).multiply(GallonsUKPerMinute.quart82, format); }
+        { return ToQuartsUKDryPerHour(CubicYardsPerHour, format).Multiply(GallonsUKPerMinute.quart82, format); }
         public static string ToGallonsUKDryPerMinute(string CubicYardsPerHour, string format)
-        { return ToQuartsUKDryPerMinute(CubicYardsPerHour, format).multiply(GallonsUKPerMinute.quart82, format); }
+        { return ToQuartsUKDryPerMinute(CubicYardsPerHour, format).Multiply(GallonsUKPerMinute.quart82, format); }
         public static string ToGallonsUKDryPerSecond(string CubicYardsPerHour, string format)
-        { return ToQuartsUKDryPerSecond(CubicYardsPerHour, format).multiply(GallonsUKPerMinute.quart82, format); }
+        { return ToQuartsUKDryPerSecond(CubicYardsPerHour, format).Multiply(GallonsUKPerMinute.quart82, format); }
         public static string ToGallonsUKPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUKPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToGallonsUKPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         public static string ToGallonsUKPerHour(string CubicYardsPerHour, string format)
-        { return ToQuartsUKPerHour(CubicYardsPerHour, format).multiply(GallonsUKPerMinute.quart82, format); }
+        { return ToQuartsUKPerHour(CubicYardsPerHour, format).Multiply(GallonsUKPerMinute.quart82, format); }
         public static string ToGallonsUKPerMinute(string CubicYardsPerHour, string format)
-        { return ToQuartsUKPerMinute(CubicYardsPerHour, format).multiply(GallonsUKPerMinute.quart82, format); }
+        { return ToQuartsUKPerMinute(CubicYardsPerHour, format).Multiply(GallonsUKPerMinute.quart82, format); }
         public static string ToGallonsUKPerSecond(string CubicYardsPerHour, string format)
-        { return ToQuartsUKPerSecond(CubicYardsPerHour, format).multiply(GallonsUKPerMinute.quart82, format); }
+        { return ToQuartsUKPerSecond(CubicYardsPerHour, format).Multiply(GallonsUKPerMinute.quart82, format); }
         public static string ToGallonsUSDryPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUSDryPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToGallonsUSDryPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// The US dry gallons are built on the US dry quarts, which come from centiliters. The US
         /// liquid gallons come from cubic inches instead. The two paths use different constants and
         /// carry different rounding.
         /// </summary>
         public static string ToGallonsUSDryPerHour(string CubicYardsPerHour, string format)
-        { return ToQuartsUSDryPerHour(CubicYardsPerHour, format).multiply(GallonsUSPerMinute.quart82, format); }
+        { return ToQuartsUSDryPerHour(CubicYardsPerHour, format).Multiply(GallonsUSPerMinute.quart82, format); }
         public static string ToGallonsUSDryPerMinute(string CubicYardsPerHour, string format)
-        { return ToQuartsUSDryPerMinute(CubicYardsPerHour, format).multiply(GallonsUSPerMinute.quart82, format); }
+        { return ToQuartsUSDryPerMinute(CubicYardsPerHour, format).Multiply(GallonsUSPerMinute.quart82, format); }
         public static string ToGallonsUSDryPerSecond(string CubicYardsPerHour, string format)
-        { return ToQuartsUSDryPerSecond(CubicYardsPerHour, format).multiply(GallonsUSPerMinute.quart82, format); }
+        { return ToQuartsUSDryPerSecond(CubicYardsPerHour, format).Multiply(GallonsUSPerMinute.quart82, format); }
         public static string ToGallonsUSPerDay(string CubicYardsPerHour, string format)
-        { return ToGallonsUSPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToGallonsUSPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         public static string ToGallonsUSPerHour(string CubicYardsPerHour, string format)
-        { return ToQuartsUSPerHour(CubicYardsPerHour, format).multiply(GallonsUSPerMinute.quart82, format); }
+        { return ToQuartsUSPerHour(CubicYardsPerHour, format).Multiply(GallonsUSPerMinute.quart82, format); }
         public static string ToGallonsUSPerMinute(string CubicYardsPerHour, string format)
-        { return ToQuartsUSPerMinute(CubicYardsPerHour, format).multiply(GallonsUSPerMinute.quart82, format); }
+        { return ToQuartsUSPerMinute(CubicYardsPerHour, format).Multiply(GallonsUSPerMinute.quart82, format); }
         public static string ToGallonsUSPerSecond(string CubicYardsPerHour, string format)
-        { return ToQuartsUSPerSecond(CubicYardsPerHour, format).multiply(GallonsUSPerMinute.quart82, format); }
+        { return ToQuartsUSPerSecond(CubicYardsPerHour, format).Multiply(GallonsUSPerMinute.quart82, format); }
         public static string ToKilolitersPerDay(string CubicYardsPerHour, string format)
-        { return ToKilolitersPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToKilolitersPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         public static string ToKilolitersPerHour(string CubicYardsPerHour, string format)
         { return ToLitersPerHour(CubicYardsPerHour, format).Divide(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToKilolitersPerMinute(string CubicYardsPerHour, string format)
@@ -213,7 +213,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToKilolitersPerSecond(string CubicYardsPerHour, string format)
         { return ToLitersPerSecond(CubicYardsPerHour, format).Divide(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToLitersPerDay(string CubicYardsPerHour, string format)
-        { return ToLitersPerHour(CubicYardsPerHour, format).multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
+        { return ToLitersPerHour(CubicYardsPerHour, format).Multiply(BarrelsLiquidPerHour.cubicFoot82, format); }
         /// <summary>
         /// Liters divide centiliters by CentilitersPerLiter. This sits at the end of
         /// the chain running from cubic inches through cubic centimeters, milliliters and
@@ -247,17 +247,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// AngularVelocity.GradiansPerHour.quart. The two ounce families use different constants.
         /// </summary>
         public static string ToOuncesUKPerHour(string CubicYardsPerHour, string format)
-        { return ToQuartsUKPerHour(CubicYardsPerHour, format).multiply(ViscosityDynamic.KilogramsPerMeterHour.pintsUK, format); }
+        { return ToQuartsUKPerHour(CubicYardsPerHour, format).Multiply(ViscosityDynamic.KilogramsPerMeterHour.pintsUK, format); }
         public static string ToOuncesUKPerMinute(string CubicYardsPerHour, string format)
-        { return ToQuartsUKPerMinute(CubicYardsPerHour, format).multiply(ViscosityDynamic.KilogramsPerMeterHour.pintsUK, format); }
+        { return ToQuartsUKPerMinute(CubicYardsPerHour, format).Multiply(ViscosityDynamic.KilogramsPerMeterHour.pintsUK, format); }
         public static string ToOuncesUKPerSecond(string CubicYardsPerHour, string format)
-        { return ToQuartsUKPerSecond(CubicYardsPerHour, format).multiply(ViscosityDynamic.KilogramsPerMeterHour.pintsUK, format); }
+        { return ToQuartsUKPerSecond(CubicYardsPerHour, format).Multiply(ViscosityDynamic.KilogramsPerMeterHour.pintsUK, format); }
         public static string ToOuncesUSPerHour(string CubicYardsPerHour, string format)
-        { return ToQuartsUSPerHour(CubicYardsPerHour, format).multiply(AngularVelocity.GradiansPerHour.quart, format); }
+        { return ToQuartsUSPerHour(CubicYardsPerHour, format).Multiply(AngularVelocity.GradiansPerHour.quart, format); }
         public static string ToOuncesUSPerMinute(string CubicYardsPerHour, string format)
-        { return ToQuartsUSPerMinute(CubicYardsPerHour, format).multiply(AngularVelocity.GradiansPerHour.quart, format); }
+        { return ToQuartsUSPerMinute(CubicYardsPerHour, format).Multiply(AngularVelocity.GradiansPerHour.quart, format); }
         public static string ToOuncesUSPerSecond(string CubicYardsPerHour, string format)
-        { return ToQuartsUSPerSecond(CubicYardsPerHour, format).multiply(AngularVelocity.GradiansPerHour.quart, format); }
+        { return ToQuartsUSPerSecond(CubicYardsPerHour, format).Multiply(AngularVelocity.GradiansPerHour.quart, format); }
         /// <summary>
         /// This body is the same as ToQuartsUKPerHour, so UK dry and UK liquid quarts always return
         /// identical results. To change one without the other, give it its own divisor.
