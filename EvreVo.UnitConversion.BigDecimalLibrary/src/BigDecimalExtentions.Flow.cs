@@ -9,7 +9,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string formatNumber(this string value, string format) => BigDecimal.Format(value, format);
         public static string ConvertToBarrelsDryPerDay(this string value, string format) => BigDecimal.Multiply(value, FlowVolume.Constants.HoursPerDay, format);
         public static string ConvertToBarrelsDryPerHour(this string value, string format) => BigDecimal.Divide(value, FlowVolume.Constants.CubicInchesPerBarrelDry, format);
         public static string ConvertToBarrelsDryPerMinute(this string value, string format) => BigDecimal.Divide(value, FlowVolume.Constants.MinutesPerHour, format);

@@ -130,13 +130,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// result, so any change to the kiloliter chain changes this one as well.
         /// </summary>
         public static string ToCubicMetersPerDay(string CubicYardsPerHour, string format)
-        { return ToKilolitersPerDay(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToKilolitersPerDay(CubicYardsPerHour, format).Format(format); }
         public static string ToCubicMetersPerHour(string CubicYardsPerHour, string format)
-        { return ToKilolitersPerHour(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToKilolitersPerHour(CubicYardsPerHour, format).Format(format); }
         public static string ToCubicMetersPerMinute(string CubicYardsPerHour, string format)
-        { return ToKilolitersPerMinute(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToKilolitersPerMinute(CubicYardsPerHour, format).Format(format); }
         public static string ToCubicMetersPerSecond(string CubicYardsPerHour, string format)
-        { return ToKilolitersPerSecond(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToKilolitersPerSecond(CubicYardsPerHour, format).Format(format); }
         public static string ToCubicMillimetersPerHour(string CubicYardsPerHour, string format)
         { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).Multiply(KilolitersPerDay.cubicDecimeters71, format); }
         public static string ToCubicMillimetersPerMinute(string CubicYardsPerHour, string format)
@@ -153,7 +153,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// The input is returned unchanged in value and only formatted to the caller's format.
         /// </summary>
         public static string ToCubicYardsPerHour(string CubicYardsPerHour, string format)
-        { return CubicYardsPerHour.formatNumber(format); }
+        { return CubicYardsPerHour.Format(format); }
         /// <summary>
         /// This is the root of the whole conversion graph: every method that goes through cubic
         /// feet per second starts here.
@@ -237,11 +237,11 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// Milliliters are reported as equal to cubic centimeters, with reformatting only.
         /// </summary>
         public static string ToMillilitersPerHour(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToCubicCentimetersPerHour(CubicYardsPerHour, format).Format(format); }
         public static string ToMillilitersPerMinute(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToCubicCentimetersPerMinute(CubicYardsPerHour, format).Format(format); }
         public static string ToMillilitersPerSecond(string CubicYardsPerHour, string format)
-        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).formatNumber(format); }
+        { return ToCubicCentimetersPerSecond(CubicYardsPerHour, format).Format(format); }
         /// <summary>
         /// UK ounces multiply the UK quarts by a member named pintsUK. US ounces use
         /// AngularVelocity.GradiansPerHour.quart. The two ounce families use different constants.
