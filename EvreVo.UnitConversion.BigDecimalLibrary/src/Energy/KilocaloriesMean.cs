@@ -15,7 +15,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // The three BTU variants each divide joules by their own scale value. The matching
             // therm methods divide these results again by one common factor.
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.GigabarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.GigabarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -23,7 +23,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToBTUsMean(string KilocaloriesMean, string format)
         {
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerHour.GigabushelsPerHour(format), format))
+                .Divide(FlowVolume.BarrelsDryPerHour.GigabushelsPerHour(format), format))
                 .ToString();
         }
 
@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToBTUsThermoChemical(string KilocaloriesMean, string format)
         {
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegalitersPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegalitersPerDay(format), format))
                 .ToString();
         }
 
@@ -39,7 +39,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToCaloriesIT(string KilocaloriesMean, string format)
         {
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.GigabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.GigabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -57,7 +57,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToCaloriesThermoChemical(string KilocaloriesMean, string format)
         {
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(AngularVelocity.GradiansPerHour.SemicirclesPerSecond(format), format))
+                .Divide(AngularVelocity.GradiansPerHour.SemicirclesPerSecond(format), format))
                 .ToString();
         }
 
@@ -85,7 +85,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Two scale values from other classes are each passed through a distance and a force
             // conversion with the same argument. The joules are multiplied by the first and
             // divided by the second, and the ratio gives the foot-pound result.
-            return (ToJoules(KilocaloriesMean, format).GetTimes(Distance.Meters.ToFeet(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format).GetDividedBy(Force.PoundsForce.ToNewtons(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format))
+            return (ToJoules(KilocaloriesMean, format).GetTimes(Distance.Meters.ToFeet(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format).Divide(Force.PoundsForce.ToNewtons(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format))
                 .ToString();
         }
 
@@ -107,7 +107,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // from joules, with the same divisor at each step. Each step also adds a rounding pass
             // under the given format.
             return (ToMegajoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -115,7 +115,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToHorsepowerHours(string KilocaloriesMean, string format)
         {
             return (ToHorsepowerMinutes(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -123,7 +123,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToHorsepowerMinutes(string KilocaloriesMean, string format)
         {
             return (ToHorsepowerSeconds(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -134,7 +134,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // hours each divide the previous result by the same factor, so the hours value passes
             // through seconds and minutes first.
             return (ToFootPounds(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.KilobushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.KilobushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -154,7 +154,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Derived from IT calories rather than from joules, so this result inherits the
             // rounding of that step.
             return (ToCaloriesIT(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -172,7 +172,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Derived from thermochemical calories, following the same pattern as the IT
             // kilocalorie conversion.
             return (ToCaloriesThermoChemical(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -189,7 +189,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Divides joules by one scale value; no other method depends on this result.
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(Volume.Liters.KilomillilitersPerSecond(format), format))
+                .Divide(Volume.Liters.KilomillilitersPerSecond(format), format))
                 .ToString();
         }
 
@@ -197,7 +197,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilojoules(string KilocaloriesMean, string format)
         {
             return (ToJoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -205,7 +205,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilowattDays(string KilocaloriesMean, string format)
         {
             return (ToKilowattHours(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.MegabarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.MegabarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -213,7 +213,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilowattHours(string KilocaloriesMean, string format)
         {
             return (ToKilowattMinutes(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -221,7 +221,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKilowattMinutes(string KilocaloriesMean, string format)
         {
             return (ToKilowattSeconds(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -231,7 +231,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // The kilowatt-based time units chain from watt-seconds. Watt-seconds come from
             // joules, so both the kilowatt and watt families share that root.
             return (ToWattSeconds(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -242,7 +242,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // year-length divisor. The watt-year methods use the same divisors, so a divisor
             // changed here must be changed there too.
             return (ToKilowattDays(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MicrolitersPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MicrolitersPerDay(format), format))
                 .ToString();
         }
 
@@ -251,7 +251,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The 365-day divisor is shared with ToWattYears365Days.
             return (ToKilowattDays(KilocaloriesMean, format)
-                .GetDividedBy(Current.Gilbert.KilogilbertsPerSecond(format), format))
+                .Divide(Current.Gilbert.KilogilbertsPerSecond(format), format))
                 .ToString();
         }
 
@@ -260,7 +260,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The Gregorian divisor is shared with ToWattYearsGregorian.
             return (ToKilowattDays(KilocaloriesMean, format)
-                .GetDividedBy(FlowMass.PoundsPerMinute.HectogramsWetPerMinute(format), format))
+                .Divide(FlowMass.PoundsPerMinute.HectogramsWetPerMinute(format), format))
                 .ToString();
         }
 
@@ -269,7 +269,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The Julian divisor is shared with ToWattYearsJulian.
             return (ToKilowattDays(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.KilobarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.KilobarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -278,7 +278,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // The tropical-year divisor is shared with ToWattYearsTropical.
             return (ToKilowattDays(KilocaloriesMean, format)
-                .GetDividedBy(Volume.Liters.MillionmillilitersLitersPerSecond(format), format))
+                .Divide(Volume.Liters.MillionmillilitersLitersPerSecond(format), format))
                 .ToString();
         }
 
@@ -294,7 +294,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToMegajoules(string KilocaloriesMean, string format)
         {
             return (ToKilojoules(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -319,7 +319,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Therms are computed from their matching BTU variant, so a change to a BTU method
             // also changes the matching therm result.
             return (ToBTUsIT(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.TerabarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.TerabarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -327,7 +327,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToThermsMean(string KilocaloriesMean, string format)
         {
             return (ToBTUsMean(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.TerabarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.TerabarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -335,7 +335,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToThermsThermoChemical(string KilocaloriesMean, string format)
         {
             return (ToBTUsThermoChemical(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.TerabarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.TerabarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -345,7 +345,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Watt-days divide watt-hours, which divide watt-minutes, which divide watt-seconds,
             // so each of these depends on all the steps before it.
             return (ToWattHours(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.MegabarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.MegabarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -353,7 +353,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattHours(string KilocaloriesMean, string format)
         {
             return (ToWattMinutes(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -361,7 +361,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattMinutes(string KilocaloriesMean, string format)
         {
             return (ToWattSeconds(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
+                .Divide(FlowVolume.BarrelsDryPerMinute.MegabushelsPerMinute(format), format))
                 .ToString();
         }
 
@@ -379,7 +379,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // The watt-year variants mirror the kilowatt-year ones, using the same divisors on
             // watt-days.
             return (ToWattDays(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.KilolitersPerDay.MicrolitersPerDay(format), format))
+                .Divide(FlowVolume.KilolitersPerDay.MicrolitersPerDay(format), format))
                 .ToString();
         }
 
@@ -387,7 +387,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattYears365Days(string KilocaloriesMean, string format)
         {
             return (ToWattDays(KilocaloriesMean, format)
-                .GetDividedBy(Current.Gilbert.KilogilbertsPerSecond(format), format))
+                .Divide(Current.Gilbert.KilogilbertsPerSecond(format), format))
                 .ToString();
         }
 
@@ -395,7 +395,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattYearsGregorian(string KilocaloriesMean, string format)
         {
             return (ToWattDays(KilocaloriesMean, format)
-                .GetDividedBy(FlowMass.PoundsPerMinute.HectogramsWetPerMinute(format), format))
+                .Divide(FlowMass.PoundsPerMinute.HectogramsWetPerMinute(format), format))
                 .ToString();
         }
 
@@ -403,7 +403,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattYearsJulian(string KilocaloriesMean, string format)
         {
             return (ToWattDays(KilocaloriesMean, format)
-                .GetDividedBy(FlowVolume.BarrelsLiquidPerHour.KilobarrelsLiquidPerHour(format), format))
+                .Divide(FlowVolume.BarrelsLiquidPerHour.KilobarrelsLiquidPerHour(format), format))
                 .ToString();
         }
 
@@ -411,7 +411,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToWattYearsTropical(string KilocaloriesMean, string format)
         {
             return (ToWattDays(KilocaloriesMean, format)
-                .GetDividedBy(Volume.Liters.MillionmillilitersLitersPerSecond(format), format))
+                .Divide(Volume.Liters.MillionmillilitersLitersPerSecond(format), format))
                 .ToString();
         }
     }

@@ -15,32 +15,32 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToBTUsIT(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuIT, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.JoulesPerBtuIT, format);
         }
 
         public static string ToBTUsMean(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuMean, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.JoulesPerBtuMean, format);
         }
 
         public static string ToBTUsThermoChemical(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerBtuThermoChemical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.JoulesPerBtuThermoChemical, format);
         }
 
         public static string ToCaloriesIT(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieIT, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.JoulesPerCalorieIT, format);
         }
 
         public static string ToCaloriesMean(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieMean, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.JoulesPerCalorieMean, format);
         }
 
         public static string ToCaloriesThermoChemical(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.JoulesPerCalorieThermoChemical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.JoulesPerCalorieThermoChemical, format);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToFootPounds(string WattHours, string format)
         {
             return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Multiply(
-                Distance.Meters.ToFeet(Constants.One, format), format).Divide2(
+                Distance.Meters.ToFeet(Constants.One, format), format).Divide(
                 Force.PoundsForce.ToNewtons(Constants.One, format), format);
         }
 
@@ -77,17 +77,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToGigajoules(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToMegajoules(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToMegajoules(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         public static string ToHorsepowerHours(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToHorsepowerMinutes(WattHours, format).Divide2(Constants.MinutesPerHour, format);
+            return BigDecimalLibrary.Energy.WattHours.ToHorsepowerMinutes(WattHours, format).Divide(Constants.MinutesPerHour, format);
         }
 
         public static string ToHorsepowerMinutes(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToHorsepowerSeconds(WattHours, format).Divide2(Constants.SecondsPerMinute, format);
+            return BigDecimalLibrary.Energy.WattHours.ToHorsepowerSeconds(WattHours, format).Divide(Constants.SecondsPerMinute, format);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToHorsepowerSeconds(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToFootPounds(WattHours, format).Divide2(Constants.FootPoundsPerHorsepowerSecond, format);
+            return BigDecimalLibrary.Energy.WattHours.ToFootPounds(WattHours, format).Divide(Constants.FootPoundsPerHorsepowerSecond, format);
         }
 
         /// <summary>
@@ -113,17 +113,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilocaloriesIT(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToCaloriesIT(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToCaloriesIT(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         public static string ToKilocaloriesMean(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToCaloriesMean(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToCaloriesMean(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         public static string ToKilocaloriesThermoChemical(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToCaloriesThermoChemical(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToCaloriesThermoChemical(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         public static string ToKiloelectronVolts(string WattHours, string format)
@@ -133,13 +133,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
 
         public static string ToKilogramMeters(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(
                 Constants.JoulesPerKilogramMeter, format);
         }
 
         public static string ToKilojoules(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattDays(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattHours(WattHours, format).Divide2(Constants.HoursPerDay, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattHours(WattHours, format).Divide(Constants.HoursPerDay, format);
         }
 
         /// <summary>
@@ -157,42 +157,42 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToKilowattHours(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattMinutes(WattHours, format).Divide2(Constants.MinutesPerHour, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattMinutes(WattHours, format).Divide(Constants.MinutesPerHour, format);
         }
 
         public static string ToKilowattMinutes(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattSeconds(WattHours, format).Divide2(Constants.SecondsPerMinute, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattSeconds(WattHours, format).Divide(Constants.SecondsPerMinute, format);
         }
 
         public static string ToKilowattSeconds(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattSeconds(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         public static string ToKilowattYears360Days(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYear360, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide(Constants.DaysPerYear360, format);
         }
 
         public static string ToKilowattYears365Days(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYear365, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide(Constants.DaysPerYear365, format);
         }
 
         public static string ToKilowattYearsGregorian(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearGregorian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide(Constants.DaysPerYearGregorian, format);
         }
 
         public static string ToKilowattYearsJulian(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearJulian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide(Constants.DaysPerYearJulian, format);
         }
 
         public static string ToKilowattYearsTropical(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide2(Constants.DaysPerYearTropical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilowattDays(WattHours, format).Divide(Constants.DaysPerYearTropical, format);
         }
 
         public static string ToMegaelectronVolts(string WattHours, string format)
@@ -206,7 +206,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToMegajoules(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToKilojoules(WattHours, format).Divide2(Constants.OneThousand, format);
+            return BigDecimalLibrary.Energy.WattHours.ToKilojoules(WattHours, format).Divide(Constants.OneThousand, format);
         }
 
         public static string ToMillijoules(string WattHours, string format)
@@ -225,17 +225,17 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToThermsIT(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToBTUsIT(WattHours, format).Divide2(Constants.BtusPerTherm, format);
+            return BigDecimalLibrary.Energy.WattHours.ToBTUsIT(WattHours, format).Divide(Constants.BtusPerTherm, format);
         }
 
         public static string ToThermsMean(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToBTUsMean(WattHours, format).Divide2(Constants.BtusPerTherm, format);
+            return BigDecimalLibrary.Energy.WattHours.ToBTUsMean(WattHours, format).Divide(Constants.BtusPerTherm, format);
         }
 
         public static string ToThermsThermoChemical(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToBTUsThermoChemical(WattHours, format).Divide2(Constants.BtusPerTherm, format);
+            return BigDecimalLibrary.Energy.WattHours.ToBTUsThermoChemical(WattHours, format).Divide(Constants.BtusPerTherm, format);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattDays(string WattHours, string format)
         {
-            return WattHours.Divide2(Constants.HoursPerDay, format);
+            return WattHours.Divide(Constants.HoursPerDay, format);
         }
 
         public static string ToWattHours(string WattHours, string format)
@@ -273,27 +273,27 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         /// </summary>
         public static string ToWattYears360Days(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYear360, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide(Constants.DaysPerYear360, format);
         }
 
         public static string ToWattYears365Days(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYear365, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide(Constants.DaysPerYear365, format);
         }
 
         public static string ToWattYearsGregorian(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearGregorian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide(Constants.DaysPerYearGregorian, format);
         }
 
         public static string ToWattYearsJulian(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearJulian, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide(Constants.DaysPerYearJulian, format);
         }
 
         public static string ToWattYearsTropical(string WattHours, string format)
         {
-            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide2(Constants.DaysPerYearTropical, format);
+            return BigDecimalLibrary.Energy.WattHours.ToWattDays(WattHours, format).Divide(Constants.DaysPerYearTropical, format);
         }
     }
 }
