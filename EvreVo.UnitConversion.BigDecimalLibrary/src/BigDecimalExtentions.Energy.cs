@@ -9,8 +9,6 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// </summary>
     public static partial class BigDecimalExtentions
     {
-        public static string GetTimes(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
-        public static string GetFormatted(this string value, string format) => BigDecimal.Format(value, format);
         public static bool TryToDouble(this string value, out double result) => double.TryParse(value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result);
     }
 }

@@ -49,7 +49,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Only this method multiplies the raw input directly; all other methods depend on it
             // through ToJoules.
             return (KilocaloriesMean
-                .GetTimes(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Multiply(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -67,7 +67,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Walks the electron-volt chain from giga down to plain, applying one factor per step.
             // Each step adds a rounding pass under the given format.
             return (ToKiloelectronVolts(KilocaloriesMean, format)
-                .GetTimes(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Multiply(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -75,7 +75,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToErgs(string KilocaloriesMean, string format)
         {
             return (ToMillijoules(KilocaloriesMean, format)
-                .GetTimes(Current.Gilbert.MegagilbertsPerSecond(format), format))
+                .Multiply(Current.Gilbert.MegagilbertsPerSecond(format), format))
                 .ToString();
         }
 
@@ -85,7 +85,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Two scale values from other classes are each passed through a distance and a force
             // conversion with the same argument. The joules are multiplied by the first and
             // divided by the second, and the ratio gives the foot-pound result.
-            return (ToJoules(KilocaloriesMean, format).GetTimes(Distance.Meters.ToFeet(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format).Divide(Force.PoundsForce.ToNewtons(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format))
+            return (ToJoules(KilocaloriesMean, format).Multiply(Distance.Meters.ToFeet(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format).Divide(Force.PoundsForce.ToNewtons(ViscosityDynamic.KilogramsPerMeterHour.GigakilogramMetersPerHour(format), format), format))
                 .ToString();
         }
 
@@ -96,7 +96,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // ToKiloelectronVolts and ToElectronVolts each build on this result in turn, so a
             // change here moves all four electron-volt outputs.
             return (ToErgs(KilocaloriesMean, format)
-                .GetTimes(Volume.Liters.SquareDecameterCentimeters(format), format))
+                .Multiply(Volume.Liters.SquareDecameterCentimeters(format), format))
                 .ToString();
         }
 
@@ -144,7 +144,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
             // Root of nearly every conversion: the amount becomes mean calories first, then
             // joules. Changing this line shifts every other result except the identity conversion.
             return (ToCaloriesMean(KilocaloriesMean, format)
-                .GetTimes(ViscosityDynamic.KilogramsPerMeterHour.KilogramMetersPerHour(format), format))
+                .Multiply(ViscosityDynamic.KilogramsPerMeterHour.KilogramMetersPerHour(format), format))
                 .ToString();
         }
 
@@ -163,7 +163,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Identity conversion: the input is only reformatted, so it goes through the same
             // number formatting as every other result.
-            return KilocaloriesMean.GetFormatted(format).ToString();
+            return KilocaloriesMean.Format(format).ToString();
         }
 
 
@@ -180,7 +180,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToKiloelectronVolts(string KilocaloriesMean, string format)
         {
             return (ToMegaelectronVolts(KilocaloriesMean, format)
-                .GetTimes(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Multiply(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -286,7 +286,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToMegaelectronVolts(string KilocaloriesMean, string format)
         {
             return (ToGigaelectronVolts(KilocaloriesMean, format)
-                .GetTimes(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Multiply(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -302,7 +302,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToMillijoules(string KilocaloriesMean, string format)
         {
             return (ToJoules(KilocaloriesMean, format)
-                .GetTimes(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
+                .Multiply(FlowVolume.KilolitersPerDay.MegaliterAtmospheresPerDay(format), format))
                 .ToString();
         }
 
@@ -310,7 +310,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         public static string ToNewtonMeters(string KilocaloriesMean, string format)
         {
             // Newton-metres equal joules here; the value is only reformatted.
-            return ToJoules(KilocaloriesMean, format).GetFormatted(format).ToString();
+            return ToJoules(KilocaloriesMean, format).Format(format).ToString();
         }
 
 
@@ -370,7 +370,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Energy
         {
             // Watt-seconds equal joules here; the value is only reformatted before the watt chains
             // divide it.
-            return ToJoules(KilocaloriesMean, format).GetFormatted(format).ToString();
+            return ToJoules(KilocaloriesMean, format).Format(format).ToString();
         }
 
 
