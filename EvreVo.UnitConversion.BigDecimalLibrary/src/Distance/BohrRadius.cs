@@ -33,13 +33,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 		/// </summary>
 		public static string ToAngstromsA(string BohrRadius, string format)
         {
-            return ToNanometers(BohrRadius, format).DecimalMultiply("10", format);
+            return ToNanometers(BohrRadius, format).Multiply("10", format);
         }
 
         public static string ToAstronomicalUnitsua(string BohrRadius, string format)
         {
             // Routed through meters, which itself depends on the whole metric chain below it.
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneAstronomicalUnit(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneAstronomicalUnit(), format);
         }
 
         public static string ToAttometersam(string BohrRadius, string format)
@@ -47,7 +47,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             // This is the root of every other conversion. For example, "2" becomes
             // "105835442.1806" here (52917721.0903 attometers per Bohr radius), and dividing back
             // down gives nanometers "0.1058354421806".
-            return BohrRadius.DecimalMultiply(Constants.GetAttometersamInOneBohrRadius(), format);
+            return BohrRadius.Multiply(Constants.GetAttometersamInOneBohrRadius(), format);
         }
 
         /// <summary>
@@ -64,117 +64,117 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
             // Each step rounds to format. A deep path such as miles (attometers, nanometers,
             // microns, millimeters, centimeters, inches, feet, yards, miles) passes through nine
             // roundings, so a coarse format can lose precision early.
-            return ToMillimeters(BohrRadius, format).DecimalDivide("10", format);
+            return ToMillimeters(BohrRadius, format).Divide("10", format);
         }
 
         public static string ToCubitsGreek(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneCubitGreek(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneCubitGreek(), format);
         }
 
         public static string ToCubitsUK(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneCubitUK(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneCubitUK(), format);
         }
 
         public static string ToEarthsDistancefromSun(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneEarthsDistancefromSun(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneEarthsDistancefromSun(), format);
         }
 
         public static string ToEarthsEquatorialRadius(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneEarthsEquatorialRadius(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneEarthsEquatorialRadius(), format);
         }
 
         public static string ToEarthsPolarRadius(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneEarthsPolarRadius(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneEarthsPolarRadius(), format);
         }
 
         public static string ToElectronRadius(string BohrRadius, string format)
         {
             // Works from attometers directly, not through meters, so it avoids the longer metric
             // chain.
-            return ToAttometersam(BohrRadius, format).DecimalDivide(Constants.GetAttometersamInOneElectronRadius(), format);
+            return ToAttometersam(BohrRadius, format).Divide(Constants.GetAttometersamInOneElectronRadius(), format);
         }
 
         public static string ToFeet(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneFoot(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneFoot(), format);
         }
 
         public static string ToFemtometersfm(string BohrRadius, string format)
         {
             // Picometers times 1000, which is four steps from the attometer root.
-            return ToPicometerspm(BohrRadius, format).DecimalMultiply("1000", format);
+            return ToPicometerspm(BohrRadius, format).Multiply("1000", format);
         }
 
         public static string ToFingers(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneFinger(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneFinger(), format);
         }
 
         public static string ToHands(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneHand(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneHand(), format);
         }
 
         public static string ToInches(string BohrRadius, string format)
         {
             // Every imperial and historical unit in this class goes through this call, so it
             // inherits the rounding of the full metric chain.
-            return ToCentimeters(BohrRadius, format).DecimalDivide(Constants.GetCentimetersInOneInch(), format);
+            return ToCentimeters(BohrRadius, format).Divide(Constants.GetCentimetersInOneInch(), format);
         }
 
         public static string ToKilometers(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide("1000", format);
+            return ToMeters(BohrRadius, format).Divide("1000", format);
         }
 
         public static string ToKiloparsecskpc(string BohrRadius, string format)
         {
-            return ToParsecspc(BohrRadius, format).DecimalDivide(Constants.GetParsecspcInOneKiloparsecskpc(), format);
+            return ToParsecspc(BohrRadius, format).Divide(Constants.GetParsecspcInOneKiloparsecskpc(), format);
         }
 
         public static string ToLightyearsly(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneLightyearly(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneLightyearly(), format);
         }
 
         public static string ToLinks(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneLink(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneLink(), format);
         }
 
         public static string ToLinksUS(string BohrRadius, string format)
         {
             // Multiplies rather than divides by the constant, unlike the other Constants-based
             // conversions here.
-            return ToLinks(BohrRadius, format).DecimalMultiply(Constants.GetLinksUSInOneLink(), format);
+            return ToLinks(BohrRadius, format).Multiply(Constants.GetLinksUSInOneLink(), format);
         }
 
         public static string ToLongReeds(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneLongReed(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneLongReed(), format);
         }
 
         public static string ToMegaparsecsmpc(string BohrRadius, string format)
         {
             // Divides by a literal one million, whereas kiloparsecs uses a Constants value.
-            return ToParsecspc(BohrRadius, format).DecimalDivide("1000000", format);
+            return ToParsecspc(BohrRadius, format).Divide("1000000", format);
         }
 
         public static string ToMeters(string BohrRadius, string format)
         {
             // Meters come from centimeters, not straight from attometers. Every meter-based unit
             // therefore carries the millimeter, centimeter and meter roundings.
-            return ToCentimeters(BohrRadius, format).DecimalDivide("100", format);
+            return ToCentimeters(BohrRadius, format).Divide("100", format);
         }
 
         public static string ToMicrometers(string BohrRadius, string format)
         {
-            return ToNanometers(BohrRadius, format).DecimalDivide("1000", format);
+            return ToNanometers(BohrRadius, format).Divide("1000", format);
         }
 
         /// <summary>
@@ -183,94 +183,94 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
         /// </summary>
         public static string ToMicrons(string BohrRadius, string format)
         {
-            return ToNanometers(BohrRadius, format).DecimalDivide("1000", format);
+            return ToNanometers(BohrRadius, format).Divide("1000", format);
         }
 
         public static string ToMiles(string BohrRadius, string format)
         {
-            return ToYards(BohrRadius, format).DecimalDivide(Constants.GetYardsInOneMile(), format);
+            return ToYards(BohrRadius, format).Divide(Constants.GetYardsInOneMile(), format);
         }
 
         public static string ToMillimeters(string BohrRadius, string format)
         {
             // Microns divided by 1000. Together with nanometers to microns, this is the path from
             // attometers to millimeters.
-            return ToMicrons(BohrRadius, format).DecimalDivide("1000", format);
+            return ToMicrons(BohrRadius, format).Divide("1000", format);
         }
 
         public static string ToMils(string BohrRadius, string format)
         {
             // One inch is 1000 mils, so the value is multiplied, not divided.
-            return ToInches(BohrRadius, format).DecimalMultiply("1000", format);
+            return ToInches(BohrRadius, format).Multiply("1000", format);
         }
 
         public static string ToNails(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneNail(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneNail(), format);
         }
 
         public static string ToNanometers(string BohrRadius, string format)
         {
             // Attometers divided by 1e9. Every metric unit from nanometers up derives from this
             // result.
-            return ToAttometersam(BohrRadius, format).DecimalDivide("1000000000", format);
+            return ToAttometersam(BohrRadius, format).Divide("1000000000", format);
         }
 
         public static string ToNauticalMilesInternational(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneNauticalMileInternational(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneNauticalMileInternational(), format);
         }
 
         public static string ToNauticalMilesUK(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneNauticalMileUK(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneNauticalMileUK(), format);
         }
 
         public static string ToParsecspc(string BohrRadius, string format)
         {
             // Unlike the other constant getters, this one takes format, so the parsec constant
             // itself may be rounded before the division.
-            return ToAstronomicalUnitsua(BohrRadius, format).DecimalDivide(Constants.GetAstronomicalUnitsInOneParsec(format), format);
+            return ToAstronomicalUnitsua(BohrRadius, format).Divide(Constants.GetAstronomicalUnitsInOneParsec(format), format);
         }
 
         public static string ToPicometerspm(string BohrRadius, string format)
         {
-            return ToAngstromsA(BohrRadius, format).DecimalMultiply("100", format);
+            return ToAngstromsA(BohrRadius, format).Multiply("100", format);
 
         }
 
         public static string ToPoints(string BohrRadius, string format)
         {
             // Multiplies by the constant, unlike the other inch-based units, which divide.
-            return ToInches(BohrRadius, format).DecimalMultiply(Constants.GetPointsInOneInch(), format);
+            return ToInches(BohrRadius, format).Multiply(Constants.GetPointsInOneInch(), format);
         }
 
         public static string ToReeds(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneReed(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneReed(), format);
         }
 
         public static string ToSpans(string BohrRadius, string format)
         {
-            return ToInches(BohrRadius, format).DecimalDivide(Constants.GetInchesInOneSpan(), format);
+            return ToInches(BohrRadius, format).Divide(Constants.GetInchesInOneSpan(), format);
         }
 
         public static string ToSunsRadius(string BohrRadius, string format)
         {
-            return ToMeters(BohrRadius, format).DecimalDivide(Constants.GetMetersInOneSunsRadius(), format);
+            return ToMeters(BohrRadius, format).Divide(Constants.GetMetersInOneSunsRadius(), format);
         }
 
         public static string ToTwips(string BohrRadius, string format)
         {
             // Twips are points times 20, so they carry all of the rounding of ToPoints.
-            return ToPoints(BohrRadius, format).DecimalMultiply("20", format);
+            return ToPoints(BohrRadius, format).Multiply("20", format);
         }
 
         public static string ToYards(string BohrRadius, string format)
         {
             // Miles depend on this method, so yards add one more rounded step between inches and
             // miles.
-            return ToFeet(BohrRadius, format).DecimalDivide(Constants.GetFeetInOneYard(), format);
+            return ToFeet(BohrRadius, format).Divide(Constants.GetFeetInOneYard(), format);
         }
 
 		#endregion
