@@ -5,14 +5,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary
     /// <summary>
     /// BigDecimal's arithmetic under the further names the Distance and Radioactivity converters
     /// call on strings: Ⴃ divides, Ⴐ multiplies,
-    /// Ⴅ formats (as the same names do on KilogramsPerMeterSecond, Kilotonnes and RadiansPerSecond),
-    /// and so does Normalize with a format (Distance.Nails).
+    /// Ⴅ formats (as the same names do on KilogramsPerMeterSecond, Kilotonnes and RadiansPerSecond).
     /// </summary>
     public static partial class BigDecimalExtentions
     {
         public static string Ⴃ<TValue, TOperand, TResult>(this string value, string operand, string format) => BigDecimal.Divide(value, operand, format);
         public static string Ⴐ<TValue, TOperand, TResult>(this string value, string operand, string format) => BigDecimal.Multiply(value, operand, format);
         public static string Ⴅ<TValue, TResult>(this string value, string format) => BigDecimal.Format(value, format);
-        public static string Normalize(this string value, string format) => BigDecimal.Format(value, format);
     }
 }

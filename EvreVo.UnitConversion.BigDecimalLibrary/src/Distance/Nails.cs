@@ -23,10 +23,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Distance
 	public sealed class Nails : Constants
 	{
 		/// <summary>
-		/// This passes the input through Normalize with the caller's format and applies no factor.
+		/// This passes the input through Format with the caller's format and applies no factor.
 		/// It is the only method here that never reaches ToInches.
 		/// </summary>
-		public static string ToNails(string Nails, string format) { return Nails.Normalize(format); }
+		public static string ToNails(string Nails, string format) { return Nails.Format(format); }
 		public static string ToAngstromsA(string Nails, string format) { return ToNanometers(Nails, format).Multiply("10", format); }
 		public static string ToMicrons(string Nails, string format) { return ToMillimeters(Nails, format).Multiply("1000", format); }
 		public static string ToMicrometers(string Nails, string format) { return ToMillimeters(Nails, format).Multiply("1000", format); }
