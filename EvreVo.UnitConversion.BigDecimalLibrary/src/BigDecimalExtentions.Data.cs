@@ -3,9 +3,9 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal's arithmetic under the further names the Distance and Radioactivity converters
-    /// call on strings: Ⴃ divides, Ⴐ multiplies,
-    /// Ⴅ formats (as the same names do on KilogramsPerMeterSecond, Kilotonnes and RadiansPerSecond).
+    /// BigDecimal's arithmetic under the further names the Radioactivity converters call on strings:
+    /// Ⴃ divides, Ⴐ multiplies, Ⴅ formats (as the same names do on KilogramsPerMeterSecond, Kilotonnes
+    /// and RadiansPerSecond).
     /// </summary>
     public static partial class BigDecimalExtentions
     {

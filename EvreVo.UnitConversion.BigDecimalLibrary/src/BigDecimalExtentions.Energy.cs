@@ -1,11 +1,9 @@
 using System.Globalization;
-using EvreVo.TypeLibrary;
 
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal's arithmetic on strings under the other names the Energy, Power, Sound and
-    /// Temperature folders call it by.
+    /// TryToDouble, which the Sound converters call on strings to read them as a double.
     /// </summary>
     public static partial class BigDecimalExtentions
     {

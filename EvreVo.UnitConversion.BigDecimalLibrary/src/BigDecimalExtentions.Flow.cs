@@ -3,7 +3,7 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal's arithmetic on strings under the names the FlowVolume converters call it by. The ConvertTo… steps
+    /// The one-step conversions the FlowVolume converters call on strings. The ConvertTo… steps
     /// (FlowVolume.KilolitersPerDay) and the To… steps (FlowVolume.BarrelsDryPerMinute) each apply the one factor from
     /// the unit their caller hands over to the unit they name (for example quarts to gallons, or per hour to per day).
     /// </summary>

@@ -4,8 +4,8 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// The names the Mass, Force, Torque, Area, Viscosity, electric, FuelConsumption, Illumination,
-    /// LuminousIntensity and MagneticFlux converters call on strings.
+    /// The names the Illumination and ViscosityDynamic converters call: ToBigDecimal on a double,
+    /// ToMultiplyInto and Reciprocal on strings.
     /// </summary>
     public static partial class BigDecimalExtentions
     {

@@ -4,7 +4,7 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// The names the Angle, AngularVelocity, Time, Acceleration and Velocity converters call on strings.
+    /// The names the Angle and Velocity converters call on strings.
     /// </summary>
     public static partial class BigDecimalExtentions
     {

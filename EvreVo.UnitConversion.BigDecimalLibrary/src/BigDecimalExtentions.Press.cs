@@ -4,7 +4,7 @@ using EvreVo.TypeLibrary;
 namespace EvreVo.UnitConversion.BigDecimalLibrary
 {
     /// <summary>
-    /// BigDecimal's arithmetic on strings under the other names the Pressure, Volume and Density
+    /// BigDecimal's arithmetic on strings under the other names the Pressure and Density
     /// classes and FlowVolume.QuartsUSPerSecond call it by.
     /// </summary>
     public static partial class BigDecimalExtentions
