@@ -12,7 +12,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToBecquerels(string Megabecquerels, string format)
         {
-            return ToKilobecquerels(Megabecquerels, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToKilobecquerels(Megabecquerels, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToCuries(string Megabecquerels, string format)
         {
-            return ToGigabecquerels(Megabecquerels, format).Ⴃ<string, string, string>(FlowVolume.BarrelsDryPerHour.Ⴀ(), format);
+            return ToGigabecquerels(Megabecquerels, format).Divide(FlowVolume.BarrelsDryPerHour.Ⴀ(), format);
         }
 
         /// <summary>
@@ -30,12 +30,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToGigabecquerels(string Megabecquerels, string format)
         {
-            return Megabecquerels.Ⴃ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return Megabecquerels.Divide(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         public static string ToKilobecquerels(string Megabecquerels, string format)
         {
-            return Megabecquerels.Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return Megabecquerels.Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMegabecquerels(string Megabecquerels, string format)
         {
-            return Megabecquerels.Ⴅ<string, string>(format);
+            return Megabecquerels.Format(format);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMicrocuries(string Megabecquerels, string format)
         {
-            return ToMillicuries(Megabecquerels, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToMillicuries(Megabecquerels, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
 
@@ -62,7 +62,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMillicuries(string Megabecquerels, string format)
         {
-            return ToCuries(Megabecquerels, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToCuries(Megabecquerels, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToRutherfords(string Megabecquerels, string format)
         {
-            return Megabecquerels.Ⴃ<string, string, string>(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
+            return Megabecquerels.Divide(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToBecquerels(string Microcuries, string format)
         {
-            return ToKilobecquerels(Microcuries, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToKilobecquerels(Microcuries, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToCuries(string Microcuries, string format)
         {
-            return ToMillicuries(Microcuries, format).Ⴃ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToMillicuries(Microcuries, format).Divide(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -32,12 +32,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToGigabecquerels(string Microcuries, string format)
         {
-            return ToCuries(Microcuries, format).Ⴐ<string, string, string>(FlowVolume.BarrelsDryPerHour.Ⴀ(), format);
+            return ToCuries(Microcuries, format).Multiply(FlowVolume.BarrelsDryPerHour.Ⴀ(), format);
         }
 
         public static string ToKilobecquerels(string Microcuries, string format)
         {
-            return ToMegabecquerels(Microcuries, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToMegabecquerels(Microcuries, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMegabecquerels(string Microcuries, string format)
         {
-            return ToGigabecquerels(Microcuries, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToGigabecquerels(Microcuries, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -54,12 +54,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMicrocuries(string Microcuries, string format)
         {
-            return Microcuries.Ⴅ<string, string>(format);
+            return Microcuries.Format(format);
         }
 
         public static string ToMillicuries(string Microcuries, string format)
         {
-            return Microcuries.Ⴃ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return Microcuries.Divide(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToRutherfords(string Microcuries, string format)
         {
-            return ToMegabecquerels(Microcuries, format).Ⴃ<string, string, string>(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
+            return ToMegabecquerels(Microcuries, format).Divide(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
         }
     }
 }

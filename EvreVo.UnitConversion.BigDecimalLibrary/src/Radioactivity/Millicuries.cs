@@ -13,7 +13,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToBecquerels(string Millicuries, string format)
         {
-            return ToKilobecquerels(Millicuries, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToKilobecquerels(Millicuries, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToCuries(string Millicuries, string format)
         {
-            return Millicuries.Ⴃ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return Millicuries.Divide(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -31,12 +31,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToGigabecquerels(string Millicuries, string format)
         {
-            return ToCuries(Millicuries, format).Ⴐ<string, string, string>(FlowVolume.BarrelsDryPerHour.Ⴀ(), format);
+            return ToCuries(Millicuries, format).Multiply(FlowVolume.BarrelsDryPerHour.Ⴀ(), format);
         }
 
         public static string ToKilobecquerels(string Millicuries, string format)
         {
-            return ToMegabecquerels(Millicuries, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToMegabecquerels(Millicuries, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMegabecquerels(string Millicuries, string format)
         {
-            return ToGigabecquerels(Millicuries, format).Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return ToGigabecquerels(Millicuries, format).Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMicrocuries(string Millicuries, string format)
         {
-            return Millicuries.Ⴐ<string, string, string>(FlowVolume.KilolitersPerDay.Ⴄ(), format);
+            return Millicuries.Multiply(FlowVolume.KilolitersPerDay.Ⴄ(), format);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToMillicuries(string Millicuries, string format)
         {
-            return Millicuries.Ⴅ<string, string>(format);
+            return Millicuries.Format(format);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Radioactivity
         /// </summary>
         public static string ToRutherfords(string Millicuries, string format)
         {
-            return ToMegabecquerels(Millicuries, format).Ⴃ<string, string, string>(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
+            return ToMegabecquerels(Millicuries, format).Divide(ViscosityDynamic.KilogramsPerMeterHour.Ⴀ(), format);
         }
     }
 }
