@@ -36,7 +36,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This uses the same expression as ToGramsPerCentimeterSecond, so the two always
             // return the same text for the same input.
-            return ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
+            return ToPoises(NewtonsSecondPerMeterSquared, format).Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -55,7 +55,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>GramsPerCentimeterSecond as string</returns>
         public static string ToGramsPerCentimeterSecond(string NewtonsSecondPerMeterSquared, string format)
         {
-            return ToPoises(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
+            return ToPoises(NewtonsSecondPerMeterSquared, format).Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -123,7 +123,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // The input goes through the same ToMultiplyInto step used by other methods here, so
             // the output is formatted text rather than the input text returned as it was given.
-            return NewtonsSecondPerMeterSquared.ToMultiplyInto<RadiansPerSecond>(format);
+            return NewtonsSecondPerMeterSquared.Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -159,7 +159,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         {
             // This depends on ToPoundsPerFootHour, which depends on ToPoundsPerFootSecond, so it
             // is the deepest chain in the class.
-            return ToPoundsPerFootHour(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
+            return ToPoundsPerFootHour(NewtonsSecondPerMeterSquared, format).Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -167,7 +167,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>PoundalsSecondPerFootSquared as string</returns>
         public static string ToPoundalsSecondPerFootSquared(string NewtonsSecondPerMeterSquared, string format)
         {
-            return ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
+            return ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format).Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
@@ -217,7 +217,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>Reyns as string</returns>
         public static string ToReyns(string NewtonsSecondPerMeterSquared, string format)
         {
-            return ToPoundsForceSecondPerInchSquared(NewtonsSecondPerMeterSquared, format).ToMultiplyInto<RadiansPerSecond>(format);
+            return ToPoundsForceSecondPerInchSquared(NewtonsSecondPerMeterSquared, format).Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared
