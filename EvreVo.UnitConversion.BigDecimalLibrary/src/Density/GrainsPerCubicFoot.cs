@@ -16,7 +16,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
             // API gravity is derived from specific gravity, which is computed first and passed as
             // the divisor of the inner division, so a zero density makes that division fail rather
             // than produce a value.
-            return KilogramsPerMeterSecond.Division(KilogramsPerMeterSecond.Division(KilogramsPerMeterHour.GetConstant(null, 15, 4, 1084110370), ToSpecificGravityFreshWater1(GrainsPerCubicFoot, format), format), Liters.GetConstant(3, 1641410849, 7), format) as string;
+            return KilogramsPerMeterSecond.Subtract(KilogramsPerMeterSecond.Division(KilogramsPerMeterHour.GetConstant(null, 15, 4, 1084110370), ToSpecificGravityFreshWater1(GrainsPerCubicFoot, format), format), Liters.GetConstant(3, 1641410849, 7), format) as string;
         }
         
         public static string ToGrainsPerCubicFoot(string GrainsPerCubicFoot, string format)

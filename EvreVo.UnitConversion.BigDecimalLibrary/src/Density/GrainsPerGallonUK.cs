@@ -11,7 +11,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
 		{
 			// API gravity is built on the specific gravity result. That value is the divisor, so a
 			// specific gravity that evaluates to zero reaches DivideBy as a zero divisor.
-			return ViscosityDynamic.KilogramsPerMeterSecond.MultiplyBy(ViscosityDynamic.KilogramsPerMeterSecond.DivideBy(ViscosityDynamic.KilogramsPerMeterHour.MultiplyBy(GrainsPerGallonUK, FACTOR134_, format), ToSpecificGravityFreshWater1(GrainsPerGallonUK, format), format), Volume.Liters.DivideBy(1, FACTOR135_, format), format);
+			return ViscosityDynamic.KilogramsPerMeterSecond.Subtract(ViscosityDynamic.KilogramsPerMeterSecond.DivideBy(ViscosityDynamic.KilogramsPerMeterHour.MultiplyBy(GrainsPerGallonUK, FACTOR134_, format), ToSpecificGravityFreshWater1(GrainsPerGallonUK, format), format), Volume.Liters.DivideBy(1, FACTOR135_, format), format);
 		}
 
 		/// <summary>Converts from Grains Per Gallon UK to Grains Per Cubic Foot</summary>

@@ -29,7 +29,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         {
             // Specific gravity is the divisor here, so an input that yields a zero specific
             // gravity reaches a division by zero.
-            var result = KilogramsPerMeterSecond.Division(KilogramsPerMeterSecond.Division(KilogramsPerMeterHour.Multiplication(null, 20, 2, 1084110372), ToSpecificGravityFreshWater1(OuncesPerGallonUK, format), format), Liters.Multiplication(7, 1641410853, 7), format);
+            var result = KilogramsPerMeterSecond.Subtract(KilogramsPerMeterSecond.Division(KilogramsPerMeterHour.Multiplication(null, 20, 2, 1084110372), ToSpecificGravityFreshWater1(OuncesPerGallonUK, format), format), Liters.Multiplication(7, 1641410853, 7), format);
             // A direct cast throws if the result is not a string, while the "as string" casts
             // elsewhere return null instead.
             return (string)result;

@@ -34,10 +34,10 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         {
             // API gravity is computed from the specific gravity returned by
             // ToSpecificGravityFreshWater1, so it changes whenever that method changes. The first
-            // division takes a constant over the specific gravity, and the second divides that
-            // result by a constant from Liters.GetString. A specific gravity of zero reaches
+            // division takes a constant over the specific gravity, and a constant from
+            // Liters.GetString is then subtracted from that result. A specific gravity of zero reaches
             // DividedBy as a divisor.
-            return KilogramsPerMeterSecond.DividedBy(KilogramsPerMeterSecond.DividedBy(KilogramsPerMeterHour.GetString(format, 0, 4, 1084110370), ToSpecificGravityFreshWater1(OuncesPerGallonUS, format), format), Liters.GetString(4, 1641410854, 0), format);
+            return KilogramsPerMeterSecond.Subtract(KilogramsPerMeterSecond.DividedBy(KilogramsPerMeterHour.GetString(format, 0, 4, 1084110370), ToSpecificGravityFreshWater1(OuncesPerGallonUS, format), format), Liters.GetString(4, 1641410854, 0), format);
         }
 
         public static string ToGrainsPerCubicFoot(string OuncesPerGallonUS, string format)

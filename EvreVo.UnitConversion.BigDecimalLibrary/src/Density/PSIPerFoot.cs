@@ -23,9 +23,9 @@ namespace EvreVo
                         // to that method or to ToGramsPerCubicCentimeter changes API gravity as
                         // well. Both constant operands are built from string arithmetic calls
                         // rather than literals, and the same format reaches each nested call. If
-                        // format rounds, it does so before the outer multiplication as well as
+                        // format rounds, it does so before the outer subtraction as well as
                         // after it.
-                        string strValue = ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ViscosityDynamic.KilogramsPerMeterHour.Divide("3.6", "2"), ToSpecificGravityFreshWater1(PSIPerFoot, format), format), Volume.Liters.Subtract("1000", "1"), format);
+                        string strValue = ViscosityDynamic.KilogramsPerMeterSecond.Subtract(ViscosityDynamic.KilogramsPerMeterSecond.Multiply(ViscosityDynamic.KilogramsPerMeterHour.Divide("3.6", "2"), ToSpecificGravityFreshWater1(PSIPerFoot, format), format), Volume.Liters.Subtract("1000", "1"), format);
                         return strValue;
                     }
 

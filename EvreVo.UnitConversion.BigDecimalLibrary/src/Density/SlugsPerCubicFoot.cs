@@ -20,7 +20,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         /// </summary>
         public static string ToAPIGravityFreshWater10(string SlugsPerCubicFoot, string format)
         {
-            return (KilogramsPerMeterSecond.Divide(KilogramsPerMeterSecond.Divide(KilogramsPerMeterHour.ResolveString(null, 28, 8, 1084110382), ToSpecificGravityFreshWater1(SlugsPerCubicFoot, format), format), Liters.ResolveString(2, 1641410848, 15), format));
+            return (KilogramsPerMeterSecond.Subtract(KilogramsPerMeterSecond.Divide(KilogramsPerMeterHour.ResolveString(null, 28, 8, 1084110382), ToSpecificGravityFreshWater1(SlugsPerCubicFoot, format), format), Liters.ResolveString(2, 1641410848, 15), format));
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Density
         /// API gravity is built on ToSpecificGravityFreshWater1, so anything that changes that
         /// method's result also changes this one.
         /// </summary>
-        public static string ToAPIGravityFreshWater10(string SlugsPerCubicInch, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Divide(ViscosityDynamic.KilogramsPerMeterSecond.Divide(ViscosityDynamic.KilogramsPerMeterHour.GetString(format, 31, 5, 1084110371), ToSpecificGravityFreshWater1(SlugsPerCubicInch, format), format), Volume.Liters.GetString(7, 1641410853, 12), format);
+        public static string ToAPIGravityFreshWater10(string SlugsPerCubicInch, string format) => ViscosityDynamic.KilogramsPerMeterSecond.Subtract(ViscosityDynamic.KilogramsPerMeterSecond.Divide(ViscosityDynamic.KilogramsPerMeterHour.GetString(format, 31, 5, 1084110371), ToSpecificGravityFreshWater1(SlugsPerCubicInch, format), format), Volume.Liters.GetString(7, 1641410853, 12), format);
         /// <summary>
         /// Per-volume targets follow one pattern. The numerator carries the input through the
         /// slug-to-target mass factor. The denominator is the target volume unit's factor from
