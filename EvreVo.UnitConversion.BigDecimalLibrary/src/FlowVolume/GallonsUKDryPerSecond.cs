@@ -38,7 +38,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToAcreInchesPerDay(string GallonsUKDryPerSecond, string format)
         {
             
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerDay(GallonsUKDryPerSecond, format), Time.Days.OneDayToHours.ToString(format), format, 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerDay(GallonsUKDryPerSecond, format), Time.Days.OneDayToHours.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, 
                 NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -48,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToBarrelsDryPerDay(string GallonsUKDryPerSecond, string format)
         {
-            return Mass.Kilotonnes.Convert(ToBarrelsDryPerHour(GallonsUKDryPerSecond, format), Time.Days.OneDayToHours.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+            return Mass.Kilotonnes.Convert(ToBarrelsDryPerHour(GallonsUKDryPerSecond, format), Time.Days.OneDayToHours.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -67,13 +67,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToBarrelsDryPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsDryPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsDryPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToBarrelsDryPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsDryPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsDryPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -83,26 +83,26 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToBarrelsLiquidPerDay(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerDay(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerDay(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToBarrelsLiquidPerHour(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsLiquidPerDay(GallonsUKDryPerSecond, format), 
-                Time.Days.OneDayToHours.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Days.OneDayToHours.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToBarrelsLiquidPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsLiquidPerHour(GallonsUKDryPerSecond,
-                format), Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToBarrelsLiquidPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsLiquidPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToBarrelsOilPerDay(string GallonsUKDryPerSecond, string format)
         {
-            return Mass.Kilotonnes.Convert(ToBarrelsOilPerHour(GallonsUKDryPerSecond, format), Time.Days.OneDayToHours.ToString(format), 
+            return Mass.Kilotonnes.Convert(ToBarrelsOilPerHour(GallonsUKDryPerSecond, format), Time.Days.OneDayToHours.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -126,13 +126,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToBarrelsOilPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToBarrelsOilPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format), format, 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToBarrelsOilPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, 
                 NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -148,13 +148,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToCentilitersPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCentilitersPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCentilitersPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -171,13 +171,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToCubicCentimetersPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCubicCentimetersPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicCentimetersPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -203,13 +203,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToCubicFeetPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCubicFeetPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -234,13 +234,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToCubicInchesPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCubicInchesPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicInchesPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -285,12 +285,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToCubicMillimetersPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicMillimetersPerHour(GallonsUKDryPerSecond,
-                format), Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCubicMillimetersPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicMillimetersPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicMillimetersPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -305,20 +305,20 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToCubicYardsPerHour(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicFeetPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCubicYardsPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicYardsPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicYardsPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToCubicYardsPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToCubicYardsPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToGallonsUKDryPerHour(string GallonsUKDryPerSecond, string format)
         {
-            return Mass.Kilotonnes.Convert(ToGallonsUKDryPerMinute(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return Mass.Kilotonnes.Convert(ToGallonsUKDryPerMinute(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -343,7 +343,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         /// </summary>
         public static string ToGallonsUKDryPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return Mass.Kilotonnes.Convert(GallonsUKDryPerSecond, Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+            return Mass.Kilotonnes.Convert(GallonsUKDryPerSecond, Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -372,13 +372,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToGallonsUKPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUKPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUKPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToGallonsUKPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUKPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUKPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -398,14 +398,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToGallonsUSDryPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSDryPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSDryPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToGallonsUSDryPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSDryPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToGallonsUSPerDay(string GallonsUKDryPerSecond, string format)
@@ -426,13 +426,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToGallonsUSPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToGallonsUSPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToGallonsUSPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -459,13 +459,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToKilolitersPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToKilolitersPerHour(GallonsUKDryPerSecond,
-                format), Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToKilolitersPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToKilolitersPerMinute(GallonsUKDryPerSecond,
-                format), Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
         public static string ToLitersPerDay(string GallonsUKDryPerSecond, string format)
         {
@@ -484,14 +484,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToLitersPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format), 
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), 
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToLitersPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToLitersPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -543,12 +543,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToOuncesUKPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToOuncesUKPerHour(GallonsUKDryPerSecond,
-                format), Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToOuncesUKPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToOuncesUKPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToOuncesUKPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -559,19 +559,19 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToOuncesUSPerHour(string GallonsUKDryPerSecond, string format)
         {
             return Mass.Kilotonnes.Convert(ToQuartsUSPerHour(GallonsUKDryPerSecond, format),
-                AngularVelocity.GradiansPerHour.Convert(Time.Days.OneDayToHours.ToString(format), "2.0618845243328392277097186553644e-14", format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                AngularVelocity.GradiansPerHour.Convert(Time.Days.OneDayToHours.ToString(format, System.Globalization.CultureInfo.InvariantCulture), "2.0618845243328392277097186553644e-14", format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToOuncesUSPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToOuncesUSPerHour(GallonsUKDryPerSecond,
-                format), Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToOuncesUSPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToOuncesUSPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -587,12 +587,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUKDryPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUKDryPerHour(GallonsUKDryPerSecond,
-                format), Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToQuartsUKDryPerSecond(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUKDryPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUKDryPerMinute(GallonsUKDryPerSecond, format), Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
@@ -608,14 +608,14 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
 
         public static string ToQuartsUKPerMinute(string GallonsUKDryPerSecond, string format)
         {
-            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUKPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format),
+            return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUKPerHour(GallonsUKDryPerSecond, format), Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture),
                 format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToQuartsUKPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUKPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -632,13 +632,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUSDryPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUSDryPerHour(GallonsUKDryPerSecond, format),
-                Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToQuartsUSDryPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUSDryPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         /// <summary>
@@ -654,13 +654,13 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume
         public static string ToQuartsUSPerMinute(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUSPerHour(GallonsUKDryPerSecond, format),
-                Time.Hours.OneHourToMinutes.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Hours.OneHourToMinutes.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
         public static string ToQuartsUSPerSecond(string GallonsUKDryPerSecond, string format)
         {
             return ViscosityDynamic.KilogramsPerMeterSecond.Convert(ToQuartsUSPerMinute(GallonsUKDryPerSecond, format),
-                Time.Minutes.OneMinuteToSeconds.ToString(format), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
+                Time.Minutes.OneMinuteToSeconds.ToString(format, System.Globalization.CultureInfo.InvariantCulture), format, NumberOfDecimalDigitsAfterDecimalPoint, LargestPrefixID);
         }
 
 

@@ -94,12 +94,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
                     // Below 28 the curve is a power law. For example, y = 14 gives (0.5)^2.857 ≈
                     // 0.1380, minus 0.0005, which is about 0.1375. As y approaches 28 from below,
                     // this branch approaches 0.9995.
-                    return (TypeLibrary.BigDecimal.FormatBigDecimal((Math.Pow(y / 28, 2.857142857142857) - 0.0005).ToString(), format));
+                    return (TypeLibrary.BigDecimal.FormatBigDecimal((Math.Pow(y / 28, 2.857142857142857) - 0.0005).ToString(System.Globalization.CultureInfo.InvariantCulture), format));
                 }
 
                 // From 28 upward the result grows exponentially. y = 28 gives 10^0 = 1, and y ≈
                 // 61.22 gives 10^1 = 10. Each further 33.22 multiplies the result by ten.
-                return (TypeLibrary.BigDecimal.FormatBigDecimal(Math.Pow(10, (y - 28) / 33.219280948873624).ToString(), format));
+                return (TypeLibrary.BigDecimal.FormatBigDecimal(Math.Pow(10, (y - 28) / 33.219280948873624).ToString(System.Globalization.CultureInfo.InvariantCulture), format));
             }
             return (null);
         }

@@ -53,7 +53,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
                 // of the 0.35 in Sones.ToPhons.
                 if(phons < 40) sones = Math.Pow(phons / 40, 2.857142857142857) - 0.0005;
                 else sones = Math.Pow(10, (phons - 40) / 33.219280948873624);
-                return EvreVo.TypeLibrary.BigDecimal.FormatBigDecimal(sones.ToString(), format);
+                return EvreVo.TypeLibrary.BigDecimal.FormatBigDecimal(sones.ToString(System.Globalization.CultureInfo.InvariantCulture), format);
             }
 
             return null;

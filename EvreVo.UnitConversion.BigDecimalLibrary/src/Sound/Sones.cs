@@ -28,7 +28,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
                 if(sones <= 0) return null;
                 if(sones < 1) decibels = 28 * Math.Pow(sones + 0.0005, 0.35);
                 else decibels = 28 + 33.219280948873624 * Math.Log10(sones);
-                return EvreVo.TypeLibrary.BigDecimal.FormatBigDecimal(decibels.ToString(), format);
+                return EvreVo.TypeLibrary.BigDecimal.FormatBigDecimal(decibels.ToString(System.Globalization.CultureInfo.InvariantCulture), format);
             }
 
             return null;
@@ -64,7 +64,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Sound
                 // Adding 0.0005 undoes the subtraction made there.
                 if(sones < 1) phons = 40 * Math.Pow(sones + 0.0005, 0.35);
                 else phons = 40 + 33.219280948873624 * Math.Log10(sones);
-                return EvreVo.TypeLibrary.BigDecimal.FormatBigDecimal(phons.ToString(), format);
+                return EvreVo.TypeLibrary.BigDecimal.FormatBigDecimal(phons.ToString(System.Globalization.CultureInfo.InvariantCulture), format);
             }
 
             return null;

@@ -272,7 +272,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
             // decimal.ToString follows the current culture, so the divisor string uses that
             // culture's decimal separator. For example, 8765.82 hours gives 365.2425 days, which
             // is 1 Gregorian year.
-            return ToDays(Hours, format).Divide(365.2425M.ToString(), format);
+            return ToDays(Hours, format).Divide(365.2425M.ToString(System.Globalization.CultureInfo.InvariantCulture), format);
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         public static string ToYearsJulian(string Hours, string format)
         {
             // A Julian year of 365.25 days is 8766 hours.
-            return ToDays(Hours, format).Divide(365.25M.ToString(), format);
+            return ToDays(Hours, format).Divide(365.25M.ToString(System.Globalization.CultureInfo.InvariantCulture), format);
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Time
         public static string ToYearsTropical(string Hours, string format)
         {
             // A tropical year of 365.2421875 days is 8765.8125 hours, so that many hours gives 1.
-            return ToDays(Hours, format).Divide(365.2421875M.ToString(), format);
+            return ToDays(Hours, format).Divide(365.2421875M.ToString(System.Globalization.CultureInfo.InvariantCulture), format);
         }
 
         #endregion
