@@ -179,7 +179,7 @@ namespace  EvreVo.UnitConversion.BigDecimalLibrary.DataStorage
 	        // This divisor is in Megabytes, while the DD floppy sizes divide Kilobytes by 720 or
 	        // 360. The two scales differ, so the base method and the constant must change
 	        // together.
-	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "2.68435456", format);
+	        return BigDecimal.Divide(ToMegabytes(Megabits, format), "2.88", format);
         }
 
         /// <summary>

@@ -366,8 +366,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Pressure
         }
 
         /// <summary>
-        /// The code here is identical to ToBars, but this method calls ToBars first, so the
-        /// multiplication is applied twice to the atmospheres result.
+        /// The code here is identical to ToPascals: bars times pascals per bar, as one newton per
+        /// square metre is one pascal.
         /// </summary>
         public static string ToNewtonsPerSquareMeter(string CentimetersOfWaterAt4DegreesCelsius, string format)
         {

@@ -137,9 +137,7 @@ namespace EvreVo. UnitConversion.BigDecimalLibrary.Pressure
 		public static string ToHectopascals(string TonsPerSquareFoot,  String format)
 		{
 			String Hectopascals;
-			// The divisor here is passed as text, just like the numeric factors, so Divide
-			// receives it in the same form.
-			Hectopascals = Divide(ToPascals(TonsPerSquareFoot, format), "PascalsPerHectopascal", format);
+			Hectopascals = Divide(ToPascals(TonsPerSquareFoot, format), PascalsPerHectopascal, format);
 			return Hectopascals;
 		}
 
@@ -171,8 +169,7 @@ namespace EvreVo. UnitConversion.BigDecimalLibrary.Pressure
 		public static string ToKilogramsPerSquareMeter(string TonsPerSquareFoot,  String format)
 		{
 			String KilogramsPerSquareMeter;
-			// The divisor is given as text, in the same way as at the hectopascal conversion.
-			KilogramsPerSquareMeter = Divide(ToGramsPerSquareMeter(TonsPerSquareFoot, format), "GramsPerKilogram", format);
+			KilogramsPerSquareMeter = Divide(ToGramsPerSquareMeter(TonsPerSquareFoot, format), GramsPerKilogram, format);
 			return KilogramsPerSquareMeter;
 		}
 
@@ -204,8 +201,7 @@ namespace EvreVo. UnitConversion.BigDecimalLibrary.Pressure
 		public static string ToMetersOfWaterAt4DegreesCelsius(string TonsPerSquareFoot,  String format)
 		{
 			String MetersOfWaterAt4DegreesCelsius;
-			// The divisor is given as text, in the same way as at the hectopascal conversion.
-			MetersOfWaterAt4DegreesCelsius = Divide(ToCentimetersOfWaterAt4DegreesCelsius(TonsPerSquareFoot, format), "CentimetersPerMeter", format);
+			MetersOfWaterAt4DegreesCelsius = Divide(ToCentimetersOfWaterAt4DegreesCelsius(TonsPerSquareFoot, format), CentimetersPerMeter, format);
 			return MetersOfWaterAt4DegreesCelsius;
 		}
 

@@ -316,8 +316,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>Reyns value</returns>
         public static string ToReyns(string PoundsForceSecondPerFootSquared, string format)
         {
-            // This returns the pounds-per-foot-second result with only formatting applied, so it
-            // tracks any change made to ToPoundsPerFootSecond.
+            // A reyn is one pound-force second per square inch, so this returns that result with
+            // only formatting applied.
             return FormatNumber(ToPoundsForceSecondPerInchSquared(PoundsForceSecondPerFootSquared, format), format);
         }
 

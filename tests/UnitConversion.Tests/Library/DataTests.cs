@@ -73,6 +73,7 @@ namespace UnitConversion.Tests.Library
         {
             // A 1 GB Jaz disk is 1024 MB; a 3.5-inch extra-density floppy holds 2.88 MB.
             Assert.Equal("355.555556", Jazes1GB.ToFloppyDisks35ED("1", "F6"));
+            Assert.Equal("1.00", Megabits.ToFloppyDisks35ED("23.04", "F2"));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using EvreVo.TypeLibrary;
 using Xunit;
 using Density = EvreVo.UnitConversion.BigDecimalLibrary.Density;
 using FlowVolume = EvreVo.UnitConversion.BigDecimalLibrary.FlowVolume;
@@ -51,6 +52,16 @@ namespace UnitConversion.Tests.Library
         {
             // API gravity = 141.5 / specific gravity - 131.5: water is 10, denser liquids go below zero.
             Assert.Equal(expected, Density.SpecificGravityFreshWater1.ToAPIGravityFreshWater10(specificGravity, "F3"));
+        }
+
+        [Theory]
+        [InlineData("Hectopascals", "Pascals", "100")]
+        [InlineData("KilogramsPerSquareMeter", "GramsPerSquareMeter", "1000")]
+        [InlineData("MetersOfWaterAt4DegreesCelsius", "CentimetersOfWaterAt4DegreesCelsius", "100")]
+        public void TonsPerSquareFootDividesByTheNamedFactor(string unit, string from, string factor)
+        {
+            string Run(string to) => (string)typeof(Pressure.TonsPerSquareFoot).GetMethod("To" + to).Invoke(null, new object[] { "1", "F4" });
+            Assert.Equal(BigDecimal.Divide(Run(from), factor, "F4"), Run(unit));
         }
 
         [Fact]
