@@ -73,7 +73,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.Angle
         public static string ToSeconds(string Milliradians, string format)
         {
             return BigDecimal
-                .Multiply(ToMinutes(Milliradians, format), "4", format);
+                .Multiply(ToMinutes(Milliradians, format), "60", format);
         }
 
         public static string ToSigns(string Milliradians, string format)

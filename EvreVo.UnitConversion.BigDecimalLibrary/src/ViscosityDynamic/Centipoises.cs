@@ -95,7 +95,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		
 		public static string ToPoundalsHourPerFootSquared(string Centipoises, string format)
 		{
-			return ToPoundsPerFootHour(Centipoises, format).Format(format);
+			return Divide(ToPoundsPerFootSecond(Centipoises, format), SecondsInOneHour, format).Format(format);
 		}
 		
 		public static string ToPoundalsSecondPerFootSquared(string Centipoises, string format)

@@ -106,9 +106,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
 		public static string ToPoundalsHourPerFootSquared(string DynesSecondPerCentimeterSquared, string format)
 		{
-			// A poundal per square foot times a second equals a pound per foot second, so only
-			// rounding is needed.
-			return ToPoundsPerFootHour(DynesSecondPerCentimeterSquared, format).Format(format);
+			// A poundal-hour per square foot is 3600 pounds per foot-second.
+			return Divide(ToPoundsPerFootSecond(DynesSecondPerCentimeterSquared, format), SecondsInOneHour, format).Format(format);
 		}
 
 		public static string ToPoundalsSecondPerFootSquared(string DynesSecondPerCentimeterSquared, string format)

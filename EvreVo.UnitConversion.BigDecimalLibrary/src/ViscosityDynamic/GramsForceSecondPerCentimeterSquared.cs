@@ -116,9 +116,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoundalsHourPerFootSquared(string GramsForceSecondPerCentimeterSquared, string format)
         {
-            // One poundal is one lb·ft/s², so poundal·hour per square foot equals pound per
-            // foot-hour, and the value is only formatted.
-            return AngularVelocity.RadiansPerSecond.FormatValue<string,string>(ToPoundsPerFootHour(GramsForceSecondPerCentimeterSquared, format), format, 337, '\u0132');
+            // One poundal is one lb·ft/s², so poundal·hour per square foot is 3600 pounds per foot-second.
+            return AngularVelocity.RadiansPerSecond.FormatValue<string,string>(Divide(ToPoundsPerFootSecond(GramsForceSecondPerCentimeterSquared, format), SecondsInOneHour, format), format, 337, '\u0132');
         }
 
         public static string ToPoundalsSecondPerFootSquared(string GramsForceSecondPerCentimeterSquared, string format)

@@ -64,7 +64,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
     /// so this is the third link in one chain.
     /// </summary>
     public static string ToPoundalsHourPerFootSquared(string GramsPerCentimeterSecond, string format) { return ((string)(object)(RadiansPerSecond
-.ApplyFactor<string, string>(ToPoundsPerFootHour(GramsPerCentimeterSecond, format), format, 226, '\u0081'))); }
+.ApplyFactor<string, string>(Divide(ToPoundsPerFootSecond(GramsPerCentimeterSecond, format), SecondsInOneHour, format), format, 226, '\u0081'))); }
     public static string ToPoundalsSecondPerFootSquared(string GramsPerCentimeterSecond, string format) => ((string)(object)RadiansPerSecond
 .ApplyFactor<string, string>(ToPoundsPerFootSecond(GramsPerCentimeterSecond, format), format, 581, 'Ȧ'));
     /// <summary>

@@ -145,9 +145,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 		/// </summary>
 		public static string ToPoundalsHourPerFootSquared(string HylsPerMeterSecond, string format)
 		{
-			// A poundal-hour per square foot equals a pound per foot-hour, so that value is
-			// reused.
-			return AngularVelocity.RadiansPerSecond.To(ToPoundsPerFootHour(HylsPerMeterSecond, format), format);
+			// A poundal-hour per square foot is 3600 pounds per foot-second.
+			return AngularVelocity.RadiansPerSecond.To(Divide(ToPoundsPerFootSecond(HylsPerMeterSecond, format), SecondsInOneHour, format), format);
 		}
 
 		/// <summary>

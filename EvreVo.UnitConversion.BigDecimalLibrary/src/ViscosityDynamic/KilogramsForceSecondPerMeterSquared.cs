@@ -212,9 +212,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns></returns>
         public static string ToPoundalsHourPerFootSquared(string KilogramsForceSecondPerMeterSquared, string format)
         {
-            // This depends on ToPoundsPerFootHour, which in turn depends on ToPoundsPerFootSecond.
-            // Three conversions run per call, each with the caller's format.
-            return (string) RadiansPerSecond.Ⴅ<string, string>(ToPoundsPerFootHour(KilogramsForceSecondPerMeterSquared, format), format, 547, (char)576);
+            // A poundal-hour per square foot is 3600 pounds per foot-second.
+            return (string) RadiansPerSecond.Ⴅ<string, string>(Divide(ToPoundsPerFootSecond(KilogramsForceSecondPerMeterSquared, format), SecondsInOneHour, format), format, 547, (char)576);
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         }
         public static string ToPoundalsHourPerFootSquared(string KilogramsPerMeterSecond,string format)
         {
-        	return RadiansPerSecond.Apply<string, string>( ToPoundsPerFootHour(KilogramsPerMeterSecond,format),format,39,'D');
+        	return RadiansPerSecond.Apply<string, string>( Divide(ToPoundsPerFootSecond(KilogramsPerMeterSecond,format),SecondsInOneHour,format),format,39,'D');
         }
         public static string ToPoundalsSecondPerFootSquared(string KilogramsPerMeterSecond,string format)
         {

@@ -48,7 +48,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <summary>
         /// A poundal-hour per square foot matches a pound per foot-hour, so this only reformats.
         /// </summary>
-        public static string ToPoundalsHourPerFootSquared(string MillipascalsSecond, string format) { return AngularVelocity.RadiansPerSecond.Format(ToPoundsPerFootHour(MillipascalsSecond, format), format); }
+        public static string ToPoundalsHourPerFootSquared(string MillipascalsSecond, string format) { return AngularVelocity.RadiansPerSecond.Format(Divide(ToPoundsPerFootSecond(MillipascalsSecond, format), SecondsInOneHour, format), format); }
         /// <summary>
         /// A poundal-second per square foot matches a pound per foot-second, so this only
         /// reformats.

@@ -138,7 +138,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         public static string ToPoundalsHourPerFootSquared(string Millipoises, string format)
         {
             return
-            (RadiansPerSecond.Format(ToPoundsPerFootHour(Millipoises, format), format)) as string;
+            (RadiansPerSecond.Format(Divide(ToPoundsPerFootSecond(Millipoises, format), SecondsInOneHour, format), format)) as string;
         }
 
         /// <summary>

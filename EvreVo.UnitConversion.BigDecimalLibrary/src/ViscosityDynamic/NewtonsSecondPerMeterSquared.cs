@@ -157,9 +157,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>PoundalsHourPerFootSquared as string</returns>
         public static string ToPoundalsHourPerFootSquared(string NewtonsSecondPerMeterSquared, string format)
         {
-            // This depends on ToPoundsPerFootHour, which depends on ToPoundsPerFootSecond, so it
-            // is the deepest chain in the class.
-            return ToPoundsPerFootHour(NewtonsSecondPerMeterSquared, format).Format(format);
+            // A poundal-hour per square foot is 3600 pounds per foot-second.
+            return Divide(ToPoundsPerFootSecond(NewtonsSecondPerMeterSquared, format), SecondsInOneHour, format).Format(format);
         }
         /// <summary>
         /// Conversion for NewtonsSecondPerMeterSquared

@@ -31,7 +31,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToDynesSecondPerCentimeterSquared(string PascalsSecond, string format)
         {
-            return ToPoises(PascalsSecond, format).Multiply(AngularVelocity.RadiansPerSecond.ToDegreesPerSecond("1", format), format);
+            return ToPoises(PascalsSecond, format).Format(format);
         }
 
         public static string ToGramsForceSecondPerCentimeterSquared(string PascalsSecond, string format)
@@ -42,7 +42,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToGramsPerCentimeterSecond(string PascalsSecond, string format)
         {
-            return ToPoises(PascalsSecond, format).Multiply(AngularVelocity.RadiansPerSecond.ToDegreesPerSecond("1", format), format);
+            return ToPoises(PascalsSecond, format).Format(format);
         }
 
         public static string ToHylsPerMeterSecond(string PascalsSecond, string format)
@@ -86,7 +86,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPascalsSecond(string PascalsSecond, string format)
         {
-            return PascalsSecond.Multiply(AngularVelocity.RadiansPerSecond.ToDegreesPerSecond("1", format), format);
+            return PascalsSecond.Format(format);
         }
 
         /// <summary>
@@ -107,12 +107,12 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoundalsHourPerFootSquared(string PascalsSecond, string format)
         {
-            return ToPoundsPerFootHour(PascalsSecond, format).Multiply(AngularVelocity.RadiansPerSecond.ToDegreesPerSecond("1", format), format);
+            return ToPoundsPerFootSecond(PascalsSecond, format).Divide(SecondsInOneHour, format);
         }
 
         public static string ToPoundalsSecondPerFootSquared(string PascalsSecond, string format)
         {
-            return ToPoundsPerFootSecond(PascalsSecond, format).Multiply(AngularVelocity.RadiansPerSecond.ToDegreesPerSecond("1", format), format);
+            return ToPoundsPerFootSecond(PascalsSecond, format).Format(format);
         }
 
         public static string ToPoundsForceSecondPerFootSquared(string PascalsSecond, string format)
@@ -145,8 +145,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToReyns(string PascalsSecond, string format)
         {
-            // The pounds-per-foot-second text is passed back in as if it were a Pa·s value, so
-            // this result depends on both methods.
+            // A reyn is one pound-force second per square inch, so ToPascalsSecond only formats it.
             return ToPascalsSecond(ToPoundsForceSecondPerInchSquared(PascalsSecond, format), format);
         }
 

@@ -139,7 +139,7 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// </summary>
         public static string
             ToPoundalsHourPerFootSquared(string Poises, string format) =>
-            (string)(AngularVelocity.RadiansPerSecond.Format(ToPoundsPerFootHour(Poises, format), format));
+            (string)(AngularVelocity.RadiansPerSecond.Format(Divide(ToPoundsPerFootSecond(Poises, format), SecondsInOneHour, format), format));
 
 
         /// <summary>

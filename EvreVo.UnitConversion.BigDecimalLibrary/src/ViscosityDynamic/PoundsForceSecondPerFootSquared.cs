@@ -227,9 +227,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
         /// <returns>Poundals Hour per Foot Squared value</returns>
         public static string ToPoundalsHourPerFootSquared(string PoundsForceSecondPerFootSquared, string format)
         {
-            // This reuses ToPoundsPerFootHour and only reformats its result, so both methods
-            // always return the same number.
-            return FormatNumber(ToPoundsPerFootHour(PoundsForceSecondPerFootSquared, format), format);
+            // A poundal-hour per square foot is 3600 pounds per foot-second.
+            return FormatNumber(Divide(ToPoundsPerFootSecond(PoundsForceSecondPerFootSquared, format), SecondsInOneHour, format), format);
         }
 
         /// <summary>

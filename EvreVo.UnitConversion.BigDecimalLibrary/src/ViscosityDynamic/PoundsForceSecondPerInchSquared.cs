@@ -241,9 +241,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
                 /// <exception cref="FormatException">If input <paramref name="PoundsForceSecondPerInchSquared"/> is not in a valid format.</exception>
                 public static string ToPoundalsHourPerFootSquared(string PoundsForceSecondPerInchSquared, string format)
                 {
-                    // Runs on the ToPoundsPerFootHour output. That output has already passed
-                    // through three formatted steps before this call.
-                    return RadiansPerSecond.Multiply(ToPoundsPerFootHour(PoundsForceSecondPerInchSquared, format), format, 1000, '\u038B');
+                    // A poundal-hour per square foot is 3600 pounds per foot-second.
+                    return RadiansPerSecond.Multiply(Divide(ToPoundsPerFootSecond(PoundsForceSecondPerInchSquared, format), SecondsInOneHour, format), format, 1000, '\u038B');
                 }
 
                 /// <summary> Returns the input converted to Poundals-second-per-foot-squared. </summary>

@@ -131,9 +131,8 @@ namespace EvreVo.UnitConversion.BigDecimalLibrary.ViscosityDynamic
 
         public static string ToPoundalsHourPerFootSquared(string SlugsPerFootSecond, string format)
         {
-            // Starts from pounds per foot-hour, which itself starts from pounds per foot-second,
-            // so this goes three conversions deep.
-            IConvertible result = RadiansPerSecond.Ⴅ<string, string>(ToPoundsPerFootHour(SlugsPerFootSecond, format), format, 3, '`');
+            // A poundal-hour per square foot is 3600 pounds per foot-second.
+            IConvertible result = RadiansPerSecond.Ⴅ<string, string>(Divide(ToPoundsPerFootSecond(SlugsPerFootSecond, format), SecondsInOneHour, format), format, 3, '`');
             return (string)(object)result;
         }
 

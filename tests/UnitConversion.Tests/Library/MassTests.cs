@@ -39,6 +39,13 @@ namespace UnitConversion.Tests.Library
         public void ViscosityDynamicKilogramsPerMeterHourToKilogramsPerMeterSecond() => Assert.Equal("2.0", KilogramsPerMeterHour.ToKilogramsPerMeterSecond("7200", "F1"));
 
         [Fact]
+        public void ViscosityDynamicPascalsSecondToPascalsSecondOnlyFormats() => Assert.Equal("2.00", PascalsSecond.ToPascalsSecond("2", "F2"));
+
+        [Fact]
+        // A poundal-hour per square foot is 3600 pounds per foot-second (one reyn is 4633.063 of those), not one pound per foot-hour.
+        public void ViscosityDynamicReynsToPoundalsHourPerFootSquared() => Assert.Equal("1.2870", PoundsForceSecondPerInchSquared.ToPoundalsHourPerFootSquared("1", "F4"));
+
+        [Fact]
         public void ViscosityKinematicFeetSquaredToInchesSquared() => Assert.Equal("144", FeetSquaredPerSecond.ToInchesSquaredPerSecond("1", "F0"));
 
         [Fact]
